@@ -1,0 +1,9 @@
+using ProtoBuf;
+using Core.Message;
+
+namespace GameCommon.Message
+{
+    public partial class PvpHallofFame : HallOfFameData
+    {
+    }
+}

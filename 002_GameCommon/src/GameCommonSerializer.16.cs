@@ -1,0 +1,765 @@
+using System;
+using System.Security.Permissions;
+using ProtoBuf;
+using ProtoBuf.Meta;
+public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Reads field 1 as a 64-bit channel id. Passing an existing object merges into it, and fields
+    /// absent from the stream keep their old values.
+    /// </summary>
+    private static global::GameCommon.Message.PqJoinPrivateChatChannel Read(global::GameCommon.Message.PqJoinPrivateChatChannel obj, global::ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        // ReadFieldHeader returns zero at the end of the message, which ends the loop. A field
+        // number that appears twice is assigned twice, so the last value wins.
+        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            default:
+                // The object is created lazily in every branch and once more after the loop. An
+                // empty stream still returns a new instance, and an instance passed in is filled
+                // in place rather than replaced. NoteObject registers each new instance with the
+                // reader as soon as it is created.
+                if(obj == null) { obj = new global::GameCommon.Message.PqJoinPrivateChatChannel(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    // Field numbers this type does not know are skipped, so a message with extra
+                    // fields still reads; their contents are dropped.
+                    reader.SkipField();
+                }
+                break;
+            case 1:
+                if(obj == null) { obj = new global::GameCommon.Message.PqJoinPrivateChatChannel(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    obj.Channel = reader.ReadInt64();
+                }
+                break;
+        }
+        // Runs when the stream held no fields at all; without it an empty message would return the
+        // null the caller passed in.
+        if(obj == null) { obj = new global::GameCommon.Message.PqJoinPrivateChatChannel(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+        return obj;
+    }
+    private static void Write(global::GameCommon.Message.PqKickGuildMember obj, global::ProtoBuf.ProtoWriter writer)
+    {
+        // Only the exact type is accepted. A derived object would lose any members its subclass
+        // adds, so ThrowUnexpectedSubtype rejects it before anything is written.
+        if((object)obj.GetType() != typeof(global::GameCommon.Message.PqKickGuildMember)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqKickGuildMember), obj.GetType());
+        {
+            int num = obj.TargetUid;
+            // Zero is left out, so a reader cannot tell a zero TargetUid from an absent one. A
+            // nonzero value follows header byte 0x08 (field 1 shifted left by 3, wire type 0) as a
+            // varint; 300, for example, takes the two bytes 0xAC 0x02. A negative int is
+            // sign-extended and takes ten bytes.
+            if(num != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            }
+        }
+    }
+    /// <summary>
+    /// Reads field 1 as TargetUid. When field 1 is absent the value stays as it was, zero on a new
+    /// instance.
+    /// </summary>
+    private static global::GameCommon.Message.PqKickGuildMember Read(global::GameCommon.Message.PqKickGuildMember obj, global::ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            default:
+                if(obj == null) { obj = new global::GameCommon.Message.PqKickGuildMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    reader.SkipField();
+                }
+                break;
+            case 1:
+                if(obj == null) { obj = new global::GameCommon.Message.PqKickGuildMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    obj.TargetUid = reader.ReadInt32();
+                }
+                break;
+        }
+        if(obj == null) { obj = new global::GameCommon.Message.PqKickGuildMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+        return obj;
+    }
+    private static void Write(global::GameCommon.Message.PqLeaveGuild obj, global::ProtoBuf.ProtoWriter writer)
+    {
+        // This message has no fields, so after the type check nothing is written and the encoded
+        // message is zero bytes long.
+        if((object)obj.GetType() != typeof(global::GameCommon.Message.PqLeaveGuild)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqLeaveGuild), obj.GetType());
+    }
+    private static global::GameCommon.Message.PqLeaveGuild Read(global::GameCommon.Message.PqLeaveGuild obj, global::ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        // Every field is unknown to this type and skipped; the loop only consumes the stream up to
+        // the end of the message.
+        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            default:
+                if(obj == null) { obj = new global::GameCommon.Message.PqLeaveGuild(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    reader.SkipField();
+                }
+                break;
+        }
+        // An empty or fully skipped stream still yields a new instance here.
+        if(obj == null) { obj = new global::GameCommon.Message.PqLeaveGuild(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+        return obj;
+    }
+    private static void Write(global::GameCommon.Message.PqLeavePrivateChatChannel obj, global::ProtoBuf.ProtoWriter writer)
+    {
+        if((object)obj.GetType() != typeof(global::GameCommon.Message.PqLeavePrivateChatChannel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqLeavePrivateChatChannel), obj.GetType());
+        {
+            long num = obj.Channel;
+            // A zero channel is omitted like any default. Channel goes out as a plain int64
+            // varint, so a negative id costs ten bytes.
+            if(num != default(long))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, writer);
+            }
+        }
+    }
+    private static global::GameCommon.Message.PqLeavePrivateChatChannel Read(global::GameCommon.Message.PqLeavePrivateChatChannel obj, global::ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            default:
+                if(obj == null) { obj = new global::GameCommon.Message.PqLeavePrivateChatChannel(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    reader.SkipField();
+                }
+                break;
+            case 1:
+                if(obj == null) { obj = new global::GameCommon.Message.PqLeavePrivateChatChannel(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    obj.Channel = reader.ReadInt64();
+                }
+                break;
+        }
+        if(obj == null) { obj = new global::GameCommon.Message.PqLeavePrivateChatChannel(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+        return obj;
+    }
+    private static void Write(global::GameCommon.Message.PqLogin obj, global::ProtoBuf.ProtoWriter writer)
+    {
+        // Fields are written in ascending order from 1 to 11, each only when it differs from its
+        // default; the reader accepts them in any order. The field numbers are the contract with
+        // the other side, and renumbering breaks messages already encoded with the old numbers.
+        if((object)obj.GetType() != typeof(global::GameCommon.Message.PqLogin)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqLogin), obj.GetType());
+        {
+            global::GameCommon.Data.AuthType num = obj.AuthType;
+            // A value equal to default(AuthType) is never written, so the reader sees it only as
+            // an absent field. A new object then keeps its default, and an object passed into Read
+            // keeps whatever it held before.
+            if(num != default(global::GameCommon.Data.AuthType))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                // Only the members listed here are accepted. Any other numeric value, such as one
+                // cast from an int, makes ThrowEnumException abort the write partway, after the
+                // field header is already out. A new AuthType member has to be added here, in the
+                // field 9 switch and in both read switches.
+                switch (num)
+                {
+                    case global::GameCommon.Data.AuthType.Anonymous:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Anonymous, writer);
+                        break;
+                    case global::GameCommon.Data.AuthType.Facebook:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Facebook, writer);
+                        break;
+                    case global::GameCommon.Data.AuthType.GameCenter:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.GameCenter, writer);
+                        break;
+                    case global::GameCommon.Data.AuthType.OneStore:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.OneStore, writer);
+                        break;
+                    case global::GameCommon.Data.AuthType.WindClub:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.WindClub, writer);
+                        break;
+                    case global::GameCommon.Data.AuthType.Phone:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Phone, writer);
+                        break;
+                    case global::GameCommon.Data.AuthType.Google:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Google, writer);
+                        break;
+                    default:
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, num);
+                        break;
+                }
+
+            }
+        }
+        {
+            string s = obj.AuthToken;
+            // Null strings are left out, but an empty string is written as header 0x12 (field 2,
+            // wire type 2) followed by length byte 0.
+            if (s != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(s, writer);
+            }
+        }
+        {
+            string s = obj.DeviceModel;
+            if (s != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(s, writer);
+            }
+        }
+        {
+            global::GameCommon.Data.OsType num = obj.DeviceOs;
+            if(num != default(global::GameCommon.Data.OsType))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+                switch (num)
+                {
+                    case global::GameCommon.Data.OsType.Windows:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.OsType.Windows, writer);
+                        break;
+                    case global::GameCommon.Data.OsType.Mac:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.OsType.Mac, writer);
+                        break;
+                    case global::GameCommon.Data.OsType.Android:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.OsType.Android, writer);
+                        break;
+                    case global::GameCommon.Data.OsType.Ios:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.OsType.Ios, writer);
+                        break;
+                    default:
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, num);
+                        break;
+                }
+
+            }
+        }
+        {
+            global::GameCommon.Data.MarketType num = obj.Market;
+            if(num != default(global::GameCommon.Data.MarketType))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+                switch (num)
+                {
+                    // Values equal to default(MarketType) are filtered out above, so this case is
+                    // reached only when None is not the default value of MarketType.
+                    case global::GameCommon.Data.MarketType.None:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.None, writer);
+                        break;
+                    case global::GameCommon.Data.MarketType.GooglePlay:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.GooglePlay, writer);
+                        break;
+                    case global::GameCommon.Data.MarketType.OneStore:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.OneStore, writer);
+                        break;
+                    case global::GameCommon.Data.MarketType.Steam:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.Steam, writer);
+                        break;
+                    case global::GameCommon.Data.MarketType.MacAppStore:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.MacAppStore, writer);
+                        break;
+                    case global::GameCommon.Data.MarketType.LocalTest:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.LocalTest, writer);
+                        break;
+                    case global::GameCommon.Data.MarketType.Amazon:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.Amazon, writer);
+                        break;
+                    case global::GameCommon.Data.MarketType.AppleStore:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.AppleStore, writer);
+                        break;
+                    default:
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, num);
+                        break;
+                }
+
+            }
+        }
+        {
+            string s = obj.Country;
+            if (s != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(s, writer);
+            }
+        }
+        {
+            global::Core.Utility.LocaleCode num = obj.Locale;
+            if(num != default(global::Core.Utility.LocaleCode))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+                switch (num)
+                {
+                    // As with MarketType.None, this case runs only when LocaleCode.None differs
+                    // from default(LocaleCode); otherwise the check above has already skipped the
+                    // field.
+                    case global::Core.Utility.LocaleCode.None:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.None, writer);
+                        break;
+                    case global::Core.Utility.LocaleCode.US:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.US, writer);
+                        break;
+                    case global::Core.Utility.LocaleCode.Korea:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.Korea, writer);
+                        break;
+                    case global::Core.Utility.LocaleCode.Japan:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.Japan, writer);
+                        break;
+                    case global::Core.Utility.LocaleCode.China:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.China, writer);
+                        break;
+                    case global::Core.Utility.LocaleCode.Taiwan:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.Taiwan, writer);
+                        break;
+                    case global::Core.Utility.LocaleCode.Germany:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.Germany, writer);
+                        break;
+                    case global::Core.Utility.LocaleCode.France:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.France, writer);
+                        break;
+                    case global::Core.Utility.LocaleCode.Spain:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.Spain, writer);
+                        break;
+                    case global::Core.Utility.LocaleCode.Russian:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.Russian, writer);
+                        break;
+                    case global::Core.Utility.LocaleCode.Thailand:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.Thailand, writer);
+                        break;
+                    default:
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, num);
+                        break;
+                }
+
+            }
+        }
+        {
+            string s = obj.PhoneNumber;
+            if (s != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(s, writer);
+            }
+        }
+        {
+            global::GameCommon.Data.AuthType num = obj.AdditionalAuthType;
+            if(num != default(global::GameCommon.Data.AuthType))
+            {
+                // Field 9 uses the same AuthType member list as field 1, and the two switches have
+                // to stay in step.
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
+                switch (num)
+                {
+                    case global::GameCommon.Data.AuthType.Anonymous:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Anonymous, writer);
+                        break;
+                    case global::GameCommon.Data.AuthType.Facebook:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Facebook, writer);
+                        break;
+                    case global::GameCommon.Data.AuthType.GameCenter:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.GameCenter, writer);
+                        break;
+                    case global::GameCommon.Data.AuthType.OneStore:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.OneStore, writer);
+                        break;
+                    case global::GameCommon.Data.AuthType.WindClub:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.WindClub, writer);
+                        break;
+                    case global::GameCommon.Data.AuthType.Phone:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Phone, writer);
+                        break;
+                    case global::GameCommon.Data.AuthType.Google:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Google, writer);
+                        break;
+                    default:
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, num);
+                        break;
+                }
+
+            }
+        }
+        {
+            int num = obj.ClientAppVersion;
+            if(num != default(int))
+            {
+                // The header for field 10 is the single byte 0x50 (10 times 8, wire type 0). Every
+                // field number here is below 16 and keeps a one-byte header.
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            }
+        }
+        {
+            int num = obj.ClientBuildNumber;
+            if(num != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            }
+        }
+    }
+    /// <summary>
+    /// Reads PqLogin fields 1 to 11 in whatever order they arrive. Enum fields 1, 4, 5, 7 and 9 are
+    /// checked against their member lists; string fields 2, 3, 6 and 8 and int fields 10 and 11 are
+    /// taken as read.
+    /// </summary>
+    private static global::GameCommon.Message.PqLogin Read(global::GameCommon.Message.PqLogin obj, global::ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            default:
+                if(obj == null) { obj = new global::GameCommon.Message.PqLogin(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    reader.SkipField();
+                }
+                break;
+            case 1:
+                if(obj == null) { obj = new global::GameCommon.Message.PqLogin(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    // The number read is checked against the known AuthType members. A value from
+                    // a peer with a longer member list fails the whole read here rather than being
+                    // kept or skipped.
+                    var x = (global::GameCommon.Data.AuthType)reader.ReadInt32();
+                    switch (x)
+                    {
+                        case global::GameCommon.Data.AuthType.Anonymous:
+                            x = global::GameCommon.Data.AuthType.Anonymous;
+                            break;
+                        case global::GameCommon.Data.AuthType.Facebook:
+                            x = global::GameCommon.Data.AuthType.Facebook;
+                            break;
+                        case global::GameCommon.Data.AuthType.GameCenter:
+                            x = global::GameCommon.Data.AuthType.GameCenter;
+                            break;
+                        case global::GameCommon.Data.AuthType.OneStore:
+                            x = global::GameCommon.Data.AuthType.OneStore;
+                            break;
+                        case global::GameCommon.Data.AuthType.WindClub:
+                            x = global::GameCommon.Data.AuthType.WindClub;
+                            break;
+                        case global::GameCommon.Data.AuthType.Phone:
+                            x = global::GameCommon.Data.AuthType.Phone;
+                            break;
+                        case global::GameCommon.Data.AuthType.Google:
+                            x = global::GameCommon.Data.AuthType.Google;
+                            break;
+                        default:
+                            reader.ThrowEnumException(typeof(global::GameCommon.Data.AuthType), (int)x);
+                            break;
+                    }
+                    obj.AuthType = x;
+                }
+                break;
+            case 2:
+                if(obj == null) { obj = new global::GameCommon.Message.PqLogin(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    string s = reader.ReadString();
+                    // Only a non-null result is assigned, so an existing AuthToken survives a null
+                    // read while an empty string still replaces it.
+                    if (s != null) obj.AuthToken = s;
+                }
+                break;
+            case 3:
+                if(obj == null) { obj = new global::GameCommon.Message.PqLogin(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    string s = reader.ReadString();
+                    if (s != null) obj.DeviceModel = s;
+                }
+                break;
+            case 4:
+                if(obj == null) { obj = new global::GameCommon.Message.PqLogin(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    // The same member check runs on both sides, so an OsType value unknown to this
+                    // build throws instead of reading as a default.
+                    var x = (global::GameCommon.Data.OsType)reader.ReadInt32();
+                    switch (x)
+                    {
+                        case global::GameCommon.Data.OsType.Windows:
+                            x = global::GameCommon.Data.OsType.Windows;
+                            break;
+                        case global::GameCommon.Data.OsType.Mac:
+                            x = global::GameCommon.Data.OsType.Mac;
+                            break;
+                        case global::GameCommon.Data.OsType.Android:
+                            x = global::GameCommon.Data.OsType.Android;
+                            break;
+                        case global::GameCommon.Data.OsType.Ios:
+                            x = global::GameCommon.Data.OsType.Ios;
+                            break;
+                        default:
+                            reader.ThrowEnumException(typeof(global::GameCommon.Data.OsType), (int)x);
+                            break;
+                    }
+                    obj.DeviceOs = x;
+                }
+                break;
+            case 5:
+                if(obj == null) { obj = new global::GameCommon.Message.PqLogin(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    var x = (global::GameCommon.Data.MarketType)reader.ReadInt32();
+                    switch (x)
+                    {
+                        case global::GameCommon.Data.MarketType.None:
+                            x = global::GameCommon.Data.MarketType.None;
+                            break;
+                        case global::GameCommon.Data.MarketType.GooglePlay:
+                            x = global::GameCommon.Data.MarketType.GooglePlay;
+                            break;
+                        case global::GameCommon.Data.MarketType.OneStore:
+                            x = global::GameCommon.Data.MarketType.OneStore;
+                            break;
+                        case global::GameCommon.Data.MarketType.Steam:
+                            x = global::GameCommon.Data.MarketType.Steam;
+                            break;
+                        case global::GameCommon.Data.MarketType.MacAppStore:
+                            x = global::GameCommon.Data.MarketType.MacAppStore;
+                            break;
+                        case global::GameCommon.Data.MarketType.LocalTest:
+                            x = global::GameCommon.Data.MarketType.LocalTest;
+                            break;
+                        case global::GameCommon.Data.MarketType.Amazon:
+                            x = global::GameCommon.Data.MarketType.Amazon;
+                            break;
+                        case global::GameCommon.Data.MarketType.AppleStore:
+                            x = global::GameCommon.Data.MarketType.AppleStore;
+                            break;
+                        default:
+                            reader.ThrowEnumException(typeof(global::GameCommon.Data.MarketType), (int)x);
+                            break;
+                    }
+                    obj.Market = x;
+                }
+                break;
+            case 6:
+                if(obj == null) { obj = new global::GameCommon.Message.PqLogin(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    string s = reader.ReadString();
+                    if (s != null) obj.Country = s;
+                }
+                break;
+            case 7:
+                if(obj == null) { obj = new global::GameCommon.Message.PqLogin(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    var x = (global::Core.Utility.LocaleCode)reader.ReadInt32();
+                    switch (x)
+                    {
+                        case global::Core.Utility.LocaleCode.None:
+                            x = global::Core.Utility.LocaleCode.None;
+                            break;
+                        case global::Core.Utility.LocaleCode.US:
+                            x = global::Core.Utility.LocaleCode.US;
+                            break;
+                        case global::Core.Utility.LocaleCode.Korea:
+                            x = global::Core.Utility.LocaleCode.Korea;
+                            break;
+                        case global::Core.Utility.LocaleCode.Japan:
+                            x = global::Core.Utility.LocaleCode.Japan;
+                            break;
+                        case global::Core.Utility.LocaleCode.China:
+                            x = global::Core.Utility.LocaleCode.China;
+                            break;
+                        case global::Core.Utility.LocaleCode.Taiwan:
+                            x = global::Core.Utility.LocaleCode.Taiwan;
+                            break;
+                        case global::Core.Utility.LocaleCode.Germany:
+                            x = global::Core.Utility.LocaleCode.Germany;
+                            break;
+                        case global::Core.Utility.LocaleCode.France:
+                            x = global::Core.Utility.LocaleCode.France;
+                            break;
+                        case global::Core.Utility.LocaleCode.Spain:
+                            x = global::Core.Utility.LocaleCode.Spain;
+                            break;
+                        case global::Core.Utility.LocaleCode.Russian:
+                            x = global::Core.Utility.LocaleCode.Russian;
+                            break;
+                        case global::Core.Utility.LocaleCode.Thailand:
+                            x = global::Core.Utility.LocaleCode.Thailand;
+                            break;
+                        default:
+                            reader.ThrowEnumException(typeof(global::Core.Utility.LocaleCode), (int)x);
+                            break;
+                    }
+                    obj.Locale = x;
+                }
+                break;
+            case 8:
+                if(obj == null) { obj = new global::GameCommon.Message.PqLogin(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    string s = reader.ReadString();
+                    if (s != null) obj.PhoneNumber = s;
+                }
+                break;
+            case 9:
+                if(obj == null) { obj = new global::GameCommon.Message.PqLogin(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    var x = (global::GameCommon.Data.AuthType)reader.ReadInt32();
+                    switch (x)
+                    {
+                        case global::GameCommon.Data.AuthType.Anonymous:
+                            x = global::GameCommon.Data.AuthType.Anonymous;
+                            break;
+                        case global::GameCommon.Data.AuthType.Facebook:
+                            x = global::GameCommon.Data.AuthType.Facebook;
+                            break;
+                        case global::GameCommon.Data.AuthType.GameCenter:
+                            x = global::GameCommon.Data.AuthType.GameCenter;
+                            break;
+                        case global::GameCommon.Data.AuthType.OneStore:
+                            x = global::GameCommon.Data.AuthType.OneStore;
+                            break;
+                        case global::GameCommon.Data.AuthType.WindClub:
+                            x = global::GameCommon.Data.AuthType.WindClub;
+                            break;
+                        case global::GameCommon.Data.AuthType.Phone:
+                            x = global::GameCommon.Data.AuthType.Phone;
+                            break;
+                        case global::GameCommon.Data.AuthType.Google:
+                            x = global::GameCommon.Data.AuthType.Google;
+                            break;
+                        default:
+                            reader.ThrowEnumException(typeof(global::GameCommon.Data.AuthType), (int)x);
+                            break;
+                    }
+                    obj.AdditionalAuthType = x;
+                }
+                break;
+            case 10:
+                if(obj == null) { obj = new global::GameCommon.Message.PqLogin(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    // The writer omits a zero ClientAppVersion, so in that case this branch does
+                    // not run and the property keeps its prior value.
+                    obj.ClientAppVersion = reader.ReadInt32();
+                }
+                break;
+            case 11:
+                if(obj == null) { obj = new global::GameCommon.Message.PqLogin(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    obj.ClientBuildNumber = reader.ReadInt32();
+                }
+                break;
+        }
+        if(obj == null) { obj = new global::GameCommon.Message.PqLogin(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+        return obj;
+    }
+    private static void Write(global::GameCommon.Message.PqProcessDayChange obj, global::ProtoBuf.ProtoWriter writer)
+    {
+        if((object)obj.GetType() != typeof(global::GameCommon.Message.PqProcessDayChange)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqProcessDayChange), obj.GetType());
+    }
+    private static global::GameCommon.Message.PqProcessDayChange Read(global::GameCommon.Message.PqProcessDayChange obj, global::ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            default:
+                if(obj == null) { obj = new global::GameCommon.Message.PqProcessDayChange(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    reader.SkipField();
+                }
+                break;
+        }
+        if(obj == null) { obj = new global::GameCommon.Message.PqProcessDayChange(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+        return obj;
+    }
+    /// <summary>
+    /// Writes the tutorial id as field 1 and its progress as field 2, both as int varints of the
+    /// raw enum value.
+    /// </summary>
+    private static void Write(global::GameCommon.Message.PqProgressTutorial obj, global::ProtoBuf.ProtoWriter writer)
+    {
+        if((object)obj.GetType() != typeof(global::GameCommon.Message.PqProgressTutorial)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqProgressTutorial), obj.GetType());
+        {
+            global::GameCommon.Model.UserTutorial num = obj.Tutorial;
+            // Tutorial and TutorialProgress are cast straight to int with no member check. Any
+            // numeric value, defined or not, is written; only a value equal to the enum's default
+            // is left out.
+            if(num != default(global::GameCommon.Model.UserTutorial))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)num, writer);
+            }
+        }
+        {
+            global::GameCommon.Model.UserTutorialProgress num = obj.TutorialProgress;
+            if(num != default(global::GameCommon.Model.UserTutorialProgress))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)num, writer);
+            }
+        }
+    }
+    private static global::GameCommon.Message.PqProgressTutorial Read(global::GameCommon.Message.PqProgressTutorial obj, global::ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            default:
+                if(obj == null) { obj = new global::GameCommon.Message.PqProgressTutorial(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    reader.SkipField();
+                }
+                break;
+            case 1:
+                if(obj == null) { obj = new global::GameCommon.Message.PqProgressTutorial(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    // Unlike the enum fields of PqLogin, this cast takes any int from the stream
+                    // without checking it against the members of UserTutorial. An undefined number
+                    // is stored as is, while the same number in a PqLogin enum field would throw.
+                    obj.Tutorial = (global::GameCommon.Model.UserTutorial)reader.ReadInt32();
+                }
+                break;
+            case 2:
+                if(obj == null) { obj = new global::GameCommon.Message.PqProgressTutorial(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    obj.TutorialProgress = (global::GameCommon.Model.UserTutorialProgress)reader.ReadInt32();
+                }
+                break;
+        }
+        if(obj == null) { obj = new global::GameCommon.Message.PqProgressTutorial(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+        return obj;
+    }
+    private static void Write(global::GameCommon.Message.PqPvpWeeklyHallOfFame obj, global::ProtoBuf.ProtoWriter writer)
+    {
+        if((object)obj.GetType() != typeof(global::GameCommon.Message.PqPvpWeeklyHallOfFame)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqPvpWeeklyHallOfFame), obj.GetType());
+    }
+    private static global::GameCommon.Message.PqPvpWeeklyHallOfFame Read(global::GameCommon.Message.PqPvpWeeklyHallOfFame obj, global::ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            default:
+                if(obj == null) { obj = new global::GameCommon.Message.PqPvpWeeklyHallOfFame(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    reader.SkipField();
+                }
+                break;
+        }
+        if(obj == null) { obj = new global::GameCommon.Message.PqPvpWeeklyHallOfFame(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+        return obj;
+    }
+    private static void Write(global::GameCommon.Message.PqQueryConnectPoint obj, global::ProtoBuf.ProtoWriter writer)
+    {
+        if((object)obj.GetType() != typeof(global::GameCommon.Message.PqQueryConnectPoint)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqQueryConnectPoint), obj.GetType());
+    }
+    private static global::GameCommon.Message.PqQueryConnectPoint Read(global::GameCommon.Message.PqQueryConnectPoint obj, global::ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            default:
+                if(obj == null) { obj = new global::GameCommon.Message.PqQueryConnectPoint(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                {
+                    reader.SkipField();
+                }
+                break;
+        }
+        if(obj == null) { obj = new global::GameCommon.Message.PqQueryConnectPoint(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+        return obj;
+    }
+    /// <summary>
+    /// Only the type check runs. No member of PqQueryConnectPointData is written, so its encoded
+    /// form is empty whatever the object holds.
+    /// </summary>
+    private static void Write(global::GameCommon.Message.PqQueryConnectPointData obj, global::ProtoBuf.ProtoWriter writer)
+    {
+        if((object)obj.GetType() != typeof(global::GameCommon.Message.PqQueryConnectPointData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqQueryConnectPointData), obj.GetType());
+    }
+}
