@@ -1,11 +1,9 @@
 using System.Linq;
-using Core.Json;
 using Core.Unity;
 using GameCommon.Model;
 using Newtonsoft.Json;
 using Core.Utility;
 using System;
-using Core.ObjectTypeReplacer;
 
 namespace GameCommon.Data
 {

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using GameCommon;
 using Core.Unity;
-using Core.Json;
 using Core.Utility;
-using Core.ObjectTypeReplacer;
 using ProtoBuf;
 
 namespace GameCommon.Data

@@ -1,9 +1,7 @@
 using System;
 using GameCommon;
 using Core.Unity;
-using Core.Json;
 using Core.Utility;
-using Core.ObjectTypeReplacer;
 
 namespace GameCommon.Data
 {

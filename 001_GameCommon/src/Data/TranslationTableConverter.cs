@@ -1,5 +1,3 @@
-using Core.Json;
-using Core.Json.StringTable;
 using Core.Utility;
 using Newtonsoft.Json;
 using System;

@@ -1,5 +1,3 @@
-using Core.Json;
-using GameCommon.Rank;
 using Core.Utility;
 using ProtoBuf;
 using Core.Unity;

@@ -1,8 +1,6 @@
 using System;
-using Core.ObjectTypeReplacer;
 using Core.Unity;
 using GameCommon.Model;
-using Core.Json;
 using Core.Utility;
 
 namespace GameCommon.Data
