@@ -1136,7 +1136,7 @@ namespace GameCommon.Data
         public DayOfWeek[] GetGoddessRegionOpenDays(CharacterElement element)
         {
             List<DayOfWeek> openDays = new List<DayOfWeek>();
-            List<int> elementIndexList = new List<int>() { (int)CharacterElement.Earth, (int)CharacterElement.Fire, (int)CharacterElement.Water };
+            List<int> elementIndexList = new List<int>() { (int)CharacterElement.Wood, (int)CharacterElement.Fire, (int)CharacterElement.Water };
             int elementIndex = elementIndexList.IndexOf((int)element);
             if (elementIndex >= 0 && GoddessRegionElementTable != null && GoddessRegionElementTable.Length > elementIndex &&
                 GoddessRegionElementTable[elementIndex] != null && GoddessRegionElementTable[elementIndex].Length > 0)
@@ -1152,7 +1152,7 @@ namespace GameCommon.Data
         /// </summary>
         public bool IsGoddessRegionOpen(DayOfWeek dayOfWeek, CharacterElement element)
         {
-            List<int> elementIndexList = new List<int>() { (int)CharacterElement.Earth, (int)CharacterElement.Fire, (int)CharacterElement.Water };
+            List<int> elementIndexList = new List<int>() { (int)CharacterElement.Wood, (int)CharacterElement.Fire, (int)CharacterElement.Water };
             var elementIndex = elementIndexList.IndexOf((int)element);
             if (elementIndex >= 0 && GoddessRegionElementTable != null && GoddessRegionElementTable.Length > elementIndex &&
                 GoddessRegionElementTable[elementIndex] != null && GoddessRegionElementTable[elementIndex].Length > 0)
@@ -1866,9 +1866,9 @@ namespace GameCommon.Data
 
                 var awakeningDesc = Awakening.Table[awakeningId];
 
-                if (awakeningDesc.Grade < AwakeningGrade.Third)
+                if (awakeningDesc.Grade < AwakeningGrade.Rare)
                     all2 = false;
-                if (awakeningDesc.Grade < AwakeningGrade.Fourth)
+                if (awakeningDesc.Grade < AwakeningGrade.Legend)
                     all3 = false;
             }
 

@@ -94,6 +94,8 @@ namespace GameCommon.Data
         Shaman = 4,
         Warrior = 5,
         Cannon = 6,
+        Attack = Archer, // first of the fighting classes, which are the reward characters'
+        Recovery = Cannon, // last of the fighting classes
         Experience = 91,
         Evolution = 92,
         Awaken = 94,

@@ -466,7 +466,7 @@ namespace GameCommon.Data
 				// This region opens only when the current weekday matches the stage element or a
 				// festival opens it; both conditions must fail to block entry.
 				if ( ParentRegion.Id == 208700 // 겁쟁이리자드 지역
-					 && !GameRule.Data.IsGoddessRegionOpen( Core.Utility.Clock.ServiceNow.DayOfWeek, Element )	// 요일 속성이 다름
+					 && !GameRule.Data.IsGoddessRegionOpen( Clock.ServiceNow.DayOfWeek, Element )	// 요일 속성이 다름
 					 && !FestivalManager.Instance.RegionOpenContext.IsRegionOpen( uc, ParentRegion.Id ) )			// 축제로 열지 않음
 					return false;
 

@@ -729,6 +729,16 @@ namespace GameCommon.Model
             return uc.GetRubySubscription(time) != null;
 		}
 
+		/// <summary>
+		/// The ruby subscription product whose service days still run at time, or null.
+		/// </summary>
+		public static ShopProduct GetRubySubscription(this TrackableUserContext uc, DateTime time)
+		{
+			UserPurchase purchase;
+			return ShopProduct.Table.Values.FirstOrDefault(p => p.Type == ShopProductType.RubySubscription && p.PurchaseId > 0
+				&& uc.Purchases.TryGetValue(p.PurchaseId, out purchase) && (time.Date - purchase.PurchaseTime.Date).TotalDays < p.PurchaseServiceDays);
+		}
+
 		public static bool CanTakeRubySubscriptionReward(this TrackableUserContext uc)
 		{
 			return uc.User.UserFlag.HasFlag(UserFlag.RubySubscriptionReward);
