@@ -33,7 +33,7 @@ namespace GameCommon.Model
         public Int32 AwakeningData { get; internal set; }
 
         [JsonIgnore, TrackableProperty("sql.ignore")]
-        public Character Character => Character.Table[CharacterId];
+        public Character Character => Character.Table.TryGet(CharacterId);
 
         [JsonIgnore, TrackableProperty("sql.ignore")]
         public int MaxLevel => Character.MaxLevel;
