@@ -57,223 +57,243 @@ public sealed partial class GameCommonSerializer : TypeModel {
 					int value = reader.ReadInt32();
 					switch (value) {
 						case 0: {
-							sPostCommentType = GameCommon.Model.PostCommentType.LevelUpCharacter;
+							sPostCommentType = GameCommon.Model.PostCommentType.Normal;
 							break;
 						}
 						case 1: {
-							sPostCommentType = GameCommon.Model.PostCommentType.LevelUpSupportCharacter;
+							sPostCommentType = GameCommon.Model.PostCommentType.Match;
 							break;
 						}
 						case 2: {
-							sPostCommentType = GameCommon.Model.PostCommentType.AcquireCharacter;
+							sPostCommentType = GameCommon.Model.PostCommentType.Transaction;
 							break;
 						}
 						case 3: {
-							sPostCommentType = GameCommon.Model.PostCommentType.SellCharacter;
+							sPostCommentType = GameCommon.Model.PostCommentType.Gift;
 							break;
 						}
 						case 4: {
-							sPostCommentType = GameCommon.Model.PostCommentType.SelectLeaderSkill;
+							sPostCommentType = GameCommon.Model.PostCommentType.Friend;
 							break;
 						}
 						case 5: {
-							sPostCommentType = GameCommon.Model.PostCommentType.SetMainQuest;
+							sPostCommentType = GameCommon.Model.PostCommentType.Challenge;
 							break;
 						}
 						case 6: {
-							sPostCommentType = GameCommon.Model.PostCommentType.SetCampaignQuest;
+							sPostCommentType = GameCommon.Model.PostCommentType.ItemUpgrade;
 							break;
 						}
 						case 7: {
-							sPostCommentType = GameCommon.Model.PostCommentType.InsertTimeLimitCampaignQuest;
+							sPostCommentType = GameCommon.Model.PostCommentType.CheckIn;
 							break;
 						}
 						case 8: {
-							sPostCommentType = GameCommon.Model.PostCommentType.ChangeSupportMemberSetting;
+							sPostCommentType = GameCommon.Model.PostCommentType.BuyCard;
 							break;
 						}
 						case 9: {
-							sPostCommentType = GameCommon.Model.PostCommentType.ChangeSupportUnionSetting;
+							sPostCommentType = GameCommon.Model.PostCommentType.BuyHero;
 							break;
 						}
 						case 10: {
-							sPostCommentType = GameCommon.Model.PostCommentType.AddFriend;
+							sPostCommentType = GameCommon.Model.PostCommentType.BuyGem;
 							break;
 						}
 						case 11: {
-							sPostCommentType = GameCommon.Model.PostCommentType.DeleteFriend;
+							sPostCommentType = GameCommon.Model.PostCommentType.BuyEnergy;
 							break;
 						}
 						case 12: {
-							sPostCommentType = GameCommon.Model.PostCommentType.RequestLimitFull;
+							sPostCommentType = GameCommon.Model.PostCommentType.BuyCardPackage;
 							break;
 						}
 						case 13: {
-							sPostCommentType = GameCommon.Model.PostCommentType.TutorialGacha;
+							sPostCommentType = GameCommon.Model.PostCommentType.UpgradeSkill;
 							break;
 						}
 						case 14: {
-							sPostCommentType = GameCommon.Model.PostCommentType.SetUpTutorialUnionSupport;
+							sPostCommentType = GameCommon.Model.PostCommentType.DropCount;
 							break;
 						}
 						case 15: {
-							sPostCommentType = GameCommon.Model.PostCommentType.StartAccountReset;
+							sPostCommentType = GameCommon.Model.PostCommentType.DropCard;
 							break;
 						}
 						case 16: {
-							sPostCommentType = GameCommon.Model.PostCommentType.TutorialStart;
+							sPostCommentType = GameCommon.Model.PostCommentType.BuyAlliance;
 							break;
 						}
 						case 17: {
-							sPostCommentType = GameCommon.Model.PostCommentType.ConversionItemToParameter;
+							sPostCommentType = GameCommon.Model.PostCommentType.BuyMysticalShop;
 							break;
 						}
 						case 18: {
-							sPostCommentType = GameCommon.Model.PostCommentType.SeriesAchievementReward;
+							sPostCommentType = GameCommon.Model.PostCommentType.WarehourseStorage;
 							break;
 						}
 						case 19: {
-							sPostCommentType = GameCommon.Model.PostCommentType.GrowthCharacter;
+							sPostCommentType = GameCommon.Model.PostCommentType.BuyAndShipping;
 							break;
 						}
 						case 21: {
-							sPostCommentType = GameCommon.Model.PostCommentType.RecoveryLimitFromExpend;
+							sPostCommentType = GameCommon.Model.PostCommentType.BanForbidden;
 							break;
 						}
 						case 22: {
-							sPostCommentType = GameCommon.Model.PostCommentType.RecoveryLimitFromGuest;
+							sPostCommentType = GameCommon.Model.PostCommentType.AppPay;
 							break;
 						}
 						case 23: {
-							sPostCommentType = GameCommon.Model.PostCommentType.LimitBreakCharacter;
+							sPostCommentType = GameCommon.Model.PostCommentType.AppPayFail;
 							break;
 						}
 						case 24: {
-							sPostCommentType = GameCommon.Model.PostCommentType.TranscendenceCharacter;
+							sPostCommentType = GameCommon.Model.PostCommentType.AppLogin;
 							break;
 						}
 						case 25: {
-							sPostCommentType = GameCommon.Model.PostCommentType.RecoveryLimitFromPassedTime;
+							sPostCommentType = GameCommon.Model.PostCommentType.BuyVipGift;
 							break;
 						}
 						case 26: {
-							sPostCommentType = GameCommon.Model.PostCommentType.RingAchievementReward;
+							sPostCommentType = GameCommon.Model.PostCommentType.BuyVipLevelGift;
 							break;
 						}
 						case 27: {
-							sPostCommentType = GameCommon.Model.PostCommentType.RingGacha;
+							sPostCommentType = GameCommon.Model.PostCommentType.BuyMonthCard;
 							break;
 						}
 						case 28: {
-							sPostCommentType = GameCommon.Model.PostCommentType.RingRentalGacha;
+							sPostCommentType = GameCommon.Model.PostCommentType.BoxReset;
 							break;
 						}
 						case 29: {
-							sPostCommentType = GameCommon.Model.PostCommentType.PointExchange;
+							sPostCommentType = GameCommon.Model.PostCommentType.BuyHonorGift;
 							break;
 						}
 						case 30: {
-							sPostCommentType = GameCommon.Model.PostCommentType.VitalityPvp;
+							sPostCommentType = GameCommon.Model.PostCommentType.BuyDailyGift;
 							break;
 						}
 						case 31: {
-							sPostCommentType = GameCommon.Model.PostCommentType.PassiveSkillSlotExtend;
+							sPostCommentType = GameCommon.Model.PostCommentType.WarehourseCardPackageStorage;
 							break;
 						}
 						case 32: {
-							sPostCommentType = GameCommon.Model.PostCommentType.GachaFree;
+							sPostCommentType = GameCommon.Model.PostCommentType.BuyNoah;
 							break;
 						}
 						case 33: {
-							sPostCommentType = GameCommon.Model.PostCommentType.ExchangeExtend;
+							sPostCommentType = GameCommon.Model.PostCommentType.BuyPhantomsNextRefresh;
 							break;
 						}
 						case 34: {
-							sPostCommentType = GameCommon.Model.PostCommentType.MedalPointMission;
+							sPostCommentType = GameCommon.Model.PostCommentType.RefreshPiecePool;
 							break;
 						}
 						case 35: {
-							sPostCommentType = GameCommon.Model.PostCommentType.TowerRoom;
+							sPostCommentType = GameCommon.Model.PostCommentType.InitPiecePool;
 							break;
 						}
 						case 36: {
-							sPostCommentType = GameCommon.Model.PostCommentType.BuyAct;
+							sPostCommentType = GameCommon.Model.PostCommentType.AppEquipmentUpgrade;
 							break;
 						}
 						case 37: {
-							sPostCommentType = GameCommon.Model.PostCommentType.BuyLimitRecoveryFromItem;
+							sPostCommentType = GameCommon.Model.PostCommentType.AppEquipmentSure;
 							break;
 						}
 						case 38: {
-							sPostCommentType = GameCommon.Model.PostCommentType.ReleaseExclude;
+							sPostCommentType = GameCommon.Model.PostCommentType.AppEquipmentRefine;
 							break;
 						}
 						case 39: {
-							sPostCommentType = GameCommon.Model.PostCommentType.PetAchievementReward;
+							sPostCommentType = GameCommon.Model.PostCommentType.AppEquipmentWash;
 							break;
 						}
 						case 40: {
-							sPostCommentType = GameCommon.Model.PostCommentType.PetGacha;
+							sPostCommentType = GameCommon.Model.PostCommentType.AppEquipmentShopBuy;
 							break;
 						}
 						case 41: {
-							sPostCommentType = GameCommon.Model.PostCommentType.PetRentalGacha;
+							sPostCommentType = GameCommon.Model.PostCommentType.AppEquipmentFuse;
 							break;
 						}
 						case 42: {
-							sPostCommentType = GameCommon.Model.PostCommentType.CollaborateGaugeExchange;
+							sPostCommentType = GameCommon.Model.PostCommentType.AppEquipmentSmelt;
 							break;
 						}
 						case 43: {
-							sPostCommentType = GameCommon.Model.PostCommentType.SetCampaignAdMob;
+							sPostCommentType = GameCommon.Model.PostCommentType.AppTowerTake;
 							break;
 						}
 						case 44: {
-							sPostCommentType = GameCommon.Model.PostCommentType.AccessoryGachaFree;
+							sPostCommentType = GameCommon.Model.PostCommentType.AppEquipmentUnload;
 							break;
 						}
 						case 45: {
-							sPostCommentType = GameCommon.Model.PostCommentType.AccessoryGacha;
+							sPostCommentType = GameCommon.Model.PostCommentType.AppCardPackage;
 							break;
 						}
 						case 46: {
-							sPostCommentType = GameCommon.Model.PostCommentType.AccessoryRentalGacha;
+							sPostCommentType = GameCommon.Model.PostCommentType.AppStrengthen;
 							break;
 						}
 						case 47: {
-							sPostCommentType = GameCommon.Model.PostCommentType.TacticsAchievementReward;
+							sPostCommentType = GameCommon.Model.PostCommentType.AppCollection;
 							break;
 						}
 						case 48: {
-							sPostCommentType = GameCommon.Model.PostCommentType.UnionBattleReward;
+							sPostCommentType = GameCommon.Model.PostCommentType.AppCollectionReward;
 							break;
 						}
 						case 49: {
-							sPostCommentType = GameCommon.Model.PostCommentType.TradeAppoExchange;
+							sPostCommentType = GameCommon.Model.PostCommentType.AppBattleAttribute;
 							break;
 						}
 						case 50: {
-							sPostCommentType = GameCommon.Model.PostCommentType.ConversionItemToExp;
+							sPostCommentType = GameCommon.Model.PostCommentType.AppCostMonthCard;
 							break;
 						}
 						case 51: {
-							sPostCommentType = GameCommon.Model.PostCommentType.BeyondCommandCharacter;
+							sPostCommentType = GameCommon.Model.PostCommentType.AppChangeTitle;
 							break;
 						}
 						case 52: {
-							sPostCommentType = GameCommon.Model.PostCommentType.ExpandFriendSupport;
+							sPostCommentType = GameCommon.Model.PostCommentType.RefreshTemporaryShop;
 							break;
 						}
 						case 65: {
-							sPostCommentType = GameCommon.Model.PostCommentType.ChallengeBattlePlay;
+							sPostCommentType = GameCommon.Model.PostCommentType.BuyTemporaryShop;
 							break;
 						}
 						case 66: {
-							sPostCommentType = GameCommon.Model.PostCommentType.ChallengeBattleClear;
+							sPostCommentType = GameCommon.Model.PostCommentType.ApiMarketSell;
 							break;
 						}
 						case 67: {
-							sPostCommentType = GameCommon.Model.PostCommentType.ChallengeBattleFinish;
+							sPostCommentType = GameCommon.Model.PostCommentType.ApiMarketBuyItem;
+							break;
+						}
+						case 68: {
+							sPostCommentType = GameCommon.Model.PostCommentType.GenericFestivalShopProduct;
+							break;
+						}
+						case 69: {
+							sPostCommentType = GameCommon.Model.PostCommentType.VipLevelUpPackage;
+							break;
+						}
+						case 70: {
+							sPostCommentType = GameCommon.Model.PostCommentType.NameTicket;
+							break;
+						}
+						case 71: {
+							sPostCommentType = GameCommon.Model.PostCommentType.DailyQuickPlayCount;
+							break;
+						}
+						case 72: {
+							sPostCommentType = GameCommon.Model.PostCommentType.DailyJackpotKeyCharge;
 							break;
 						}
 						default: {
@@ -333,7 +353,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
 		if (itemIds != null) {
 			List<int> list = itemIds;
 			foreach (int itemId in list) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(itemId, writer);
 			}
 		}
@@ -372,7 +392,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
 					} else {
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						// Stops at the end of the packed block's declared length.
-						while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+						while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
 							itemIds.Add(reader.ReadInt32());
 						}
 						ProtoReader.EndSubItem(token, reader);
@@ -441,14 +461,14 @@ public sealed partial class GameCommonSerializer : TypeModel {
 		// as the value a new instance starts with.
 		int productId = obj.ProductId;
 		if (productId != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(productId, writer);
 		}
 		// Count is a short but travels as an ordinary varint. For example, 10 becomes 10 0A: the
 		// tag (2 << 3 | 0) followed by the value.
 		short count = obj.Count;
 		if (count != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt16(count, writer);
 		}
 	}
@@ -507,7 +527,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
 		// A negative Amount is still written, as a ten-byte varint. Only exactly 0 is dropped.
 		int amount = obj.Amount;
 		if (amount != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(amount, writer);
 		}
 	}
@@ -550,7 +570,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
 		}
 		int amount = obj.Amount;
 		if (amount != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(amount, writer);
 		}
 	}
@@ -593,7 +613,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
 		}
 		int amount = obj.Amount;
 		if (amount != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(amount, writer);
 		}
 	}
@@ -715,28 +735,28 @@ public sealed partial class GameCommonSerializer : TypeModel {
 		}
 		int characterId = obj.CharacterId;
 		if (characterId != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(characterId, writer);
 		}
 		short level = obj.Level;
 		if (level != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt16(level, writer);
 		}
 		int exp = obj.Exp;
 		if (exp != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(exp, writer);
 		}
 		// PowerLevel, like Level, is a short written as a varint.
 		short powerLevel = obj.PowerLevel;
 		if (powerLevel != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt16(powerLevel, writer);
 		}
 		byte transcendence = obj.Transcendence;
 		if (transcendence != 0) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteByte(transcendence, writer);
 		}
 	}
@@ -828,7 +848,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
 		}
 		int amount = obj.Amount;
 		if (amount != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(amount, writer);
 		}
 	}
@@ -872,7 +892,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
 		// A zero Amount is left out, so the reader keeps whatever the new instance holds.
 		int amount = obj.Amount;
 		if (amount != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(amount, writer);
 		}
 	}
@@ -918,7 +938,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
 		}
 		int amount = obj.Amount;
 		if (amount != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(amount, writer);
 		}
 	}

@@ -259,7 +259,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 
   /// <summary>
   /// Fields 1 to 5 are written in ascending order. Each one except Goods is omitted at its default:
-  /// zero, null or _.
+  /// zero, null or Normal.
   /// </summary>
   private static void Write(PqDevSendPost instance, ProtoWriter dest)
   {
@@ -289,179 +289,194 @@ public sealed partial class GameCommonSerializer : TypeModel
       ProtoWriter.WriteString(comment, dest);
     }
     PostCommentType commentType = instance.CommentType;
-    // The _ member is the default and is never written, so the _ case in the switch below cannot
-    // be reached from here.
-    if (commentType != PostCommentType._)
+    // The Normal member is the default and is never written, so the Normal case in the switch
+    // below cannot be reached from here.
+    if (commentType != PostCommentType.Normal)
     {
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       // Wire numbers come from this table, not from the enum's own values, and must match the read
       // switch below. Numbers 20 and 53 to 64 are unused in both directions.
       switch (commentType)
       {
-        case PostCommentType._:
+        case PostCommentType.Normal:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case PostCommentType.TestG1:
+        case PostCommentType.Match:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case PostCommentType.TestG2:
+        case PostCommentType.Transaction:
           ProtoWriter.WriteInt32(2, dest);
           break;
-        case PostCommentType.TestBack:
+        case PostCommentType.Gift:
           ProtoWriter.WriteInt32(3, dest);
           break;
-        case PostCommentType.ResetDev:
+        case PostCommentType.Friend:
           ProtoWriter.WriteInt32(4, dest);
           break;
-        case PostCommentType.EarnStamina:
+        case PostCommentType.Challenge:
           ProtoWriter.WriteInt32(5, dest);
           break;
-        case PostCommentType.EarnRuby:
+        case PostCommentType.ItemUpgrade:
           ProtoWriter.WriteInt32(6, dest);
           break;
-        case PostCommentType.SpendRuby:
+        case PostCommentType.CheckIn:
           ProtoWriter.WriteInt32(7, dest);
           break;
-        case PostCommentType.GetReward:
+        case PostCommentType.BuyCard:
           ProtoWriter.WriteInt32(8, dest);
           break;
-        case PostCommentType.EnemyMoneyDrop:
+        case PostCommentType.BuyHero:
           ProtoWriter.WriteInt32(9, dest);
           break;
-        case PostCommentType.RefreshStoryTipp:
+        case PostCommentType.BuyGem:
           ProtoWriter.WriteInt32(10, dest);
           break;
-        case PostCommentType.ClearDailyMission:
+        case PostCommentType.BuyEnergy:
           ProtoWriter.WriteInt32(11, dest);
           break;
-        case PostCommentType.StatisticsSent:
+        case PostCommentType.BuyCardPackage:
           ProtoWriter.WriteInt32(12, dest);
           break;
-        case PostCommentType.HideItems:
+        case PostCommentType.UpgradeSkill:
           ProtoWriter.WriteInt32(13, dest);
           break;
-        case PostCommentType.OnComplete:
+        case PostCommentType.DropCount:
           ProtoWriter.WriteInt32(14, dest);
           break;
-        case PostCommentType.SweepInit:
+        case PostCommentType.DropCard:
           ProtoWriter.WriteInt32(15, dest);
           break;
-        case PostCommentType.SweepMainCycleComplete:
+        case PostCommentType.BuyAlliance:
           ProtoWriter.WriteInt32(16, dest);
           break;
-        case PostCommentType.SweepStart:
+        case PostCommentType.BuyMysticalShop:
           ProtoWriter.WriteInt32(17, dest);
           break;
-        case PostCommentType.SweepEnd:
+        case PostCommentType.WarehourseStorage:
           ProtoWriter.WriteInt32(18, dest);
           break;
-        case PostCommentType.RelicRegistered:
+        case PostCommentType.BuyAndShipping:
           ProtoWriter.WriteInt32(19, dest);
           break;
-        case PostCommentType.Hp100:
+        case PostCommentType.BanForbidden:
           ProtoWriter.WriteInt32(21, dest);
           break;
-        case PostCommentType.StartCutscene:
+        case PostCommentType.AppPay:
           ProtoWriter.WriteInt32(22, dest);
           break;
-        case PostCommentType.TestNewTutorial:
+        case PostCommentType.AppPayFail:
           ProtoWriter.WriteInt32(23, dest);
           break;
-        case PostCommentType.VsMissionCleared:
+        case PostCommentType.AppLogin:
           ProtoWriter.WriteInt32(24, dest);
           break;
-        case PostCommentType.OnInitUserData:
+        case PostCommentType.BuyVipGift:
           ProtoWriter.WriteInt32(25, dest);
           break;
-        case PostCommentType.OnMainMenuRestart:
+        case PostCommentType.BuyVipLevelGift:
           ProtoWriter.WriteInt32(26, dest);
           break;
-        case PostCommentType.OnServerInit:
+        case PostCommentType.BuyMonthCard:
           ProtoWriter.WriteInt32(27, dest);
           break;
-        case PostCommentType.OnCatalogUpdated:
+        case PostCommentType.BoxReset:
           ProtoWriter.WriteInt32(28, dest);
           break;
-        case PostCommentType.OnAssetLoaded:
+        case PostCommentType.BuyHonorGift:
           ProtoWriter.WriteInt32(29, dest);
           break;
-        case PostCommentType.OnComplete1:
+        case PostCommentType.BuyDailyGift:
           ProtoWriter.WriteInt32(30, dest);
           break;
-        case PostCommentType.LeaveBattle:
+        case PostCommentType.WarehourseCardPackageStorage:
           ProtoWriter.WriteInt32(31, dest);
           break;
-        case PostCommentType.HateMission:
+        case PostCommentType.BuyNoah:
           ProtoWriter.WriteInt32(32, dest);
           break;
-        case PostCommentType.AdvanceRankMission:
+        case PostCommentType.BuyPhantomsNextRefresh:
           ProtoWriter.WriteInt32(33, dest);
           break;
-        case PostCommentType.AssignHatemission:
+        case PostCommentType.RefreshPiecePool:
           ProtoWriter.WriteInt32(34, dest);
           break;
-        case PostCommentType.PrLevelUp:
+        case PostCommentType.InitPiecePool:
           ProtoWriter.WriteInt32(35, dest);
           break;
-        case PostCommentType.UpdateScenario:
+        case PostCommentType.AppEquipmentUpgrade:
           ProtoWriter.WriteInt32(36, dest);
           break;
-        case PostCommentType.ExternalMissionCleared:
+        case PostCommentType.AppEquipmentSure:
           ProtoWriter.WriteInt32(37, dest);
           break;
-        case PostCommentType.NewMissionRewardCoin:
+        case PostCommentType.AppEquipmentRefine:
           ProtoWriter.WriteInt32(38, dest);
           break;
-        case PostCommentType.InitialMissionRewardCoin:
+        case PostCommentType.AppEquipmentWash:
           ProtoWriter.WriteInt32(39, dest);
           break;
-        case PostCommentType.LostHateMission:
+        case PostCommentType.AppEquipmentShopBuy:
           ProtoWriter.WriteInt32(40, dest);
           break;
-        case PostCommentType.PreBossBattle:
+        case PostCommentType.AppEquipmentFuse:
           ProtoWriter.WriteInt32(41, dest);
           break;
-        case PostCommentType.FtueFinish:
+        case PostCommentType.AppEquipmentSmelt:
           ProtoWriter.WriteInt32(42, dest);
           break;
-        case PostCommentType.OnComplete2:
+        case PostCommentType.AppTowerTake:
           ProtoWriter.WriteInt32(43, dest);
           break;
-        case PostCommentType.RaidRewardCoin:
+        case PostCommentType.AppEquipmentUnload:
           ProtoWriter.WriteInt32(44, dest);
           break;
-        case PostCommentType.NormalMissionClear:
+        case PostCommentType.AppCardPackage:
           ProtoWriter.WriteInt32(45, dest);
           break;
-        case PostCommentType.MissionRewardCoin:
+        case PostCommentType.AppStrengthen:
           ProtoWriter.WriteInt32(46, dest);
           break;
-        case PostCommentType.RankUpRewardCoin:
+        case PostCommentType.AppCollection:
           ProtoWriter.WriteInt32(47, dest);
           break;
-        case PostCommentType.PostRewardCoin:
+        case PostCommentType.AppCollectionReward:
           ProtoWriter.WriteInt32(48, dest);
           break;
-        case PostCommentType.OnCentralCommand:
+        case PostCommentType.AppBattleAttribute:
           ProtoWriter.WriteInt32(49, dest);
           break;
-        case PostCommentType.DeckExchange:
+        case PostCommentType.AppCostMonthCard:
           ProtoWriter.WriteInt32(50, dest);
           break;
-        case PostCommentType.MapIntro:
+        case PostCommentType.AppChangeTitle:
           ProtoWriter.WriteInt32(51, dest);
           break;
-        case PostCommentType.CutinFinished:
+        case PostCommentType.RefreshTemporaryShop:
           ProtoWriter.WriteInt32(52, dest);
           break;
-        case PostCommentType.TestOverWrite:
+        case PostCommentType.BuyTemporaryShop:
           ProtoWriter.WriteInt32(65, dest);
           break;
-        case PostCommentType.TestEasyBack:
+        case PostCommentType.ApiMarketSell:
           ProtoWriter.WriteInt32(66, dest);
           break;
-        case PostCommentType.SaveEasyMaster:
+        case PostCommentType.ApiMarketBuyItem:
           ProtoWriter.WriteInt32(67, dest);
+          break;
+        case PostCommentType.GenericFestivalShopProduct:
+          ProtoWriter.WriteInt32(68, dest);
+          break;
+        case PostCommentType.VipLevelUpPackage:
+          ProtoWriter.WriteInt32(69, dest);
+          break;
+        case PostCommentType.NameTicket:
+          ProtoWriter.WriteInt32(70, dest);
+          break;
+        case PostCommentType.DailyQuickPlayCount:
+          ProtoWriter.WriteInt32(71, dest);
+          break;
+        case PostCommentType.DailyJackpotKeyCharge:
+          ProtoWriter.WriteInt32(72, dest);
           break;
         default:
           // A value with no wire number throws instead of emitting a number the reader could not
@@ -533,169 +548,184 @@ public sealed partial class GameCommonSerializer : TypeModel
               switch (num1)
               {
                 case 0:
-                  postCommentType = PostCommentType._;
+                  postCommentType = PostCommentType.Normal;
                   break;
                 case 1:
-                  postCommentType = PostCommentType.TestG1;
+                  postCommentType = PostCommentType.Match;
                   break;
                 case 2:
-                  postCommentType = PostCommentType.TestG2;
+                  postCommentType = PostCommentType.Transaction;
                   break;
                 case 3:
-                  postCommentType = PostCommentType.TestBack;
+                  postCommentType = PostCommentType.Gift;
                   break;
                 case 4:
-                  postCommentType = PostCommentType.ResetDev;
+                  postCommentType = PostCommentType.Friend;
                   break;
                 case 5:
-                  postCommentType = PostCommentType.EarnStamina;
+                  postCommentType = PostCommentType.Challenge;
                   break;
                 case 6:
-                  postCommentType = PostCommentType.EarnRuby;
+                  postCommentType = PostCommentType.ItemUpgrade;
                   break;
                 case 7:
-                  postCommentType = PostCommentType.SpendRuby;
+                  postCommentType = PostCommentType.CheckIn;
                   break;
                 case 8:
-                  postCommentType = PostCommentType.GetReward;
+                  postCommentType = PostCommentType.BuyCard;
                   break;
                 case 9:
-                  postCommentType = PostCommentType.EnemyMoneyDrop;
+                  postCommentType = PostCommentType.BuyHero;
                   break;
                 case 10:
-                  postCommentType = PostCommentType.RefreshStoryTipp;
+                  postCommentType = PostCommentType.BuyGem;
                   break;
                 case 11:
-                  postCommentType = PostCommentType.ClearDailyMission;
+                  postCommentType = PostCommentType.BuyEnergy;
                   break;
                 case 12:
-                  postCommentType = PostCommentType.StatisticsSent;
+                  postCommentType = PostCommentType.BuyCardPackage;
                   break;
                 case 13:
-                  postCommentType = PostCommentType.HideItems;
+                  postCommentType = PostCommentType.UpgradeSkill;
                   break;
                 case 14:
-                  postCommentType = PostCommentType.OnComplete;
+                  postCommentType = PostCommentType.DropCount;
                   break;
                 case 15:
-                  postCommentType = PostCommentType.SweepInit;
+                  postCommentType = PostCommentType.DropCard;
                   break;
                 case 16:
-                  postCommentType = PostCommentType.SweepMainCycleComplete;
+                  postCommentType = PostCommentType.BuyAlliance;
                   break;
                 case 17:
-                  postCommentType = PostCommentType.SweepStart;
+                  postCommentType = PostCommentType.BuyMysticalShop;
                   break;
                 case 18:
-                  postCommentType = PostCommentType.SweepEnd;
+                  postCommentType = PostCommentType.WarehourseStorage;
                   break;
                 case 19:
-                  postCommentType = PostCommentType.RelicRegistered;
+                  postCommentType = PostCommentType.BuyAndShipping;
                   break;
                 case 21:
-                  postCommentType = PostCommentType.Hp100;
+                  postCommentType = PostCommentType.BanForbidden;
                   break;
                 case 22:
-                  postCommentType = PostCommentType.StartCutscene;
+                  postCommentType = PostCommentType.AppPay;
                   break;
                 case 23:
-                  postCommentType = PostCommentType.TestNewTutorial;
+                  postCommentType = PostCommentType.AppPayFail;
                   break;
                 case 24:
-                  postCommentType = PostCommentType.VsMissionCleared;
+                  postCommentType = PostCommentType.AppLogin;
                   break;
                 case 25:
-                  postCommentType = PostCommentType.OnInitUserData;
+                  postCommentType = PostCommentType.BuyVipGift;
                   break;
                 case 26:
-                  postCommentType = PostCommentType.OnMainMenuRestart;
+                  postCommentType = PostCommentType.BuyVipLevelGift;
                   break;
                 case 27:
-                  postCommentType = PostCommentType.OnServerInit;
+                  postCommentType = PostCommentType.BuyMonthCard;
                   break;
                 case 28:
-                  postCommentType = PostCommentType.OnCatalogUpdated;
+                  postCommentType = PostCommentType.BoxReset;
                   break;
                 case 29:
-                  postCommentType = PostCommentType.OnAssetLoaded;
+                  postCommentType = PostCommentType.BuyHonorGift;
                   break;
                 case 30:
-                  postCommentType = PostCommentType.OnComplete1;
+                  postCommentType = PostCommentType.BuyDailyGift;
                   break;
                 case 31:
-                  postCommentType = PostCommentType.LeaveBattle;
+                  postCommentType = PostCommentType.WarehourseCardPackageStorage;
                   break;
                 case 32:
-                  postCommentType = PostCommentType.HateMission;
+                  postCommentType = PostCommentType.BuyNoah;
                   break;
                 case 33:
-                  postCommentType = PostCommentType.AdvanceRankMission;
+                  postCommentType = PostCommentType.BuyPhantomsNextRefresh;
                   break;
                 case 34:
-                  postCommentType = PostCommentType.AssignHatemission;
+                  postCommentType = PostCommentType.RefreshPiecePool;
                   break;
                 case 35:
-                  postCommentType = PostCommentType.PrLevelUp;
+                  postCommentType = PostCommentType.InitPiecePool;
                   break;
                 case 36:
-                  postCommentType = PostCommentType.UpdateScenario;
+                  postCommentType = PostCommentType.AppEquipmentUpgrade;
                   break;
                 case 37:
-                  postCommentType = PostCommentType.ExternalMissionCleared;
+                  postCommentType = PostCommentType.AppEquipmentSure;
                   break;
                 case 38:
-                  postCommentType = PostCommentType.NewMissionRewardCoin;
+                  postCommentType = PostCommentType.AppEquipmentRefine;
                   break;
                 case 39:
-                  postCommentType = PostCommentType.InitialMissionRewardCoin;
+                  postCommentType = PostCommentType.AppEquipmentWash;
                   break;
                 case 40:
-                  postCommentType = PostCommentType.LostHateMission;
+                  postCommentType = PostCommentType.AppEquipmentShopBuy;
                   break;
                 case 41:
-                  postCommentType = PostCommentType.PreBossBattle;
+                  postCommentType = PostCommentType.AppEquipmentFuse;
                   break;
                 case 42:
-                  postCommentType = PostCommentType.FtueFinish;
+                  postCommentType = PostCommentType.AppEquipmentSmelt;
                   break;
                 case 43:
-                  postCommentType = PostCommentType.OnComplete2;
+                  postCommentType = PostCommentType.AppTowerTake;
                   break;
                 case 44:
-                  postCommentType = PostCommentType.RaidRewardCoin;
+                  postCommentType = PostCommentType.AppEquipmentUnload;
                   break;
                 case 45:
-                  postCommentType = PostCommentType.NormalMissionClear;
+                  postCommentType = PostCommentType.AppCardPackage;
                   break;
                 case 46:
-                  postCommentType = PostCommentType.MissionRewardCoin;
+                  postCommentType = PostCommentType.AppStrengthen;
                   break;
                 case 47:
-                  postCommentType = PostCommentType.RankUpRewardCoin;
+                  postCommentType = PostCommentType.AppCollection;
                   break;
                 case 48:
-                  postCommentType = PostCommentType.PostRewardCoin;
+                  postCommentType = PostCommentType.AppCollectionReward;
                   break;
                 case 49:
-                  postCommentType = PostCommentType.OnCentralCommand;
+                  postCommentType = PostCommentType.AppBattleAttribute;
                   break;
                 case 50:
-                  postCommentType = PostCommentType.DeckExchange;
+                  postCommentType = PostCommentType.AppCostMonthCard;
                   break;
                 case 51:
-                  postCommentType = PostCommentType.MapIntro;
+                  postCommentType = PostCommentType.AppChangeTitle;
                   break;
                 case 52:
-                  postCommentType = PostCommentType.CutinFinished;
+                  postCommentType = PostCommentType.RefreshTemporaryShop;
                   break;
                 case 65:
-                  postCommentType = PostCommentType.TestOverWrite;
+                  postCommentType = PostCommentType.BuyTemporaryShop;
                   break;
                 case 66:
-                  postCommentType = PostCommentType.TestEasyBack;
+                  postCommentType = PostCommentType.ApiMarketSell;
                   break;
                 case 67:
-                  postCommentType = PostCommentType.SaveEasyMaster;
+                  postCommentType = PostCommentType.ApiMarketBuyItem;
+                  break;
+                case 68:
+                  postCommentType = PostCommentType.GenericFestivalShopProduct;
+                  break;
+                case 69:
+                  postCommentType = PostCommentType.VipLevelUpPackage;
+                  break;
+                case 70:
+                  postCommentType = PostCommentType.NameTicket;
+                  break;
+                case 71:
+                  postCommentType = PostCommentType.DailyQuickPlayCount;
+                  break;
+                case 72:
+                  postCommentType = PostCommentType.DailyJackpotKeyCharge;
                   break;
                 default:
                   // An unknown wire number throws. The default assignment after it only satisfies

@@ -21,7 +21,7 @@ using ProtoBuf.Meta;
       // Values equal to the default are left off the wire. The reader cannot tell an explicit 0
       // from an absent field, and a fresh object reads back 0 either way.
       if (__value != 0) {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         // A varint int32 of 5 takes one byte after header 0x08. A negative value such as -1 is
         // sign-extended and takes ten bytes.
         pb::ProtoWriter.WriteInt32(__value, dest);
@@ -30,7 +30,7 @@ using ProtoBuf.Meta;
       var __value_ = obj.IsSpecial;
       // Only true is written; false is implied by absence.
       if (__value_ != false) {
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteBoolean(__value_, dest);
       }
       // optional string Comment = 3;
@@ -133,7 +133,7 @@ using ProtoBuf.Meta;
       // optional int32 TargetItemId = 1 [default = 0];
       var __value = obj.TargetItemId;
       if (__value != 0) {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(__value, dest);
       }
       // repeated int32 MaterialItemIds = 2;
@@ -142,7 +142,7 @@ using ProtoBuf.Meta;
         foreach (var __item in __value_) {
           // Each material gets its own tagged entry rather than being packed, so n ids cost n
           // headers. A null list and an empty list both produce no output.
-          pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+          pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
           pb::ProtoWriter.WriteInt32(__item, dest);
         }
       }
@@ -185,7 +185,7 @@ using ProtoBuf.Meta;
           }
           else {
             var __token = pb::ProtoReader.StartSubItem(source);
-            while (pb::ProtoReader.HasSubValue(pb::WireType.Varint, source)) {
+            while (pb::ProtoReader.HasSubValue(pb::WireType.Variant, source)) {
               int __valueitem;
               __valueitem = source.ReadInt32();
               __targetList.Add(__valueitem);
@@ -278,32 +278,32 @@ using ProtoBuf.Meta;
   private static void Write(GameCommon.Message.PqFinishEndlessGame obj, pb::ProtoWriter dest){
 		if (obj.GetType() != typeof(GameCommon.Message.PqFinishEndlessGame)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqFinishEndlessGame), obj.GetType());}
-      // optional .GameCommon.Message.GameResult Result = 1 [default = Ok];
+      // optional .GameCommon.Message.GameResult Result = 1 [default = None];
       var __value = obj.Result;
-      // Ok is the default and is never written. When field 1 is absent, Result keeps whatever
+      // None is the default and is never written. When field 1 is absent, Result keeps whatever
       // value the object already holds.
-      if (__value != global::GameCommon.Message.GameResult.Ok) {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+      if (__value != global::GameCommon.Message.GameResult.None) {
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
 				// Each member maps to a fixed wire number, independent of the C# enum's underlying
 				// values. Adding a member needs a case both here and in Read. For example,
-				// NetError encodes as the bytes 0x08 0x05.
+				// Disconnected encodes as the bytes 0x08 0x05.
 				switch (__value) {
-					case global::GameCommon.Message.GameResult.Ok:
+					case global::GameCommon.Message.GameResult.None:
 						pb::ProtoWriter.WriteInt32((int)0, dest);
 						break;
-					case global::GameCommon.Message.GameResult.Admin:
+					case global::GameCommon.Message.GameResult.Victory:
 						pb::ProtoWriter.WriteInt32((int)1, dest);
 						break;
-					case global::GameCommon.Message.GameResult.Cheater:
+					case global::GameCommon.Message.GameResult.Defeat:
 						pb::ProtoWriter.WriteInt32((int)2, dest);
 						break;
-					case global::GameCommon.Message.GameResult.Impossible:
+					case global::GameCommon.Message.GameResult.Abort:
 						pb::ProtoWriter.WriteInt32((int)3, dest);
 						break;
-					case global::GameCommon.Message.GameResult.Restricted:
+					case global::GameCommon.Message.GameResult.QuickPlay:
 						pb::ProtoWriter.WriteInt32((int)4, dest);
 						break;
-					case global::GameCommon.Message.GameResult.NetError:
+					case global::GameCommon.Message.GameResult.Disconnected:
 						pb::ProtoWriter.WriteInt32((int)5, dest);
 		break;
 					default:
@@ -324,7 +324,7 @@ using ProtoBuf.Meta;
       // optional int32 Distance = 3 [default = 0];
       var __value_int32 = obj.Distance;
       if (__value_int32 != 0) {
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(__value_int32, dest);
       }
       // optional float PauseTime = 4 [default = 0];
@@ -343,7 +343,7 @@ using ProtoBuf.Meta;
     while((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1:
-          // optional .GameCommon.Message.GameResult Result = 1 [default = Ok];
+          // optional .GameCommon.Message.GameResult Result = 1 [default = None];
           if (obj == default(global::GameCommon.Message.PqFinishEndlessGame)) {
             obj = new GameCommon.Message.PqFinishEndlessGame();
           pb::ProtoReader.NoteObject(obj, source);
@@ -351,12 +351,12 @@ using ProtoBuf.Meta;
           var __value = source.ReadInt32();
     // A wire number outside 0–5 throws rather than being stored as an unnamed enum value.
     switch (__value) {
-      case 0: __enumtmp = global::GameCommon.Message.GameResult.Ok; break;
-		case 1: __enumtmp = global::GameCommon.Message.GameResult.Admin; break;
-		case 2: __enumtmp = global::GameCommon.Message.GameResult.Cheater; break;
-		case 3: __enumtmp = global::GameCommon.Message.GameResult.Impossible; break;
-		case 4: __enumtmp = global::GameCommon.Message.GameResult.Restricted; break;
-		case 5: __enumtmp = global::GameCommon.Message.GameResult.NetError; break;
+      case 0: __enumtmp = global::GameCommon.Message.GameResult.None; break;
+		case 1: __enumtmp = global::GameCommon.Message.GameResult.Victory; break;
+		case 2: __enumtmp = global::GameCommon.Message.GameResult.Defeat; break;
+		case 3: __enumtmp = global::GameCommon.Message.GameResult.Abort; break;
+		case 4: __enumtmp = global::GameCommon.Message.GameResult.QuickPlay; break;
+		case 5: __enumtmp = global::GameCommon.Message.GameResult.Disconnected; break;
       default:
         source.ThrowEnumException(typeof(global::GameCommon.Message.GameResult), __value);
 		break;
@@ -418,29 +418,29 @@ using ProtoBuf.Meta;
   private static void Write(GameCommon.Message.PqFinishFriendRaidGame obj, pb::ProtoWriter dest){
 		if (obj.GetType() != typeof(GameCommon.Message.PqFinishFriendRaidGame)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqFinishFriendRaidGame), obj.GetType());}
-      // optional .GameCommon.Message.GameResult Result = 1 [default = Ok];
+      // optional .GameCommon.Message.GameResult Result = 1 [default = None];
       var __value = obj.Result;
       // Same mapping as in PqFinishEndlessGame; both messages must change together if GameResult
       // gains a member.
-      if (__value != global::GameCommon.Message.GameResult.Ok) {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+      if (__value != global::GameCommon.Message.GameResult.None) {
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
 				switch (__value) {
-					case global::GameCommon.Message.GameResult.Ok:
+					case global::GameCommon.Message.GameResult.None:
 						pb::ProtoWriter.WriteInt32((int)0, dest);
 						break;
-					case global::GameCommon.Message.GameResult.Admin:
+					case global::GameCommon.Message.GameResult.Victory:
 						pb::ProtoWriter.WriteInt32((int)1, dest);
 						break;
-					case global::GameCommon.Message.GameResult.Cheater:
+					case global::GameCommon.Message.GameResult.Defeat:
 						pb::ProtoWriter.WriteInt32((int)2, dest);
 						break;
-					case global::GameCommon.Message.GameResult.Impossible:
+					case global::GameCommon.Message.GameResult.Abort:
 						pb::ProtoWriter.WriteInt32((int)3, dest);
 						break;
-					case global::GameCommon.Message.GameResult.Restricted:
+					case global::GameCommon.Message.GameResult.QuickPlay:
 						pb::ProtoWriter.WriteInt32((int)4, dest);
 						break;
-					case global::GameCommon.Message.GameResult.NetError:
+					case global::GameCommon.Message.GameResult.Disconnected:
 						pb::ProtoWriter.WriteInt32((int)5, dest);
 		break;
 					default:
@@ -451,13 +451,13 @@ using ProtoBuf.Meta;
       // optional int32 InstanceId = 2 [default = 0];
       var __value_int32 = obj.InstanceId;
       if (__value_int32 != 0) {
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(__value_int32, dest);
       }
       // optional int32 AttackDamage = 3 [default = 0];
       var __value_int32_ = obj.AttackDamage;
       if (__value_int32_ != 0) {
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(__value_int32_, dest);
       }
       // optional float PlayTime = 4 [default = 0];
@@ -469,7 +469,7 @@ using ProtoBuf.Meta;
       // optional uint32 WaveProgress = 5 [default = 0];
       var __value_uint32 = obj.WaveProgress;
       if (__value_uint32 != 0) {
-        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteByte(__value_uint32, dest);
       }
       // optional float CoreHealth = 6 [default = 0];
@@ -481,37 +481,37 @@ using ProtoBuf.Meta;
       // optional int32 CoreMaxHp = 7 [default = 0];
       var __value_int32__ = obj.CoreMaxHp;
       if (__value_int32__ != 0) {
-        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(__value_int32__, dest);
       }
       // optional int32 TotalCoreHeal = 8 [default = 0];
       var __value_int32___ = obj.TotalCoreHeal;
       if (__value_int32___ != 0) {
-        pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(__value_int32___, dest);
       }
       // optional int32 TotalCoreDamage = 9 [default = 0];
       var __value_int32____ = obj.TotalCoreDamage;
       if (__value_int32____ != 0) {
-        pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(__value_int32____, dest);
       }
       // optional int32 AttackPower = 10 [default = 0];
       var __value_int32_____ = obj.AttackPower;
       if (__value_int32_____ != 0) {
-        pb::ProtoWriter.WriteFieldHeader(10, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(10, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(__value_int32_____, dest);
       }
       // optional int32 SkillUseCount = 11 [default = 0];
       var __value_int = obj.SkillUseCount;
       if (__value_int != 0) {
-        pb::ProtoWriter.WriteFieldHeader(11, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(11, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt16(__value_int, dest);
       }
       // optional int32 ManualMoveCount = 12 [default = 0];
       var __value_int_ = obj.ManualMoveCount;
       if (__value_int_ != 0) {
-        pb::ProtoWriter.WriteFieldHeader(12, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(12, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt16(__value_int_, dest);
       }
       // optional float GameFpsAvg = 13 [default = 0];
@@ -540,19 +540,19 @@ using ProtoBuf.Meta;
     while((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1:
-          // optional .GameCommon.Message.GameResult Result = 1 [default = Ok];
+          // optional .GameCommon.Message.GameResult Result = 1 [default = None];
           if (obj == default(global::GameCommon.Message.PqFinishFriendRaidGame)) {
             obj = new GameCommon.Message.PqFinishFriendRaidGame();
           pb::ProtoReader.NoteObject(obj, source);
           }
           var __value = source.ReadInt32();
     switch (__value) {
-      case 0: __enumtmp = global::GameCommon.Message.GameResult.Ok; break;
-		case 1: __enumtmp = global::GameCommon.Message.GameResult.Admin; break;
-		case 2: __enumtmp = global::GameCommon.Message.GameResult.Cheater; break;
-		case 3: __enumtmp = global::GameCommon.Message.GameResult.Impossible; break;
-		case 4: __enumtmp = global::GameCommon.Message.GameResult.Restricted; break;
-		case 5: __enumtmp = global::GameCommon.Message.GameResult.NetError; break;
+      case 0: __enumtmp = global::GameCommon.Message.GameResult.None; break;
+		case 1: __enumtmp = global::GameCommon.Message.GameResult.Victory; break;
+		case 2: __enumtmp = global::GameCommon.Message.GameResult.Defeat; break;
+		case 3: __enumtmp = global::GameCommon.Message.GameResult.Abort; break;
+		case 4: __enumtmp = global::GameCommon.Message.GameResult.QuickPlay; break;
+		case 5: __enumtmp = global::GameCommon.Message.GameResult.Disconnected; break;
       default:
         source.ThrowEnumException(typeof(global::GameCommon.Message.GameResult), __value);
 		break;

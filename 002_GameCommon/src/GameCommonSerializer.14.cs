@@ -14,31 +14,31 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 		}
 		{
 			GameCommon.Message.GameResult value = instance.Result;
-			// Win is treated as the default and is never written. A reader that sees no field 1
-			// leaves Result at whatever the instance already holds. The two sides agree only while
-			// a new PqFinishPvpGame starts at Win.
-			if (value != GameCommon.Message.GameResult.Win)
+			// None, default(GameResult), is never written. A reader that sees no field 1 leaves
+			// Result at whatever the instance already holds, which is None on a new
+			// PqFinishPvpGame.
+			if (value != GameCommon.Message.GameResult.None)
 			{
-				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				switch (value)
 				{
-					case GameCommon.Message.GameResult.Win:
-						ProtoWriter.WriteInt32((int)GameCommon.Message.GameResult.Win, writer);
+					case GameCommon.Message.GameResult.Victory:
+						ProtoWriter.WriteInt32((int)GameCommon.Message.GameResult.Victory, writer);
 						break;
-					case GameCommon.Message.GameResult.Lose:
-						ProtoWriter.WriteInt32((int)GameCommon.Message.GameResult.Lose, writer);
+					case GameCommon.Message.GameResult.Defeat:
+						ProtoWriter.WriteInt32((int)GameCommon.Message.GameResult.Defeat, writer);
 						break;
-					case GameCommon.Message.GameResult.Draw:
-						ProtoWriter.WriteInt32((int)GameCommon.Message.GameResult.Draw, writer);
+					case GameCommon.Message.GameResult.None:
+						ProtoWriter.WriteInt32((int)GameCommon.Message.GameResult.None, writer);
 						break;
-					case GameCommon.Message.GameResult.RyoguruWin:
-						ProtoWriter.WriteInt32((int)GameCommon.Message.GameResult.RyoguruWin, writer);
+					case GameCommon.Message.GameResult.Abort:
+						ProtoWriter.WriteInt32((int)GameCommon.Message.GameResult.Abort, writer);
 						break;
-					case GameCommon.Message.GameResult.RyoguruLose:
-						ProtoWriter.WriteInt32((int)GameCommon.Message.GameResult.RyoguruLose, writer);
+					case GameCommon.Message.GameResult.QuickPlay:
+						ProtoWriter.WriteInt32((int)GameCommon.Message.GameResult.QuickPlay, writer);
 						break;
-					case GameCommon.Message.GameResult.RyoguruDraw:
-						ProtoWriter.WriteInt32((int)GameCommon.Message.GameResult.RyoguruDraw, writer);
+					case GameCommon.Message.GameResult.Disconnected:
+						ProtoWriter.WriteInt32((int)GameCommon.Message.GameResult.Disconnected, writer);
 						break;
 					default:
 						// Reached only for a number that is none of the named members. The header
@@ -94,28 +94,28 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 					var value = reader.ReadInt32();
 					switch (value)
 					{
-						case (int)GameCommon.Message.GameResult.Win:
-							GameCommon.Message.GameResult value3 = GameCommon.Message.GameResult.Win;
+						case (int)GameCommon.Message.GameResult.Victory:
+							GameCommon.Message.GameResult value3 = GameCommon.Message.GameResult.Victory;
 							instance.Result = (GameCommon.Message.GameResult)value3;
 							break;
-						case (int)GameCommon.Message.GameResult.Lose:
-							GameCommon.Message.GameResult value4 = GameCommon.Message.GameResult.Lose;
+						case (int)GameCommon.Message.GameResult.Defeat:
+							GameCommon.Message.GameResult value4 = GameCommon.Message.GameResult.Defeat;
 							instance.Result = (GameCommon.Message.GameResult)value4;
 							break;
-						case (int)GameCommon.Message.GameResult.Draw:
-							GameCommon.Message.GameResult value5 = GameCommon.Message.GameResult.Draw;
+						case (int)GameCommon.Message.GameResult.None:
+							GameCommon.Message.GameResult value5 = GameCommon.Message.GameResult.None;
 							instance.Result = (GameCommon.Message.GameResult)value5;
 							break;
-						case (int)GameCommon.Message.GameResult.RyoguruWin:
-							GameCommon.Message.GameResult value6 = GameCommon.Message.GameResult.RyoguruWin;
+						case (int)GameCommon.Message.GameResult.Abort:
+							GameCommon.Message.GameResult value6 = GameCommon.Message.GameResult.Abort;
 							instance.Result = (GameCommon.Message.GameResult)value6;
 							break;
-						case (int)GameCommon.Message.GameResult.RyoguruLose:
-							GameCommon.Message.GameResult value7 = GameCommon.Message.GameResult.RyoguruLose;
+						case (int)GameCommon.Message.GameResult.QuickPlay:
+							GameCommon.Message.GameResult value7 = GameCommon.Message.GameResult.QuickPlay;
 							instance.Result = (GameCommon.Message.GameResult)value7;
 							break;
-						case (int)GameCommon.Message.GameResult.RyoguruDraw:
-							GameCommon.Message.GameResult value8 = GameCommon.Message.GameResult.RyoguruDraw;
+						case (int)GameCommon.Message.GameResult.Disconnected:
+							GameCommon.Message.GameResult value8 = GameCommon.Message.GameResult.Disconnected;
 							instance.Result = (GameCommon.Message.GameResult)value8;
 							break;
 						default:
@@ -183,30 +183,30 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			// instance's existing value.
 			if (value != default(global::System.Int64))
 			{
-				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt64(value, writer);
 			}
 		}
 		{
 			GameCommon.Model.ChatChannelType value = instance.Type;
-			// General acts as the default and is never written. As with GameResult, a missing
+			// None, default(ChatChannelType), is never written. As with GameResult, a missing
 			// field 2 keeps the instance's current Type.
-			if (value != GameCommon.Model.ChatChannelType.General)
+			if (value != GameCommon.Model.ChatChannelType.None)
 			{
-				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				switch (value)
 				{
-					case GameCommon.Model.ChatChannelType.General:
-						ProtoWriter.WriteInt32((int)GameCommon.Model.ChatChannelType.General, writer);
+					case GameCommon.Model.ChatChannelType.Normal:
+						ProtoWriter.WriteInt32((int)GameCommon.Model.ChatChannelType.Normal, writer);
 						break;
 					case GameCommon.Model.ChatChannelType.Private:
 						ProtoWriter.WriteInt32((int)GameCommon.Model.ChatChannelType.Private, writer);
 						break;
-					case GameCommon.Model.ChatChannelType.Urgent:
-						ProtoWriter.WriteInt32((int)GameCommon.Model.ChatChannelType.Urgent, writer);
+					case GameCommon.Model.ChatChannelType.None:
+						ProtoWriter.WriteInt32((int)GameCommon.Model.ChatChannelType.None, writer);
 						break;
-					case GameCommon.Model.ChatChannelType.LiveCurry:
-						ProtoWriter.WriteInt32((int)GameCommon.Model.ChatChannelType.LiveCurry, writer);
+					case GameCommon.Model.ChatChannelType.Guild:
+						ProtoWriter.WriteInt32((int)GameCommon.Model.ChatChannelType.Guild, writer);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(writer, value);
@@ -246,20 +246,20 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 					// number throws.
 					switch (value)
 					{
-						case (int)GameCommon.Model.ChatChannelType.General:
-							GameCommon.Model.ChatChannelType value11 = GameCommon.Model.ChatChannelType.General;
+						case (int)GameCommon.Model.ChatChannelType.Normal:
+							GameCommon.Model.ChatChannelType value11 = GameCommon.Model.ChatChannelType.Normal;
 							instance.Type = (GameCommon.Model.ChatChannelType)value11;
 							break;
 						case (int)GameCommon.Model.ChatChannelType.Private:
 							GameCommon.Model.ChatChannelType value12 = GameCommon.Model.ChatChannelType.Private;
 							instance.Type = (GameCommon.Model.ChatChannelType)value12;
 							break;
-						case (int)GameCommon.Model.ChatChannelType.Urgent:
-							GameCommon.Model.ChatChannelType value13 = GameCommon.Model.ChatChannelType.Urgent;
+						case (int)GameCommon.Model.ChatChannelType.None:
+							GameCommon.Model.ChatChannelType value13 = GameCommon.Model.ChatChannelType.None;
 							instance.Type = (GameCommon.Model.ChatChannelType)value13;
 							break;
-						case (int)GameCommon.Model.ChatChannelType.LiveCurry:
-							GameCommon.Model.ChatChannelType value14 = GameCommon.Model.ChatChannelType.LiveCurry;
+						case (int)GameCommon.Model.ChatChannelType.Guild:
+							GameCommon.Model.ChatChannelType value14 = GameCommon.Model.ChatChannelType.Guild;
 							instance.Type = (GameCommon.Model.ChatChannelType)value14;
 							break;
 						default:
@@ -301,17 +301,17 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			// zero value, rather than a named member.
 			if (value != default(GameCommon.Data.DynDataId))
 			{
-				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				switch (value)
 				{
-					case GameCommon.Data.DynDataId.Account:
-						ProtoWriter.WriteInt32((int)GameCommon.Data.DynDataId.Account, writer);
+					case GameCommon.Data.DynDataId.Game:
+						ProtoWriter.WriteInt32((int)GameCommon.Data.DynDataId.Game, writer);
 						break;
-					case GameCommon.Data.DynDataId.Inventory:
-						ProtoWriter.WriteInt32((int)GameCommon.Data.DynDataId.Inventory, writer);
+					case GameCommon.Data.DynDataId.Festival:
+						ProtoWriter.WriteInt32((int)GameCommon.Data.DynDataId.Festival, writer);
 						break;
-					case GameCommon.Data.DynDataId.CharacterBox:
-						ProtoWriter.WriteInt32((int)GameCommon.Data.DynDataId.CharacterBox, writer);
+					case GameCommon.Data.DynDataId.ScheduledNotification:
+						ProtoWriter.WriteInt32((int)GameCommon.Data.DynDataId.ScheduledNotification, writer);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(writer, value);
@@ -337,16 +337,16 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 					var value = reader.ReadInt32();
 					switch (value)
 					{
-						case (int)GameCommon.Data.DynDataId.Account:
-							GameCommon.Data.DynDataId value21 = GameCommon.Data.DynDataId.Account;
+						case (int)GameCommon.Data.DynDataId.Game:
+							GameCommon.Data.DynDataId value21 = GameCommon.Data.DynDataId.Game;
 							instance.DataId = (GameCommon.Data.DynDataId)value21;
 							break;
-						case (int)GameCommon.Data.DynDataId.Inventory:
-							GameCommon.Data.DynDataId value22 = GameCommon.Data.DynDataId.Inventory;
+						case (int)GameCommon.Data.DynDataId.Festival:
+							GameCommon.Data.DynDataId value22 = GameCommon.Data.DynDataId.Festival;
 							instance.DataId = (GameCommon.Data.DynDataId)value22;
 							break;
-						case (int)GameCommon.Data.DynDataId.CharacterBox:
-							GameCommon.Data.DynDataId value23 = GameCommon.Data.DynDataId.CharacterBox;
+						case (int)GameCommon.Data.DynDataId.ScheduledNotification:
+							GameCommon.Data.DynDataId value23 = GameCommon.Data.DynDataId.ScheduledNotification;
 							instance.DataId = (GameCommon.Data.DynDataId)value23;
 							break;
 						default:
@@ -437,7 +437,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			// WriteInt32 sign-extends to 64 bits: -1 is written as FF FF FF FF FF FF FF FF FF 01.
 			if (value != default(global::System.Int32))
 			{
-				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
@@ -496,7 +496,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			// id.
 			if (value != default(global::System.Int32))
 			{
-				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
@@ -646,7 +646,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 					global::System.Int32 value = current;
 					// Each element gets its own header (the unpacked form) and is written even
 					// when it is zero. Order and duplicates are kept as they are in the list.
-					ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 					ProtoWriter.WriteInt32(value, writer);
 				}
 			}
@@ -691,7 +691,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 						ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
 						// Varints are read until the block's declared length is used up. A packed
 						// block with length 0 adds nothing but still creates the list.
-						while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 						{
 							newValue.Add(reader.ReadInt32());
 						}
@@ -783,7 +783,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			// existing GuildId.
 			if (value != default(global::System.Int32))
 			{
-				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
@@ -842,7 +842,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			// negatives cost ten bytes.
 			if (value != default(global::System.Int32))
 			{
-				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
@@ -900,7 +900,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			// A GuildId of 0 is left out, with the same ten-byte cost for negative ids.
 			if (value != default(global::System.Int32))
 			{
-				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(value, writer);
 			}
 		}

@@ -14,94 +14,94 @@ public sealed partial class GameCommonSerializer : TypeModel
     if (a.GetType() != typeof (PqGetJackpotBoxInfo))
       TypeModel.ThrowUnexpectedSubtype(typeof (PqGetJackpotBoxInfo), a.GetType());
     ShopProductType shopProductType = a.ShopProductType;
-    // None is never written. When field 1 is absent, Read leaves ShopProductType as the instance
-    // already holds it.
-    if (shopProductType == ShopProductType.None)
+    // default(ShopProductType) is never written. When field 1 is absent, Read leaves
+    // ShopProductType as the instance already holds it.
+    if (shopProductType == default (ShopProductType))
       return;
     // The header is written before the value is chosen. An unmapped product therefore throws with
     // a header already in the buffer, and that output must not be used.
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    // Wire codes come from this fixed table, not from casting the enum. For example, Diamond_60
-    // goes out as 400 and Goddess90Days as 803. Each pair here must match the case in Read
+    // Wire codes come from this fixed table, not from casting the enum. For example,
+    // RefillStamina goes out as 400 and ResetPvPRemainingPlayCount as 803. Each pair here must match the case in Read
     // exactly, or a value written by one side is rejected or mistranslated by the other.
     switch (shopProductType)
     {
-      case ShopProductType.BluePearl_10:
+      case ShopProductType.Ruby:
         ProtoWriter.WriteInt32(100, b);
         return;
-      case ShopProductType.BluePearl_20:
+      case ShopProductType.JackpotKey:
         ProtoWriter.WriteInt32(120, b);
         return;
-      case ShopProductType.Fertilizer_7000:
+      case ShopProductType.RubySubscription:
         ProtoWriter.WriteInt32(200, b);
         return;
-      case ShopProductType.Fertilizer_15000:
+      case ShopProductType.NpcUpgrade:
         ProtoWriter.WriteInt32(201, b);
         return;
-      case ShopProductType.Fertilizer_32000:
+      case ShopProductType.QuickPlayBonus:
         ProtoWriter.WriteInt32(202, b);
         return;
-      case ShopProductType.Coin_10000:
+      case ShopProductType.Package:
         ProtoWriter.WriteInt32(300, b);
         return;
-      case ShopProductType.Coin_25000:
+      case ShopProductType.GrowPackage:
         ProtoWriter.WriteInt32(301, b);
         return;
-      case ShopProductType.Diamond_60:
+      case ShopProductType.RefillStamina:
         ProtoWriter.WriteInt32(400, b);
         return;
-      case ShopProductType.Diamond_130:
+      case ShopProductType.InventorySize:
         ProtoWriter.WriteInt32(401, b);
         return;
-      case ShopProductType.Diamond_330:
+      case ShopProductType.Gold:
         ProtoWriter.WriteInt32(402, b);
         return;
-      case ShopProductType.Diamond_680:
+      case ShopProductType.ResetFriendsCoolTime:
         ProtoWriter.WriteInt32(403, b);
         return;
-      case ShopProductType.Diamond_1400:
+      case ShopProductType.ResetRegionPlayCount:
         ProtoWriter.WriteInt32(404, b);
         return;
-      case ShopProductType.Diamond_2200:
+      case ShopProductType.RechargeQuickPlayCount:
         ProtoWriter.WriteInt32(405, b);
         return;
-      case ShopProductType.Diamond_3800:
+      case ShopProductType.NameTicket:
         ProtoWriter.WriteInt32(406, b);
         return;
-      case ShopProductType.Diamond_7400:
+      case ShopProductType.MedalCharacter:
         ProtoWriter.WriteInt32(407, b);
         return;
-      case ShopProductType.Diamond_16400:
+      case ShopProductType.ResetStagePlayCount:
         ProtoWriter.WriteInt32(408, b);
         return;
-      case ShopProductType.KeyOfCard_10:
+      case ShopProductType.RubyGacha:
         ProtoWriter.WriteInt32(500, b);
         return;
-      case ShopProductType.KeyOfCard_25:
+      case ShopProductType.FameGacha:
         ProtoWriter.WriteInt32(501, b);
         return;
-      case ShopProductType.KeyOfCard_60:
+      case ShopProductType.AdsGacha:
         ProtoWriter.WriteInt32(502, b);
         return;
-      case ShopProductType.BlueGoldPack:
+      case ShopProductType.ContinueGame:
         ProtoWriter.WriteInt32(602, b);
         return;
-      case ShopProductType.StarterPack:
+      case ShopProductType.RewardAdditional:
         ProtoWriter.WriteInt32(603, b);
         return;
-      case ShopProductType.GoldPack_10000:
+      case ShopProductType.JackpotBox:
         ProtoWriter.WriteInt32(700, b);
         return;
-      case ShopProductType.Goddess30Days:
+      case ShopProductType.ResetWaveCard:
         ProtoWriter.WriteInt32(800, b);
         return;
-      case ShopProductType.Goddess180Days:
+      case ShopProductType.BuyWaveCard:
         ProtoWriter.WriteInt32(801, b);
         return;
-      case ShopProductType.Goddess365Days:
+      case ShopProductType.ResetPvpFreeRefresh:
         ProtoWriter.WriteInt32(802, b);
         return;
-      case ShopProductType.Goddess90Days:
+      case ShopProductType.ResetPvPRemainingPlayCount:
         ProtoWriter.WriteInt32(803, b);
         return;
       default:
@@ -138,82 +138,82 @@ public sealed partial class GameCommonSerializer : TypeModel
         switch (value)
         {
           case 100:
-            shopProductType = ShopProductType.BluePearl_10;
+            shopProductType = ShopProductType.Ruby;
             break;
           case 120:
-            shopProductType = ShopProductType.BluePearl_20;
+            shopProductType = ShopProductType.JackpotKey;
             break;
           case 200:
-            shopProductType = ShopProductType.Fertilizer_7000;
+            shopProductType = ShopProductType.RubySubscription;
             break;
           case 201:
-            shopProductType = ShopProductType.Fertilizer_15000;
+            shopProductType = ShopProductType.NpcUpgrade;
             break;
           case 202:
-            shopProductType = ShopProductType.Fertilizer_32000;
+            shopProductType = ShopProductType.QuickPlayBonus;
             break;
           case 300:
-            shopProductType = ShopProductType.Coin_10000;
+            shopProductType = ShopProductType.Package;
             break;
           case 301:
-            shopProductType = ShopProductType.Coin_25000;
+            shopProductType = ShopProductType.GrowPackage;
             break;
           case 400:
-            shopProductType = ShopProductType.Diamond_60;
+            shopProductType = ShopProductType.RefillStamina;
             break;
           case 401:
-            shopProductType = ShopProductType.Diamond_130;
+            shopProductType = ShopProductType.InventorySize;
             break;
           case 402:
-            shopProductType = ShopProductType.Diamond_330;
+            shopProductType = ShopProductType.Gold;
             break;
           case 403:
-            shopProductType = ShopProductType.Diamond_680;
+            shopProductType = ShopProductType.ResetFriendsCoolTime;
             break;
           case 404:
-            shopProductType = ShopProductType.Diamond_1400;
+            shopProductType = ShopProductType.ResetRegionPlayCount;
             break;
           case 405:
-            shopProductType = ShopProductType.Diamond_2200;
+            shopProductType = ShopProductType.RechargeQuickPlayCount;
             break;
           case 406:
-            shopProductType = ShopProductType.Diamond_3800;
+            shopProductType = ShopProductType.NameTicket;
             break;
           case 407:
-            shopProductType = ShopProductType.Diamond_7400;
+            shopProductType = ShopProductType.MedalCharacter;
             break;
           case 408:
-            shopProductType = ShopProductType.Diamond_16400;
+            shopProductType = ShopProductType.ResetStagePlayCount;
             break;
           case 500:
-            shopProductType = ShopProductType.KeyOfCard_10;
+            shopProductType = ShopProductType.RubyGacha;
             break;
           case 501:
-            shopProductType = ShopProductType.KeyOfCard_25;
+            shopProductType = ShopProductType.FameGacha;
             break;
           case 502:
-            shopProductType = ShopProductType.KeyOfCard_60;
+            shopProductType = ShopProductType.AdsGacha;
             break;
           case 602:
-            shopProductType = ShopProductType.BlueGoldPack;
+            shopProductType = ShopProductType.ContinueGame;
             break;
           case 603:
-            shopProductType = ShopProductType.StarterPack;
+            shopProductType = ShopProductType.RewardAdditional;
             break;
           case 700:
-            shopProductType = ShopProductType.GoldPack_10000;
+            shopProductType = ShopProductType.JackpotBox;
             break;
           case 800:
-            shopProductType = ShopProductType.Goddess30Days;
+            shopProductType = ShopProductType.ResetWaveCard;
             break;
           case 801:
-            shopProductType = ShopProductType.Goddess180Days;
+            shopProductType = ShopProductType.BuyWaveCard;
             break;
           case 802:
-            shopProductType = ShopProductType.Goddess365Days;
+            shopProductType = ShopProductType.ResetPvpFreeRefresh;
             break;
           case 803:
-            shopProductType = ShopProductType.Goddess90Days;
+            shopProductType = ShopProductType.ResetPvPRemainingPlayCount;
             break;
           default:
             b.ThrowEnumException(typeof (ShopProductType), value);

@@ -161,8 +161,8 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                 // field 9 switch and in both read switches.
                 switch (num)
                 {
-                    case global::GameCommon.Data.AuthType.Anonymous:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Anonymous, writer);
+                    case global::GameCommon.Data.AuthType.Guest:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Guest, writer);
                         break;
                     case global::GameCommon.Data.AuthType.Facebook:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Facebook, writer);
@@ -170,14 +170,14 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                     case global::GameCommon.Data.AuthType.GameCenter:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.GameCenter, writer);
                         break;
-                    case global::GameCommon.Data.AuthType.OneStore:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.OneStore, writer);
+                    case global::GameCommon.Data.AuthType.Impersonation:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Impersonation, writer);
                         break;
-                    case global::GameCommon.Data.AuthType.WindClub:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.WindClub, writer);
+                    case global::GameCommon.Data.AuthType.Bot:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Bot, writer);
                         break;
-                    case global::GameCommon.Data.AuthType.Phone:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Phone, writer);
+                    case global::GameCommon.Data.AuthType.Simple:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Simple, writer);
                         break;
                     case global::GameCommon.Data.AuthType.Google:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Google, writer);
@@ -217,14 +217,14 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                     case global::GameCommon.Data.OsType.Windows:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.OsType.Windows, writer);
                         break;
-                    case global::GameCommon.Data.OsType.Mac:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.OsType.Mac, writer);
+                    case global::GameCommon.Data.OsType.Tizen:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.OsType.Tizen, writer);
                         break;
                     case global::GameCommon.Data.OsType.Android:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.OsType.Android, writer);
                         break;
-                    case global::GameCommon.Data.OsType.Ios:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.OsType.Ios, writer);
+                    case global::GameCommon.Data.OsType.IOS:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.OsType.IOS, writer);
                         break;
                     default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(writer, num);
@@ -245,23 +245,23 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                     case global::GameCommon.Data.MarketType.None:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.None, writer);
                         break;
-                    case global::GameCommon.Data.MarketType.GooglePlay:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.GooglePlay, writer);
+                    case global::GameCommon.Data.MarketType.GoogleStore:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.GoogleStore, writer);
                         break;
-                    case global::GameCommon.Data.MarketType.OneStore:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.OneStore, writer);
+                    case global::GameCommon.Data.MarketType.OllelStore:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.OllelStore, writer);
                         break;
-                    case global::GameCommon.Data.MarketType.Steam:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.Steam, writer);
+                    case global::GameCommon.Data.MarketType.OZStore:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.OZStore, writer);
                         break;
-                    case global::GameCommon.Data.MarketType.MacAppStore:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.MacAppStore, writer);
+                    case global::GameCommon.Data.MarketType.SamsungStore:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.SamsungStore, writer);
                         break;
-                    case global::GameCommon.Data.MarketType.LocalTest:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.LocalTest, writer);
+                    case global::GameCommon.Data.MarketType.AppFree:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.AppFree, writer);
                         break;
-                    case global::GameCommon.Data.MarketType.Amazon:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.Amazon, writer);
+                    case global::GameCommon.Data.MarketType.NStore:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.NStore, writer);
                         break;
                     case global::GameCommon.Data.MarketType.AppleStore:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.AppleStore, writer);
@@ -288,41 +288,41 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 switch (num)
                 {
-                    // As with MarketType.None, this case runs only when LocaleCode.None differs
+                    // As with MarketType.None, this case runs only when LocaleCode.Undefined differs
                     // from default(LocaleCode); otherwise the check above has already skipped the
                     // field.
-                    case global::Core.Utility.LocaleCode.None:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.None, writer);
+                    case global::Core.Utility.LocaleCode.Undefined:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.Undefined, writer);
                         break;
-                    case global::Core.Utility.LocaleCode.US:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.US, writer);
+                    case global::Core.Utility.LocaleCode.English:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.English, writer);
                         break;
-                    case global::Core.Utility.LocaleCode.Korea:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.Korea, writer);
+                    case global::Core.Utility.LocaleCode.Korean:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.Korean, writer);
                         break;
-                    case global::Core.Utility.LocaleCode.Japan:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.Japan, writer);
+                    case global::Core.Utility.LocaleCode.Japanese:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.Japanese, writer);
                         break;
-                    case global::Core.Utility.LocaleCode.China:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.China, writer);
+                    case global::Core.Utility.LocaleCode.ChineseSimplified:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.ChineseSimplified, writer);
                         break;
-                    case global::Core.Utility.LocaleCode.Taiwan:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.Taiwan, writer);
+                    case global::Core.Utility.LocaleCode.ChineseTraditional:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.ChineseTraditional, writer);
                         break;
-                    case global::Core.Utility.LocaleCode.Germany:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.Germany, writer);
+                    case global::Core.Utility.LocaleCode.German:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.German, writer);
                         break;
-                    case global::Core.Utility.LocaleCode.France:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.France, writer);
+                    case global::Core.Utility.LocaleCode.French:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.French, writer);
                         break;
-                    case global::Core.Utility.LocaleCode.Spain:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.Spain, writer);
+                    case global::Core.Utility.LocaleCode.Spanish:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.Spanish, writer);
                         break;
                     case global::Core.Utility.LocaleCode.Russian:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.Russian, writer);
                         break;
-                    case global::Core.Utility.LocaleCode.Thailand:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.Thailand, writer);
+                    case global::Core.Utility.LocaleCode.Thai:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.Thai, writer);
                         break;
                     default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(writer, num);
@@ -348,8 +348,8 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 switch (num)
                 {
-                    case global::GameCommon.Data.AuthType.Anonymous:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Anonymous, writer);
+                    case global::GameCommon.Data.AuthType.Guest:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Guest, writer);
                         break;
                     case global::GameCommon.Data.AuthType.Facebook:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Facebook, writer);
@@ -357,14 +357,14 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                     case global::GameCommon.Data.AuthType.GameCenter:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.GameCenter, writer);
                         break;
-                    case global::GameCommon.Data.AuthType.OneStore:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.OneStore, writer);
+                    case global::GameCommon.Data.AuthType.Impersonation:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Impersonation, writer);
                         break;
-                    case global::GameCommon.Data.AuthType.WindClub:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.WindClub, writer);
+                    case global::GameCommon.Data.AuthType.Bot:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Bot, writer);
                         break;
-                    case global::GameCommon.Data.AuthType.Phone:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Phone, writer);
+                    case global::GameCommon.Data.AuthType.Simple:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Simple, writer);
                         break;
                     case global::GameCommon.Data.AuthType.Google:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Google, writer);
@@ -420,8 +420,8 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                     var x = (global::GameCommon.Data.AuthType)reader.ReadInt32();
                     switch (x)
                     {
-                        case global::GameCommon.Data.AuthType.Anonymous:
-                            x = global::GameCommon.Data.AuthType.Anonymous;
+                        case global::GameCommon.Data.AuthType.Guest:
+                            x = global::GameCommon.Data.AuthType.Guest;
                             break;
                         case global::GameCommon.Data.AuthType.Facebook:
                             x = global::GameCommon.Data.AuthType.Facebook;
@@ -429,14 +429,14 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                         case global::GameCommon.Data.AuthType.GameCenter:
                             x = global::GameCommon.Data.AuthType.GameCenter;
                             break;
-                        case global::GameCommon.Data.AuthType.OneStore:
-                            x = global::GameCommon.Data.AuthType.OneStore;
+                        case global::GameCommon.Data.AuthType.Impersonation:
+                            x = global::GameCommon.Data.AuthType.Impersonation;
                             break;
-                        case global::GameCommon.Data.AuthType.WindClub:
-                            x = global::GameCommon.Data.AuthType.WindClub;
+                        case global::GameCommon.Data.AuthType.Bot:
+                            x = global::GameCommon.Data.AuthType.Bot;
                             break;
-                        case global::GameCommon.Data.AuthType.Phone:
-                            x = global::GameCommon.Data.AuthType.Phone;
+                        case global::GameCommon.Data.AuthType.Simple:
+                            x = global::GameCommon.Data.AuthType.Simple;
                             break;
                         case global::GameCommon.Data.AuthType.Google:
                             x = global::GameCommon.Data.AuthType.Google;
@@ -475,14 +475,14 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                         case global::GameCommon.Data.OsType.Windows:
                             x = global::GameCommon.Data.OsType.Windows;
                             break;
-                        case global::GameCommon.Data.OsType.Mac:
-                            x = global::GameCommon.Data.OsType.Mac;
+                        case global::GameCommon.Data.OsType.Tizen:
+                            x = global::GameCommon.Data.OsType.Tizen;
                             break;
                         case global::GameCommon.Data.OsType.Android:
                             x = global::GameCommon.Data.OsType.Android;
                             break;
-                        case global::GameCommon.Data.OsType.Ios:
-                            x = global::GameCommon.Data.OsType.Ios;
+                        case global::GameCommon.Data.OsType.IOS:
+                            x = global::GameCommon.Data.OsType.IOS;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(global::GameCommon.Data.OsType), (int)x);
@@ -500,23 +500,23 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                         case global::GameCommon.Data.MarketType.None:
                             x = global::GameCommon.Data.MarketType.None;
                             break;
-                        case global::GameCommon.Data.MarketType.GooglePlay:
-                            x = global::GameCommon.Data.MarketType.GooglePlay;
+                        case global::GameCommon.Data.MarketType.GoogleStore:
+                            x = global::GameCommon.Data.MarketType.GoogleStore;
                             break;
-                        case global::GameCommon.Data.MarketType.OneStore:
-                            x = global::GameCommon.Data.MarketType.OneStore;
+                        case global::GameCommon.Data.MarketType.OllelStore:
+                            x = global::GameCommon.Data.MarketType.OllelStore;
                             break;
-                        case global::GameCommon.Data.MarketType.Steam:
-                            x = global::GameCommon.Data.MarketType.Steam;
+                        case global::GameCommon.Data.MarketType.OZStore:
+                            x = global::GameCommon.Data.MarketType.OZStore;
                             break;
-                        case global::GameCommon.Data.MarketType.MacAppStore:
-                            x = global::GameCommon.Data.MarketType.MacAppStore;
+                        case global::GameCommon.Data.MarketType.SamsungStore:
+                            x = global::GameCommon.Data.MarketType.SamsungStore;
                             break;
-                        case global::GameCommon.Data.MarketType.LocalTest:
-                            x = global::GameCommon.Data.MarketType.LocalTest;
+                        case global::GameCommon.Data.MarketType.AppFree:
+                            x = global::GameCommon.Data.MarketType.AppFree;
                             break;
-                        case global::GameCommon.Data.MarketType.Amazon:
-                            x = global::GameCommon.Data.MarketType.Amazon;
+                        case global::GameCommon.Data.MarketType.NStore:
+                            x = global::GameCommon.Data.MarketType.NStore;
                             break;
                         case global::GameCommon.Data.MarketType.AppleStore:
                             x = global::GameCommon.Data.MarketType.AppleStore;
@@ -541,38 +541,38 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                     var x = (global::Core.Utility.LocaleCode)reader.ReadInt32();
                     switch (x)
                     {
-                        case global::Core.Utility.LocaleCode.None:
-                            x = global::Core.Utility.LocaleCode.None;
+                        case global::Core.Utility.LocaleCode.Undefined:
+                            x = global::Core.Utility.LocaleCode.Undefined;
                             break;
-                        case global::Core.Utility.LocaleCode.US:
-                            x = global::Core.Utility.LocaleCode.US;
+                        case global::Core.Utility.LocaleCode.English:
+                            x = global::Core.Utility.LocaleCode.English;
                             break;
-                        case global::Core.Utility.LocaleCode.Korea:
-                            x = global::Core.Utility.LocaleCode.Korea;
+                        case global::Core.Utility.LocaleCode.Korean:
+                            x = global::Core.Utility.LocaleCode.Korean;
                             break;
-                        case global::Core.Utility.LocaleCode.Japan:
-                            x = global::Core.Utility.LocaleCode.Japan;
+                        case global::Core.Utility.LocaleCode.Japanese:
+                            x = global::Core.Utility.LocaleCode.Japanese;
                             break;
-                        case global::Core.Utility.LocaleCode.China:
-                            x = global::Core.Utility.LocaleCode.China;
+                        case global::Core.Utility.LocaleCode.ChineseSimplified:
+                            x = global::Core.Utility.LocaleCode.ChineseSimplified;
                             break;
-                        case global::Core.Utility.LocaleCode.Taiwan:
-                            x = global::Core.Utility.LocaleCode.Taiwan;
+                        case global::Core.Utility.LocaleCode.ChineseTraditional:
+                            x = global::Core.Utility.LocaleCode.ChineseTraditional;
                             break;
-                        case global::Core.Utility.LocaleCode.Germany:
-                            x = global::Core.Utility.LocaleCode.Germany;
+                        case global::Core.Utility.LocaleCode.German:
+                            x = global::Core.Utility.LocaleCode.German;
                             break;
-                        case global::Core.Utility.LocaleCode.France:
-                            x = global::Core.Utility.LocaleCode.France;
+                        case global::Core.Utility.LocaleCode.French:
+                            x = global::Core.Utility.LocaleCode.French;
                             break;
-                        case global::Core.Utility.LocaleCode.Spain:
-                            x = global::Core.Utility.LocaleCode.Spain;
+                        case global::Core.Utility.LocaleCode.Spanish:
+                            x = global::Core.Utility.LocaleCode.Spanish;
                             break;
                         case global::Core.Utility.LocaleCode.Russian:
                             x = global::Core.Utility.LocaleCode.Russian;
                             break;
-                        case global::Core.Utility.LocaleCode.Thailand:
-                            x = global::Core.Utility.LocaleCode.Thailand;
+                        case global::Core.Utility.LocaleCode.Thai:
+                            x = global::Core.Utility.LocaleCode.Thai;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(global::Core.Utility.LocaleCode), (int)x);
@@ -594,8 +594,8 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                     var x = (global::GameCommon.Data.AuthType)reader.ReadInt32();
                     switch (x)
                     {
-                        case global::GameCommon.Data.AuthType.Anonymous:
-                            x = global::GameCommon.Data.AuthType.Anonymous;
+                        case global::GameCommon.Data.AuthType.Guest:
+                            x = global::GameCommon.Data.AuthType.Guest;
                             break;
                         case global::GameCommon.Data.AuthType.Facebook:
                             x = global::GameCommon.Data.AuthType.Facebook;
@@ -603,14 +603,14 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                         case global::GameCommon.Data.AuthType.GameCenter:
                             x = global::GameCommon.Data.AuthType.GameCenter;
                             break;
-                        case global::GameCommon.Data.AuthType.OneStore:
-                            x = global::GameCommon.Data.AuthType.OneStore;
+                        case global::GameCommon.Data.AuthType.Impersonation:
+                            x = global::GameCommon.Data.AuthType.Impersonation;
                             break;
-                        case global::GameCommon.Data.AuthType.WindClub:
-                            x = global::GameCommon.Data.AuthType.WindClub;
+                        case global::GameCommon.Data.AuthType.Bot:
+                            x = global::GameCommon.Data.AuthType.Bot;
                             break;
-                        case global::GameCommon.Data.AuthType.Phone:
-                            x = global::GameCommon.Data.AuthType.Phone;
+                        case global::GameCommon.Data.AuthType.Simple:
+                            x = global::GameCommon.Data.AuthType.Simple;
                             break;
                         case global::GameCommon.Data.AuthType.Google:
                             x = global::GameCommon.Data.AuthType.Google;

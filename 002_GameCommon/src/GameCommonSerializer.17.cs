@@ -198,13 +198,13 @@ public sealed partial class GameCommonSerializer : TypeModel
 			case CoplayType.None:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case CoplayType.NormalPlay:
+			case CoplayType.Group:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case CoplayType.BestFriend:
+			case CoplayType.GuildMember:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case CoplayType.Coplay:
+			case CoplayType.Adventurer:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -311,13 +311,13 @@ public sealed partial class GameCommonSerializer : TypeModel
 					coplayType = CoplayType.None;
 					break;
 				case 1:
-					coplayType = CoplayType.NormalPlay;
+					coplayType = CoplayType.Group;
 					break;
 				case 2:
-					coplayType = CoplayType.BestFriend;
+					coplayType = CoplayType.GuildMember;
 					break;
 				case 3:
-					coplayType = CoplayType.Coplay;
+					coplayType = CoplayType.Adventurer;
 					break;
 				default:
 					// Only 0 to 3 are accepted, matching the Write switch. Any other value fails
@@ -662,86 +662,86 @@ public sealed partial class GameCommonSerializer : TypeModel
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// The wire numbers come from this table, not from the enum's own values. The Read
-			// table must map them back the same way: Sleeve goes out as 200, and 200 reads back as
-			// Sleeve. A value missing from the table throws instead of being written.
+			// table must map them back the same way: RubySubscription goes out as 200, and 200 reads
+			// back as RubySubscription. A value missing from the table throws instead of being written.
 			switch (shopProductType)
 			{
-			case ShopProductType.Card:
+			case ShopProductType.Ruby:
 				ProtoWriter.WriteInt32(100, writer);
 				break;
-			case ShopProductType.EventCard:
+			case ShopProductType.JackpotKey:
 				ProtoWriter.WriteInt32(120, writer);
 				break;
-			case ShopProductType.Sleeve:
+			case ShopProductType.RubySubscription:
 				ProtoWriter.WriteInt32(200, writer);
 				break;
-			case ShopProductType.SleeveSetBySleeve:
+			case ShopProductType.NpcUpgrade:
 				ProtoWriter.WriteInt32(201, writer);
 				break;
-			case ShopProductType.SleeveSetByItemSet:
+			case ShopProductType.QuickPlayBonus:
 				ProtoWriter.WriteInt32(202, writer);
 				break;
-			case ShopProductType.Emblem:
+			case ShopProductType.Package:
 				ProtoWriter.WriteInt32(300, writer);
 				break;
-			case ShopProductType.EmblemSetByEmblem:
+			case ShopProductType.GrowPackage:
 				ProtoWriter.WriteInt32(301, writer);
 				break;
-			case ShopProductType.Special:
+			case ShopProductType.RefillStamina:
 				ProtoWriter.WriteInt32(400, writer);
 				break;
-			case ShopProductType.SpecialSetByItemSet:
+			case ShopProductType.InventorySize:
 				ProtoWriter.WriteInt32(401, writer);
 				break;
-			case ShopProductType.SpecialPack:
+			case ShopProductType.Gold:
 				ProtoWriter.WriteInt32(402, writer);
 				break;
-			case ShopProductType.DraftGacha:
+			case ShopProductType.ResetFriendsCoolTime:
 				ProtoWriter.WriteInt32(403, writer);
 				break;
-			case ShopProductType.UserExp:
+			case ShopProductType.ResetRegionPlayCount:
 				ProtoWriter.WriteInt32(404, writer);
 				break;
-			case ShopProductType.Leader:
+			case ShopProductType.RechargeQuickPlayCount:
 				ProtoWriter.WriteInt32(405, writer);
 				break;
-			case ShopProductType.Canvas:
+			case ShopProductType.NameTicket:
 				ProtoWriter.WriteInt32(406, writer);
 				break;
-			case ShopProductType.CanvasSetByCanvas:
+			case ShopProductType.MedalCharacter:
 				ProtoWriter.WriteInt32(407, writer);
 				break;
-			case ShopProductType.CanvasSetByItemSet:
+			case ShopProductType.ResetStagePlayCount:
 				ProtoWriter.WriteInt32(408, writer);
 				break;
-			case ShopProductType.SpecialItem:
+			case ShopProductType.RubyGacha:
 				ProtoWriter.WriteInt32(500, writer);
 				break;
-			case ShopProductType.SpecialItemSetBySpecialItem:
+			case ShopProductType.FameGacha:
 				ProtoWriter.WriteInt32(501, writer);
 				break;
-			case ShopProductType.SpecialItemSet:
+			case ShopProductType.AdsGacha:
 				ProtoWriter.WriteInt32(502, writer);
 				break;
-			case ShopProductType.ExtraCardPackage:
+			case ShopProductType.ContinueGame:
 				ProtoWriter.WriteInt32(602, writer);
 				break;
-			case ShopProductType.SpecialItemSetByList:
+			case ShopProductType.RewardAdditional:
 				ProtoWriter.WriteInt32(603, writer);
 				break;
-			case ShopProductType.CraftSpecialPack:
+			case ShopProductType.JackpotBox:
 				ProtoWriter.WriteInt32(700, writer);
 				break;
-			case ShopProductType.Tank:
+			case ShopProductType.ResetWaveCard:
 				ProtoWriter.WriteInt32(800, writer);
 				break;
-			case ShopProductType.TankSetByTank:
+			case ShopProductType.BuyWaveCard:
 				ProtoWriter.WriteInt32(801, writer);
 				break;
-			case ShopProductType.TankLot:
+			case ShopProductType.ResetPvpFreeRefresh:
 				ProtoWriter.WriteInt32(802, writer);
 				break;
-			case ShopProductType.TankLotSetByTankLot:
+			case ShopProductType.ResetPvPRemainingPlayCount:
 				ProtoWriter.WriteInt32(803, writer);
 				break;
 			default:
@@ -772,82 +772,82 @@ public sealed partial class GameCommonSerializer : TypeModel
 				switch (rawShopProductType)
 				{
 				case 100:
-					shopProductType = ShopProductType.Card;
+					shopProductType = ShopProductType.Ruby;
 					break;
 				case 120:
-					shopProductType = ShopProductType.EventCard;
+					shopProductType = ShopProductType.JackpotKey;
 					break;
 				case 200:
-					shopProductType = ShopProductType.Sleeve;
+					shopProductType = ShopProductType.RubySubscription;
 					break;
 				case 201:
-					shopProductType = ShopProductType.SleeveSetBySleeve;
+					shopProductType = ShopProductType.NpcUpgrade;
 					break;
 				case 202:
-					shopProductType = ShopProductType.SleeveSetByItemSet;
+					shopProductType = ShopProductType.QuickPlayBonus;
 					break;
 				case 300:
-					shopProductType = ShopProductType.Emblem;
+					shopProductType = ShopProductType.Package;
 					break;
 				case 301:
-					shopProductType = ShopProductType.EmblemSetByEmblem;
+					shopProductType = ShopProductType.GrowPackage;
 					break;
 				case 400:
-					shopProductType = ShopProductType.Special;
+					shopProductType = ShopProductType.RefillStamina;
 					break;
 				case 401:
-					shopProductType = ShopProductType.SpecialSetByItemSet;
+					shopProductType = ShopProductType.InventorySize;
 					break;
 				case 402:
-					shopProductType = ShopProductType.SpecialPack;
+					shopProductType = ShopProductType.Gold;
 					break;
 				case 403:
-					shopProductType = ShopProductType.DraftGacha;
+					shopProductType = ShopProductType.ResetFriendsCoolTime;
 					break;
 				case 404:
-					shopProductType = ShopProductType.UserExp;
+					shopProductType = ShopProductType.ResetRegionPlayCount;
 					break;
 				case 405:
-					shopProductType = ShopProductType.Leader;
+					shopProductType = ShopProductType.RechargeQuickPlayCount;
 					break;
 				case 406:
-					shopProductType = ShopProductType.Canvas;
+					shopProductType = ShopProductType.NameTicket;
 					break;
 				case 407:
-					shopProductType = ShopProductType.CanvasSetByCanvas;
+					shopProductType = ShopProductType.MedalCharacter;
 					break;
 				case 408:
-					shopProductType = ShopProductType.CanvasSetByItemSet;
+					shopProductType = ShopProductType.ResetStagePlayCount;
 					break;
 				case 500:
-					shopProductType = ShopProductType.SpecialItem;
+					shopProductType = ShopProductType.RubyGacha;
 					break;
 				case 501:
-					shopProductType = ShopProductType.SpecialItemSetBySpecialItem;
+					shopProductType = ShopProductType.FameGacha;
 					break;
 				case 502:
-					shopProductType = ShopProductType.SpecialItemSet;
+					shopProductType = ShopProductType.AdsGacha;
 					break;
 				case 602:
-					shopProductType = ShopProductType.ExtraCardPackage;
+					shopProductType = ShopProductType.ContinueGame;
 					break;
 				case 603:
-					shopProductType = ShopProductType.SpecialItemSetByList;
+					shopProductType = ShopProductType.RewardAdditional;
 					break;
 				case 700:
-					shopProductType = ShopProductType.CraftSpecialPack;
+					shopProductType = ShopProductType.JackpotBox;
 					break;
 				case 800:
-					shopProductType = ShopProductType.Tank;
+					shopProductType = ShopProductType.ResetWaveCard;
 					break;
 				case 801:
-					shopProductType = ShopProductType.TankSetByTank;
+					shopProductType = ShopProductType.BuyWaveCard;
 					break;
 				case 802:
-					shopProductType = ShopProductType.TankLot;
+					shopProductType = ShopProductType.ResetPvpFreeRefresh;
 					break;
 				case 803:
-					shopProductType = ShopProductType.TankLotSetByTankLot;
+					shopProductType = ShopProductType.ResetPvPRemainingPlayCount;
 					break;
 				default:
 					// Any number outside the table, 0 included, fails the whole read instead of

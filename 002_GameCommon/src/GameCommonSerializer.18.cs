@@ -41,31 +41,31 @@ public sealed partial class GameCommonSerializer : TypeModel
         // at the instance's current value, which for a fresh instance is the default again.
         if(val != default(global::GameCommon.Data.AuthType))
         {
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // The wire numbers are explicit and skip 6, so the enum's own numeric values never
             // reach the stream. Adding an AuthType member without a case here makes Write throw
             // for it, and Read must also gain the matching case.
             switch(val)
             {
-                case global::GameCommon.Data.AuthType.Device:
+                case global::GameCommon.Data.AuthType.Impersonation:
                     ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::GameCommon.Data.AuthType.Google:
+                case global::GameCommon.Data.AuthType.Bot:
                     ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case global::GameCommon.Data.AuthType.Facebook:
+                case global::GameCommon.Data.AuthType.Simple:
                     ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case global::GameCommon.Data.AuthType.Apple:
+                case global::GameCommon.Data.AuthType.Guest:
                     ProtoWriter.WriteInt32((int)4, dest);
                     break;
-                case global::GameCommon.Data.AuthType.Playgamecenter:
+                case global::GameCommon.Data.AuthType.Google:
                     ProtoWriter.WriteInt32((int)5, dest);
                     break;
-                case global::GameCommon.Data.AuthType.Transfer:
+                case global::GameCommon.Data.AuthType.Facebook:
                     ProtoWriter.WriteInt32((int)7, dest);
                     break;
-                case global::GameCommon.Data.AuthType.Line:
+                case global::GameCommon.Data.AuthType.GameCenter:
                     ProtoWriter.WriteInt32((int)8, dest);
                     break;
                 default:
@@ -124,25 +124,25 @@ public sealed partial class GameCommonSerializer : TypeModel
                     switch(authTypeValue)
                     {
                         case 1:
-                            val = global::GameCommon.Data.AuthType.Device;
+                            val = global::GameCommon.Data.AuthType.Impersonation;
                             break;
                         case 2:
-                            val = global::GameCommon.Data.AuthType.Google;
+                            val = global::GameCommon.Data.AuthType.Bot;
                             break;
                         case 3:
-                            val = global::GameCommon.Data.AuthType.Facebook;
+                            val = global::GameCommon.Data.AuthType.Simple;
                             break;
                         case 4:
-                            val = global::GameCommon.Data.AuthType.Apple;
+                            val = global::GameCommon.Data.AuthType.Guest;
                             break;
                         case 5:
-                            val = global::GameCommon.Data.AuthType.Playgamecenter;
+                            val = global::GameCommon.Data.AuthType.Google;
                             break;
                         case 7:
-                            val = global::GameCommon.Data.AuthType.Transfer;
+                            val = global::GameCommon.Data.AuthType.Facebook;
                             break;
                         case 8:
-                            val = global::GameCommon.Data.AuthType.Line;
+                            val = global::GameCommon.Data.AuthType.GameCenter;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::GameCommon.Data.AuthType), authTypeValue);
@@ -281,7 +281,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         // DataHash unchanged rather than resetting it to 0.
         if (dataHash != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(dataHash, dest);
         }
         global::GameCommon.Data.OsType val = instance.Os;
@@ -289,19 +289,19 @@ public sealed partial class GameCommonSerializer : TypeModel
         // any other member throws.
         if(val != default(global::GameCommon.Data.OsType))
         {
-            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             switch(val)
             {
-                case global::GameCommon.Data.OsType.Mac:
+                case global::GameCommon.Data.OsType.IOS:
                     ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::GameCommon.Data.OsType.Windows:
+                case global::GameCommon.Data.OsType.Android:
                     ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case global::GameCommon.Data.OsType.Android:
+                case global::GameCommon.Data.OsType.Tizen:
                     ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case global::GameCommon.Data.OsType.Ios:
+                case global::GameCommon.Data.OsType.Windows:
                     ProtoWriter.WriteInt32((int)4, dest);
                     break;
                 default:
@@ -371,7 +371,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         short utcOffsetMinute = instance.UtcOffsetMinute;
         if (utcOffsetMinute != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt16(utcOffsetMinute, dest);
         }
         string advertisingId = instance.AdvertisingId;
@@ -411,16 +411,16 @@ public sealed partial class GameCommonSerializer : TypeModel
                     switch(osValue)
                     {
                         case 1:
-                            val = global::GameCommon.Data.OsType.Mac;
+                            val = global::GameCommon.Data.OsType.IOS;
                             break;
                         case 2:
-                            val = global::GameCommon.Data.OsType.Windows;
-                            break;
-                        case 3:
                             val = global::GameCommon.Data.OsType.Android;
                             break;
+                        case 3:
+                            val = global::GameCommon.Data.OsType.Tizen;
+                            break;
                         case 4:
-                            val = global::GameCommon.Data.OsType.Ios;
+                            val = global::GameCommon.Data.OsType.Windows;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::GameCommon.Data.OsType), osValue);
@@ -639,7 +639,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         // reads this message cannot use 0 as a meaningful sender.
         if (senderUid != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(senderUid, dest);
         }
     }
@@ -689,88 +689,88 @@ public sealed partial class GameCommonSerializer : TypeModel
         // keeps whatever value its instance already holds.
         if(val != default(global::GameCommon.Data.ShopProductType))
         {
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
-            // The wire values are grouped by hundreds per product family, for example Skill at 400
-            // through SkillGachaEvent at 408, with gaps between families. Any member without a
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            // The wire values are grouped by hundreds per product family, for example
+            // RefillStamina at 400 through ResetStagePlayCount at 408, with gaps between families. Any member without a
             // case here throws during serialization.
             switch(val)
             {
-                case global::GameCommon.Data.ShopProductType.Event:
+                case global::GameCommon.Data.ShopProductType.Ruby:
                     ProtoWriter.WriteInt32((int)100, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.Limited:
+                case global::GameCommon.Data.ShopProductType.JackpotKey:
                     ProtoWriter.WriteInt32((int)120, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.GeneralEquip:
+                case global::GameCommon.Data.ShopProductType.RubySubscription:
                     ProtoWriter.WriteInt32((int)200, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.GeneralEquipFree:
+                case global::GameCommon.Data.ShopProductType.NpcUpgrade:
                     ProtoWriter.WriteInt32((int)201, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.GeneralEquipSale:
+                case global::GameCommon.Data.ShopProductType.QuickPlayBonus:
                     ProtoWriter.WriteInt32((int)202, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.AdvancedEquip:
+                case global::GameCommon.Data.ShopProductType.Package:
                     ProtoWriter.WriteInt32((int)300, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.AdvancedEquipFree:
+                case global::GameCommon.Data.ShopProductType.GrowPackage:
                     ProtoWriter.WriteInt32((int)301, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.Skill:
+                case global::GameCommon.Data.ShopProductType.RefillStamina:
                     ProtoWriter.WriteInt32((int)400, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.SkillFree:
+                case global::GameCommon.Data.ShopProductType.InventorySize:
                     ProtoWriter.WriteInt32((int)401, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.SkillCoupon:
+                case global::GameCommon.Data.ShopProductType.Gold:
                     ProtoWriter.WriteInt32((int)402, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.SkillSale:
+                case global::GameCommon.Data.ShopProductType.ResetFriendsCoolTime:
                     ProtoWriter.WriteInt32((int)403, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.SkillGacha:
+                case global::GameCommon.Data.ShopProductType.ResetRegionPlayCount:
                     ProtoWriter.WriteInt32((int)404, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.SkillGachaCoin:
+                case global::GameCommon.Data.ShopProductType.RechargeQuickPlayCount:
                     ProtoWriter.WriteInt32((int)405, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.SkillGachaCoinFree:
+                case global::GameCommon.Data.ShopProductType.NameTicket:
                     ProtoWriter.WriteInt32((int)406, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.SkillGachaDaily:
+                case global::GameCommon.Data.ShopProductType.MedalCharacter:
                     ProtoWriter.WriteInt32((int)407, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.SkillGachaEvent:
+                case global::GameCommon.Data.ShopProductType.ResetStagePlayCount:
                     ProtoWriter.WriteInt32((int)408, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.Honor:
+                case global::GameCommon.Data.ShopProductType.RubyGacha:
                     ProtoWriter.WriteInt32((int)500, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.HonorSale:
+                case global::GameCommon.Data.ShopProductType.FameGacha:
                     ProtoWriter.WriteInt32((int)501, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.HonorItem:
+                case global::GameCommon.Data.ShopProductType.AdsGacha:
                     ProtoWriter.WriteInt32((int)502, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.CoinExchange:
+                case global::GameCommon.Data.ShopProductType.ContinueGame:
                     ProtoWriter.WriteInt32((int)602, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.CoinExchangeRate:
+                case global::GameCommon.Data.ShopProductType.RewardAdditional:
                     ProtoWriter.WriteInt32((int)603, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.MailOrder:
+                case global::GameCommon.Data.ShopProductType.JackpotBox:
                     ProtoWriter.WriteInt32((int)700, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.Skin:
+                case global::GameCommon.Data.ShopProductType.ResetWaveCard:
                     ProtoWriter.WriteInt32((int)800, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.SkinMission:
+                case global::GameCommon.Data.ShopProductType.BuyWaveCard:
                     ProtoWriter.WriteInt32((int)801, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.SkinGacha:
+                case global::GameCommon.Data.ShopProductType.ResetPvpFreeRefresh:
                     ProtoWriter.WriteInt32((int)802, dest);
                     break;
-                case global::GameCommon.Data.ShopProductType.SkinExchange:
+                case global::GameCommon.Data.ShopProductType.ResetPvPRemainingPlayCount:
                     ProtoWriter.WriteInt32((int)803, dest);
                     break;
                 default:

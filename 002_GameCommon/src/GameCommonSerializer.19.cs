@@ -31,82 +31,82 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     // 100, 120, 200-202, 300-301, 400-408, 500-502, 602-603, 700 and 800-803.
                     switch (productTypeValue) {
                         case 100:
-                            shopProductType = global::GameCommon.Data.ShopProductType.Gem;
+                            shopProductType = global::GameCommon.Data.ShopProductType.Ruby;
                             break;
                         case 120:
-                            shopProductType = global::GameCommon.Data.ShopProductType.GemPackage;
+                            shopProductType = global::GameCommon.Data.ShopProductType.JackpotKey;
                             break;
                         case 200:
-                            shopProductType = global::GameCommon.Data.ShopProductType.Token;
+                            shopProductType = global::GameCommon.Data.ShopProductType.RubySubscription;
                             break;
                         case 201:
-                            shopProductType = global::GameCommon.Data.ShopProductType.TokenBox;
+                            shopProductType = global::GameCommon.Data.ShopProductType.NpcUpgrade;
                             break;
                         case 202:
-                            shopProductType = global::GameCommon.Data.ShopProductType.TokenBoxPackage;
+                            shopProductType = global::GameCommon.Data.ShopProductType.QuickPlayBonus;
                             break;
                         case 300:
-                            shopProductType = global::GameCommon.Data.ShopProductType.InfiniteBestDistancePackagePath1_1;
+                            shopProductType = global::GameCommon.Data.ShopProductType.Package;
                             break;
                         case 301:
-                            shopProductType = global::GameCommon.Data.ShopProductType.InfiniteBestDistancePackagePath1_2;
+                            shopProductType = global::GameCommon.Data.ShopProductType.GrowPackage;
                             break;
                         case 400:
-                            shopProductType = global::GameCommon.Data.ShopProductType.RestoreBstarGemFirst;
+                            shopProductType = global::GameCommon.Data.ShopProductType.RefillStamina;
                             break;
                         case 401:
-                            shopProductType = global::GameCommon.Data.ShopProductType.RestoreBstarGemSecond;
+                            shopProductType = global::GameCommon.Data.ShopProductType.InventorySize;
                             break;
                         case 402:
-                            shopProductType = global::GameCommon.Data.ShopProductType.RestoreBstarGemThird;
+                            shopProductType = global::GameCommon.Data.ShopProductType.Gold;
                             break;
                         case 403:
-                            shopProductType = global::GameCommon.Data.ShopProductType.RestoreBstarGemFourth;
+                            shopProductType = global::GameCommon.Data.ShopProductType.ResetFriendsCoolTime;
                             break;
                         case 404:
-                            shopProductType = global::GameCommon.Data.ShopProductType.RestoreBstarGemFifth;
+                            shopProductType = global::GameCommon.Data.ShopProductType.ResetRegionPlayCount;
                             break;
                         case 405:
-                            shopProductType = global::GameCommon.Data.ShopProductType.RestoreBstarGemSixth;
+                            shopProductType = global::GameCommon.Data.ShopProductType.RechargeQuickPlayCount;
                             break;
                         case 406:
-                            shopProductType = global::GameCommon.Data.ShopProductType.RestoreBstarGemSeventh;
+                            shopProductType = global::GameCommon.Data.ShopProductType.NameTicket;
                             break;
                         case 407:
-                            shopProductType = global::GameCommon.Data.ShopProductType.RestoreBstarGemEighth;
+                            shopProductType = global::GameCommon.Data.ShopProductType.MedalCharacter;
                             break;
                         case 408:
-                            shopProductType = global::GameCommon.Data.ShopProductType.RestoreBstarGem9th;
+                            shopProductType = global::GameCommon.Data.ShopProductType.ResetStagePlayCount;
                             break;
                         case 500:
-                            shopProductType = global::GameCommon.Data.ShopProductType.BattlePowerPackagePath2_1;
+                            shopProductType = global::GameCommon.Data.ShopProductType.RubyGacha;
                             break;
                         case 501:
-                            shopProductType = global::GameCommon.Data.ShopProductType.BattlePowerPackagePath2_2;
+                            shopProductType = global::GameCommon.Data.ShopProductType.FameGacha;
                             break;
                         case 502:
-                            shopProductType = global::GameCommon.Data.ShopProductType.BattlePowerPackagePath2_3;
+                            shopProductType = global::GameCommon.Data.ShopProductType.AdsGacha;
                             break;
                         case 602:
-                            shopProductType = global::GameCommon.Data.ShopProductType.ZellForTimePackage1;
+                            shopProductType = global::GameCommon.Data.ShopProductType.ContinueGame;
                             break;
                         case 603:
-                            shopProductType = global::GameCommon.Data.ShopProductType.ZellForTimePackage2;
+                            shopProductType = global::GameCommon.Data.ShopProductType.RewardAdditional;
                             break;
                         case 700:
-                            shopProductType = global::GameCommon.Data.ShopProductType.StaminaPackage;
+                            shopProductType = global::GameCommon.Data.ShopProductType.JackpotBox;
                             break;
                         case 800:
-                            shopProductType = global::GameCommon.Data.ShopProductType.BasicSaleType;
+                            shopProductType = global::GameCommon.Data.ShopProductType.ResetWaveCard;
                             break;
                         case 801:
-                            shopProductType = global::GameCommon.Data.ShopProductType.StandardSaleType;
+                            shopProductType = global::GameCommon.Data.ShopProductType.BuyWaveCard;
                             break;
                         case 802:
-                            shopProductType = global::GameCommon.Data.ShopProductType.AdvancedSaleType;
+                            shopProductType = global::GameCommon.Data.ShopProductType.ResetPvpFreeRefresh;
                             break;
                         case 803:
-                            shopProductType = global::GameCommon.Data.ShopProductType.GreatSaleType;
+                            shopProductType = global::GameCommon.Data.ShopProductType.ResetPvPRemainingPlayCount;
                             break;
                         // Any number not listed raises an enum exception and the message is not
                         // returned. This includes 0 and gaps such as 121 or 600.

@@ -12,7 +12,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             // Zero is the wire default. Skipping it keeps the message short, and a fresh instance
             // on the read side ends up with the same zero.
             if (x != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteByte(x, b);
             }
         } {
@@ -26,7 +26,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             // Members is written unpacked, with one field header per element. A null array and an
             // empty array both produce no bytes, so the two look the same after a round trip.
             if (x != null) for (var i = 0; i < x.Length; i++) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x[i], b);
             }
         }
@@ -75,7 +75,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                         // number. A later run of field 3, after some other field, enters this case
                         // again.
                         do y.Add(b.ReadInt32()); while (b.TryReadFieldHeader(f));
-                    } else { var g = global::ProtoBuf.ProtoReader.StartSubItem(b); for (y = new global::System.Collections.Generic.List<int>(); global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b);) y.Add(b.ReadInt32()); global::ProtoBuf.ProtoReader.EndSubItem(g, b); }
+                    } else { var g = global::ProtoBuf.ProtoReader.StartSubItem(b); for (y = new global::System.Collections.Generic.List<int>(); global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b);) y.Add(b.ReadInt32()); global::ProtoBuf.ProtoReader.EndSubItem(g, b); }
                     // New values are appended after the ones already in Members, never replacing
                     // them. For example, 2 existing members plus 3 read gives an array of 5, with
                     // the old two first. Reading into a reused instance therefore accumulates
@@ -112,19 +112,19 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         {
             byte x = a.TeamId;
             if (x != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteByte(x, b);
             }
         } {
             var x = a.Tanks;
             if (x != null) for (var i = 0; i < x.Length; i++) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x[i], b);
             }
         } {
             var x = a.Members;
             if (x != null) for (var i = 0; i < x.Length; i++) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x[i], b);
             }
         }
@@ -152,7 +152,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                         var f = b.FieldNumber;
                         y = new global::System.Collections.Generic.List<int>();
                         do y.Add(b.ReadInt32()); while (b.TryReadFieldHeader(f));
-                    } else { var g = global::ProtoBuf.ProtoReader.StartSubItem(b); for (y = new global::System.Collections.Generic.List<int>(); global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b);) y.Add(b.ReadInt32()); global::ProtoBuf.ProtoReader.EndSubItem(g, b); }
+                    } else { var g = global::ProtoBuf.ProtoReader.StartSubItem(b); for (y = new global::System.Collections.Generic.List<int>(); global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b);) y.Add(b.ReadInt32()); global::ProtoBuf.ProtoReader.EndSubItem(g, b); }
                     var z = x == null ? 0 : x.Length;
                     var w = new int[z + y.Count];
                     if (z != 0) x.CopyTo(w, 0);
@@ -171,7 +171,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                         var f = b.FieldNumber;
                         y = new global::System.Collections.Generic.List<int>();
                         do y.Add(b.ReadInt32()); while (b.TryReadFieldHeader(f));
-                    } else { var g = global::ProtoBuf.ProtoReader.StartSubItem(b); for (y = new global::System.Collections.Generic.List<int>(); global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b);) y.Add(b.ReadInt32()); global::ProtoBuf.ProtoReader.EndSubItem(g, b); }
+                    } else { var g = global::ProtoBuf.ProtoReader.StartSubItem(b); for (y = new global::System.Collections.Generic.List<int>(); global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b);) y.Add(b.ReadInt32()); global::ProtoBuf.ProtoReader.EndSubItem(g, b); }
                     var z = x == null ? 0 : x.Length;
                     var w = new int[z + y.Count];
                     if (z != 0) x.CopyTo(w, 0);
@@ -200,13 +200,13 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         {
             byte x = a.TeamId;
             if (x != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteByte(x, b);
             }
         } {
             var x = a.Members;
             if (x != null) for (var i = 0; i < x.Length; i++) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x[i], b);
             }
         }
@@ -234,7 +234,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                         var f = b.FieldNumber;
                         y = new global::System.Collections.Generic.List<int>();
                         do y.Add(b.ReadInt32()); while (b.TryReadFieldHeader(f));
-                    } else { var g = global::ProtoBuf.ProtoReader.StartSubItem(b); for (y = new global::System.Collections.Generic.List<int>(); global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b);) y.Add(b.ReadInt32()); global::ProtoBuf.ProtoReader.EndSubItem(g, b); }
+                    } else { var g = global::ProtoBuf.ProtoReader.StartSubItem(b); for (y = new global::System.Collections.Generic.List<int>(); global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b);) y.Add(b.ReadInt32()); global::ProtoBuf.ProtoReader.EndSubItem(g, b); }
                     var z = x == null ? 0 : x.Length;
                     var w = new int[z + y.Count];
                     if (z != 0) x.CopyTo(w, 0);
@@ -263,7 +263,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         {
             int x = a.StageId;
             if (x != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x, b);
             }
         }
@@ -300,32 +300,32 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         {
             int x = a.StageId;
             if (x != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x, b);
             }
         } {
             int x = a.InstanceId;
             if (x != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x, b);
             }
         } {
             // TeamId is field 3 here, and it is written and read as a single byte.
             byte x = a.TeamId;
             if (x != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteByte(x, b);
             }
         } {
             int x = a.AttackPower;
             if (x != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x, b);
             }
         } {
             int x = a.EnterableRaidCount;
             if (x != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x, b);
             }
         }
@@ -393,19 +393,19 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         {
             int x = a.StageId;
             if (x != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x, b);
             }
         } {
             byte x = a.TeamId;
             if (x != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteByte(x, b);
             }
         } {
             int x = a.CoplayUid;
             if (x != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x, b);
             }
         } {
@@ -426,13 +426,13 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             // instance's default.
             bool x = a.CoplayQuickBonus;
             if (x) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(x, b);
             }
         } {
             int x = a.AttackPower;
             if (x != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x, b);
             }
         } {
@@ -441,12 +441,12 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             // not change the wire format.
             global::GameCommon.Data.CoplayType x = a.CoplayType;
             if (x != global::GameCommon.Data.CoplayType.None) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
                 switch (x) {
                     case global::GameCommon.Data.CoplayType.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
-                    case global::GameCommon.Data.CoplayType.Kickstarter: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
-                    case global::GameCommon.Data.CoplayType.Druid: global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
-                    case global::GameCommon.Data.CoplayType.Sentry: global::ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
+                    case global::GameCommon.Data.CoplayType.Group: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
+                    case global::GameCommon.Data.CoplayType.GuildMember: global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
+                    case global::GameCommon.Data.CoplayType.Adventurer: global::ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
                     // An enum value outside the four mapped cases cannot be encoded and throws
                     // instead of being written.
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, x); break;
@@ -455,7 +455,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         } {
             bool x = a.CoplayFriendSecondaryItem;
             if (x) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(x, b);
             }
         }
@@ -537,9 +537,9 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     var y = b.ReadInt32();
                     switch (y) {
                         case 0: e = global::GameCommon.Data.CoplayType.None; break;
-                        case 1: e = global::GameCommon.Data.CoplayType.Kickstarter; break;
-                        case 2: e = global::GameCommon.Data.CoplayType.Druid; break;
-                        case 3: e = global::GameCommon.Data.CoplayType.Sentry; break;
+                        case 1: e = global::GameCommon.Data.CoplayType.Group; break;
+                        case 2: e = global::GameCommon.Data.CoplayType.GuildMember; break;
+                        case 3: e = global::GameCommon.Data.CoplayType.Adventurer; break;
                         // A number outside 0 to 3 stops the whole read with an exception instead
                         // of storing an unknown value.
                         default: b.ThrowEnumException(typeof(global::GameCommon.Data.CoplayType), y); break;
@@ -576,19 +576,19 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         {
             int x = a.StageId;
             if (x != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x, b);
             }
         } {
             byte x = a.TeamId;
             if (x != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteByte(x, b);
             }
         } {
             int x = a.AttackPower;
             if (x != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x, b);
             }
         }
@@ -640,7 +640,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         {
             int x = a.StageId;
             if (x != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x, b);
             }
         }

@@ -19,7 +19,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         if (stageId != default(int))
         {
             // A negative StageId is encoded as a ten-byte varint, as for any negative Int32.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(stageId, writer);
         }
         // MatchIndex is a byte, so only 1..255 ever reaches the wire. A value of 0 is
@@ -27,13 +27,13 @@ public sealed partial class GameCommonSerializer : TypeModel
         byte matchIndex = message.MatchIndex;
         if (matchIndex != default(byte))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteByte(matchIndex, writer);
         }
         bool forceStart = message.ForceStrart;
         if (forceStart != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(forceStart, writer);
         }
     }
@@ -125,7 +125,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         int friendsCount = message.FriendsCount;
         if (friendsCount != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(friendsCount, writer);
         }
     }
@@ -181,7 +181,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         int rewardIndex = message.RewardIndex;
         if (rewardIndex != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rewardIndex, writer);
         }
     }
@@ -237,7 +237,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         int targetMissionId = message.TargetMissionId;
         if (targetMissionId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(targetMissionId, writer);
         }
     }
@@ -302,7 +302,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         // A Quantity of 0 is omitted, like every default numeric field here.
         if (quantity != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(quantity, writer);
         }
         string uniqueValue = message.UniqueValue;
@@ -412,7 +412,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             // list writes nothing, so the receiver leaves PostIds as its instance had it.
             foreach (int postId in list)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(postId, writer);
             }
         }
@@ -447,7 +447,7 @@ public sealed partial class GameCommonSerializer : TypeModel
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Reads varints until the packed block's declared length is used up.
                         // EndSubItem then returns the reader to the enclosing message.
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             int postId = reader.ReadInt32();
                             postIds.Add(postId);
@@ -545,7 +545,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         int productId = message.ProductId;
         if (productId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(productId, writer);
         }
     }
@@ -601,7 +601,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         int targetItemId = message.TargetItemId;
         if (targetItemId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(targetItemId, writer);
         }
         System.Collections.Generic.List<int> materialItemIds = message.MaterialItemIds;
@@ -612,7 +612,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             // field 2.
             foreach (int materialItemId in list)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(materialItemId, writer);
             }
         }
@@ -654,7 +654,7 @@ public sealed partial class GameCommonSerializer : TypeModel
                     if (reader.WireType == WireType.String)
                     {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             int materialItemId = reader.ReadInt32();
                             materialItemIds.Add(materialItemId);
@@ -711,42 +711,42 @@ public sealed partial class GameCommonSerializer : TypeModel
         // 6 is never produced.
         if (authType != default(global::GameCommon.Data.AuthType))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             {
                 global::GameCommon.Data.AuthType value = authType;
                 switch (value)
                 {
-                    case global::GameCommon.Data.AuthType.PC_GUEST:
+                    case global::GameCommon.Data.AuthType.Impersonation:
                     {
                         ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                    case global::GameCommon.Data.AuthType.FACEBOOK:
+                    case global::GameCommon.Data.AuthType.Bot:
                     {
                         ProtoWriter.WriteInt32(2, writer);
                         break;
                     }
-                    case global::GameCommon.Data.AuthType.PRIVILIX_IMMORTAL:
+                    case global::GameCommon.Data.AuthType.Simple:
                     {
                         ProtoWriter.WriteInt32(3, writer);
                         break;
                     }
-                    case global::GameCommon.Data.AuthType.PRIVILIX_JAPAN:
+                    case global::GameCommon.Data.AuthType.Guest:
                     {
                         ProtoWriter.WriteInt32(4, writer);
                         break;
                     }
-                    case global::GameCommon.Data.AuthType.CBT_LIST:
+                    case global::GameCommon.Data.AuthType.Google:
                     {
                         ProtoWriter.WriteInt32(5, writer);
                         break;
                     }
-                    case global::GameCommon.Data.AuthType.EMAIL:
+                    case global::GameCommon.Data.AuthType.Facebook:
                     {
                         ProtoWriter.WriteInt32(7, writer);
                         break;
                     }
-                    case global::GameCommon.Data.AuthType.GINSENG:
+                    case global::GameCommon.Data.AuthType.GameCenter:
                     {
                         ProtoWriter.WriteInt32(8, writer);
                         break;
@@ -792,37 +792,37 @@ public sealed partial class GameCommonSerializer : TypeModel
                     {
                         case 1:
                         {
-                            authType = global::GameCommon.Data.AuthType.PC_GUEST;
+                            authType = global::GameCommon.Data.AuthType.Impersonation;
                             break;
                         }
                         case 2:
                         {
-                            authType = global::GameCommon.Data.AuthType.FACEBOOK;
+                            authType = global::GameCommon.Data.AuthType.Bot;
                             break;
                         }
                         case 3:
                         {
-                            authType = global::GameCommon.Data.AuthType.PRIVILIX_IMMORTAL;
+                            authType = global::GameCommon.Data.AuthType.Simple;
                             break;
                         }
                         case 4:
                         {
-                            authType = global::GameCommon.Data.AuthType.PRIVILIX_JAPAN;
+                            authType = global::GameCommon.Data.AuthType.Guest;
                             break;
                         }
                         case 5:
                         {
-                            authType = global::GameCommon.Data.AuthType.CBT_LIST;
+                            authType = global::GameCommon.Data.AuthType.Google;
                             break;
                         }
                         case 7:
                         {
-                            authType = global::GameCommon.Data.AuthType.EMAIL;
+                            authType = global::GameCommon.Data.AuthType.Facebook;
                             break;
                         }
                         case 8:
                         {
-                            authType = global::GameCommon.Data.AuthType.GINSENG;
+                            authType = global::GameCommon.Data.AuthType.GameCenter;
                             break;
                         }
                         default:
@@ -881,13 +881,13 @@ public sealed partial class GameCommonSerializer : TypeModel
         int targetWaveCardId = message.TargetWaveCardId;
         if (targetWaveCardId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(targetWaveCardId, writer);
         }
         int skillSlotId = message.SkillSlotId;
         if (skillSlotId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(skillSlotId, writer);
         }
     }
@@ -993,7 +993,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         global::GameCommon.Model.UserConfigFlag userConfigFlag = message.UserConfigFlag;
         if (userConfigFlag != default(global::GameCommon.Model.UserConfigFlag))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The flag is widened to int before writing. A negative flag is sign-extended and,
             // like any negative Int32, takes ten varint bytes. A flag equal to
             // default(UserConfigFlag) is not written, so the reader leaves the property as it was.

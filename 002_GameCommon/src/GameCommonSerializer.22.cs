@@ -523,17 +523,17 @@ public sealed partial class GameCommonSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PrGetDynData), obj.GetType());
 		}
 		GameCommon.Data.DynDataId dataId = obj.DataId;
-		// None is never written, so a reader sees no field 1 and leaves DataId unchanged. Only
-		// Missions, DailyMissions and RandomShopEpicPiece have wire values (1, 2 and 11). Any
-		// other value makes ThrowEnumException fail the write.
-		if (dataId != GameCommon.Data.DynDataId.None) {
+		// default(DynDataId) is never written, so a reader sees no field 1 and leaves DataId
+		// unchanged. Only Game, Festival and ScheduledNotification have wire values (1, 2 and
+		// 11). Any other value makes ThrowEnumException fail the write.
+		if (dataId != default(GameCommon.Data.DynDataId)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			GameCommon.Data.DynDataId dynDataId2 = dataId;
-			if (dynDataId2 == GameCommon.Data.DynDataId.Missions) {
+			if (dynDataId2 == GameCommon.Data.DynDataId.Game) {
 				ProtoWriter.WriteInt32(1, dest);
-			} else if (dynDataId2 == GameCommon.Data.DynDataId.DailyMissions) {
+			} else if (dynDataId2 == GameCommon.Data.DynDataId.Festival) {
 				ProtoWriter.WriteInt32(2, dest);
-			} else if (dynDataId2 == GameCommon.Data.DynDataId.RandomShopEpicPiece) {
+			} else if (dynDataId2 == GameCommon.Data.DynDataId.ScheduledNotification) {
 				ProtoWriter.WriteInt32(11, dest);
 			} else {
 				ProtoWriter.ThrowEnumException(dest, dynDataId2);
@@ -558,7 +558,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
 	private static GameCommon.Message.PrGetDynData Read(GameCommon.Message.PrGetDynData obj, ProtoReader reader) {
 		// This is kept outside the loop, and each occurrence of field 1 overwrites DataId with the
 		// latest value.
-		GameCommon.Data.DynDataId dataId = GameCommon.Data.DynDataId.None;
+		GameCommon.Data.DynDataId dataId = default(GameCommon.Data.DynDataId);
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0) {
 			switch (num) {
@@ -568,16 +568,16 @@ public sealed partial class GameCommonSerializer : TypeModel {
 							ProtoReader.NoteObject(result, reader);
 							obj = result;
 						}
-						// Wire values map back as 1 → Missions, 2 → DailyMissions and 11 →
-						// RandomShopEpicPiece. Any other number throws, so an unknown value fails
+						// Wire values map back as 1 → Game, 2 → Festival and 11 →
+						// ScheduledNotification. Any other number throws, so an unknown value fails
 						// the whole message rather than being skipped.
 						int num2 = reader.ReadInt32();
 						if (num2 == 1) {
-							dataId = GameCommon.Data.DynDataId.Missions;
+							dataId = GameCommon.Data.DynDataId.Game;
 						} else if (num2 == 2) {
-							dataId = GameCommon.Data.DynDataId.DailyMissions;
+							dataId = GameCommon.Data.DynDataId.Festival;
 						} else if (num2 == 11) {
-							dataId = GameCommon.Data.DynDataId.RandomShopEpicPiece;
+							dataId = GameCommon.Data.DynDataId.ScheduledNotification;
 						} else {
 							reader.ThrowEnumException(typeof(GameCommon.Data.DynDataId), num2);
 						}

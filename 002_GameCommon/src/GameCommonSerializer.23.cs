@@ -345,34 +345,34 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         }
 
         var currentWeekLeague = x.CurrentWeekLeague;
-        // AsiaCup is the member written as 0, so it is left out like any other default. This stays
-        // lossless only while a newly constructed message starts at AsiaCup, because the reader
+        // None is the member written as 0, so it is left out like any other default. This stays
+        // lossless only while a newly constructed message starts at None, because the reader
         // leaves CurrentWeekLeague untouched when field 1 is missing.
-        if (currentWeekLeague != global::GameCommon.Data.EndlessGuildLeagueType.AsiaCup)
+        if (currentWeekLeague != global::GameCommon.Data.EndlessGuildLeagueType.None)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             var val = currentWeekLeague;
             // The wire numbers are fixed in this switch, not taken from the enum's underlying
-            // values, and the reader's switch must map the same numbers back. For example, Silver1
-            // goes out as 2 in this guild enum but as 4 for EndlessLeagueType.
+            // values, and the reader's switch must map the same numbers back. For example, B goes
+            // out as 2 in this guild enum, while 2 stands for Bronze in EndlessLeagueType.
             switch (val)
             {
-                case global::GameCommon.Data.EndlessGuildLeagueType.AsiaCup:
+                case global::GameCommon.Data.EndlessGuildLeagueType.None:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::GameCommon.Data.EndlessGuildLeagueType.Bronze1:
+                case global::GameCommon.Data.EndlessGuildLeagueType.C:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::GameCommon.Data.EndlessGuildLeagueType.Silver1:
+                case global::GameCommon.Data.EndlessGuildLeagueType.B:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::GameCommon.Data.EndlessGuildLeagueType.Gold1:
+                case global::GameCommon.Data.EndlessGuildLeagueType.A:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::GameCommon.Data.EndlessGuildLeagueType.Platinum1:
+                case global::GameCommon.Data.EndlessGuildLeagueType.S:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::GameCommon.Data.EndlessGuildLeagueType.Diamond1:
+                case global::GameCommon.Data.EndlessGuildLeagueType.Max:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 // A value outside the listed members throws instead of writing an unmapped number.
@@ -446,22 +446,22 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     switch (_val)
                     {
                         case 0:
-                            _v = global::GameCommon.Data.EndlessGuildLeagueType.AsiaCup;
+                            _v = global::GameCommon.Data.EndlessGuildLeagueType.None;
                             break;
                         case 1:
-                            _v = global::GameCommon.Data.EndlessGuildLeagueType.Bronze1;
+                            _v = global::GameCommon.Data.EndlessGuildLeagueType.C;
                             break;
                         case 2:
-                            _v = global::GameCommon.Data.EndlessGuildLeagueType.Silver1;
+                            _v = global::GameCommon.Data.EndlessGuildLeagueType.B;
                             break;
                         case 3:
-                            _v = global::GameCommon.Data.EndlessGuildLeagueType.Gold1;
+                            _v = global::GameCommon.Data.EndlessGuildLeagueType.A;
                             break;
                         case 4:
-                            _v = global::GameCommon.Data.EndlessGuildLeagueType.Platinum1;
+                            _v = global::GameCommon.Data.EndlessGuildLeagueType.S;
                             break;
                         case 5:
-                            _v = global::GameCommon.Data.EndlessGuildLeagueType.Diamond1;
+                            _v = global::GameCommon.Data.EndlessGuildLeagueType.Max;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::GameCommon.Data.EndlessGuildLeagueType), _val);
@@ -549,45 +549,45 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         }
 
         var currentWeekLeague = x.CurrentWeekLeague;
-        // TrialRoad is the member written as 0 and is left out. The reader then relies on the
-        // constructor having set TrialRoad already.
-        if (currentWeekLeague != global::GameCommon.Data.EndlessLeagueType.TrialRoad)
+        // None is the member written as 0 and is left out. The reader then relies on the
+        // constructor having set None already.
+        if (currentWeekLeague != global::GameCommon.Data.EndlessLeagueType.None)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             var val = currentWeekLeague;
-            // Bronze1 to Bronze3 take 1 to 3, so Silver1 is 4 here, unlike the guild enum.
+            // Newbie, Bronze and Silver take 1 to 3, so Gold is 4 here, unlike the guild enum.
             // Changing any number here means data written with the old number reads back as a
             // different league.
             switch (val)
             {
-                case global::GameCommon.Data.EndlessLeagueType.TrialRoad:
+                case global::GameCommon.Data.EndlessLeagueType.None:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::GameCommon.Data.EndlessLeagueType.Bronze1:
+                case global::GameCommon.Data.EndlessLeagueType.Newbie:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::GameCommon.Data.EndlessLeagueType.Bronze2:
+                case global::GameCommon.Data.EndlessLeagueType.Bronze:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::GameCommon.Data.EndlessLeagueType.Bronze3:
+                case global::GameCommon.Data.EndlessLeagueType.Silver:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::GameCommon.Data.EndlessLeagueType.Silver1:
+                case global::GameCommon.Data.EndlessLeagueType.Gold:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::GameCommon.Data.EndlessLeagueType.Gold1:
+                case global::GameCommon.Data.EndlessLeagueType.Platinum:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::GameCommon.Data.EndlessLeagueType.Platinum1:
+                case global::GameCommon.Data.EndlessLeagueType.Diamond:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::GameCommon.Data.EndlessLeagueType.Diamond1:
+                case global::GameCommon.Data.EndlessLeagueType.Master:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::GameCommon.Data.EndlessLeagueType.Master:
+                case global::GameCommon.Data.EndlessLeagueType.Champion:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
-                case global::GameCommon.Data.EndlessLeagueType.King:
+                case global::GameCommon.Data.EndlessLeagueType.Max:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
                 default:
@@ -643,34 +643,34 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     switch (_val)
                     {
                         case 0:
-                            _v = global::GameCommon.Data.EndlessLeagueType.TrialRoad;
+                            _v = global::GameCommon.Data.EndlessLeagueType.None;
                             break;
                         case 1:
-                            _v = global::GameCommon.Data.EndlessLeagueType.Bronze1;
+                            _v = global::GameCommon.Data.EndlessLeagueType.Newbie;
                             break;
                         case 2:
-                            _v = global::GameCommon.Data.EndlessLeagueType.Bronze2;
+                            _v = global::GameCommon.Data.EndlessLeagueType.Bronze;
                             break;
                         case 3:
-                            _v = global::GameCommon.Data.EndlessLeagueType.Bronze3;
+                            _v = global::GameCommon.Data.EndlessLeagueType.Silver;
                             break;
                         case 4:
-                            _v = global::GameCommon.Data.EndlessLeagueType.Silver1;
+                            _v = global::GameCommon.Data.EndlessLeagueType.Gold;
                             break;
                         case 5:
-                            _v = global::GameCommon.Data.EndlessLeagueType.Gold1;
+                            _v = global::GameCommon.Data.EndlessLeagueType.Platinum;
                             break;
                         case 6:
-                            _v = global::GameCommon.Data.EndlessLeagueType.Platinum1;
+                            _v = global::GameCommon.Data.EndlessLeagueType.Diamond;
                             break;
                         case 7:
-                            _v = global::GameCommon.Data.EndlessLeagueType.Diamond1;
-                            break;
-                        case 8:
                             _v = global::GameCommon.Data.EndlessLeagueType.Master;
                             break;
+                        case 8:
+                            _v = global::GameCommon.Data.EndlessLeagueType.Champion;
+                            break;
                         case 9:
-                            _v = global::GameCommon.Data.EndlessLeagueType.King;
+                            _v = global::GameCommon.Data.EndlessLeagueType.Max;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::GameCommon.Data.EndlessLeagueType), _val);

@@ -292,7 +292,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 			// Zero is omitted. A RequestId of 0 and a missing field read back the same.
 			if (val_RequestId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(val_RequestId, dest);
 			}
 		}
@@ -300,7 +300,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 			long val_Channel = obj.Channel;
 			if (val_Channel != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(val_Channel, dest);
 			}
 		}
@@ -308,7 +308,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 			int val_Uid = obj.Uid;
 			if (val_Uid != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				// A negative Uid is written as a sign-extended varint and takes 10 bytes. For
 				// comparison, 300 takes 2 bytes and -1 takes 10.
 				ProtoWriter.WriteInt32(val_Uid, dest);
@@ -318,7 +318,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 			int val_UserCount = obj.UserCount;
 			if (val_UserCount != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val_UserCount, dest);
 			}
 		}
@@ -419,7 +419,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 			// A zero Channel is left off the wire. It reads back as whatever the constructor sets.
 			if (val_Channel != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(val_Channel, dest);
 			}
 		}
@@ -428,7 +428,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 			// GuildChannel uses the same zero-omission rule as Channel.
 			if (val_GuildChannel != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(val_GuildChannel, dest);
 			}
 		}
@@ -617,7 +617,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 			// Zero is omitted, so a UserCount of 0 and a missing field read back the same.
 			if (val_UserCount != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val_UserCount, dest);
 			}
 		}
@@ -676,7 +676,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 			// on read.
 			if (val_SessionToken != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(val_SessionToken, dest);
 			}
 		}
@@ -710,7 +710,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 			int val_Uid = obj.Uid;
 			if (val_Uid != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val_Uid, dest);
 			}
 		}
@@ -741,7 +741,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 			int val_DeviceDataHash = obj.DeviceDataHash;
 			if (val_DeviceDataHash != 0)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val_DeviceDataHash, dest);
 			}
 		}
@@ -757,7 +757,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 			int val_IncomingFame = obj.IncomingFame;
 			if (val_IncomingFame != 0)
 			{
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val_IncomingFame, dest);
 			}
 		}
@@ -775,7 +775,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 			// the field's absence.
 			if (val_IsDayChanged)
 			{
-				ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(val_IsDayChanged, dest);
 			}
 		}

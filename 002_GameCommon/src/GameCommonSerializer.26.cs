@@ -134,7 +134,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         var isConnectable = obj.IsConnectable;
         if (isConnectable)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(isConnectable, writer);
         }
 
@@ -148,7 +148,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         var dataHash = obj.ConnectPointDataHash;
         if (dataHash != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(dataHash, writer);
         }
     }
@@ -261,7 +261,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         var hash = obj.Hash;
         if (hash != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(hash, writer);
         }
     }
@@ -569,7 +569,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         {
             foreach (var index in friendRewardIndices)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(index, writer);
             }
         }
@@ -711,7 +711,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Values are read until the packed block's declared length is used up. An
                         // empty block adds nothing, but the list is still created and assigned.
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
                             list.Add(reader.ReadInt32());
                         }
@@ -843,7 +843,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         var waveCardLevel = obj.WaveCardLevel;
         if (waveCardLevel != default(short))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // The short is written as a varint, and ReadInt16 reads it back. A value outside the
             // short range in the stream cannot be stored in the property.
             global::ProtoBuf.ProtoWriter.WriteInt16(waveCardLevel, writer);
@@ -1000,7 +1000,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         var refreshCount = obj.RefreshCount;
         if (refreshCount != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(refreshCount, writer);
         }
 

@@ -125,25 +125,25 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 				// throws.
 				switch(val)
 				{
-					case global::GameCommon.Data.AuthType.FACEBOOK:
+					case global::GameCommon.Data.AuthType.Impersonation:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 						break;
-					case global::GameCommon.Data.AuthType.KAKAO:
+					case global::GameCommon.Data.AuthType.Bot:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 						break;
-					case global::GameCommon.Data.AuthType.GOOGLE:
+					case global::GameCommon.Data.AuthType.Simple:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 						break;
-					case global::GameCommon.Data.AuthType.GAMECENTER:
+					case global::GameCommon.Data.AuthType.Guest:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 						break;
-					case global::GameCommon.Data.AuthType.NAVER:
+					case global::GameCommon.Data.AuthType.Google:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
 						break;
-					case global::GameCommon.Data.AuthType.EMULATION:
+					case global::GameCommon.Data.AuthType.Facebook:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
 						break;
-					case global::GameCommon.Data.AuthType.TUTORIAL:
+					case global::GameCommon.Data.AuthType.GameCenter:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
 						break;
 					default:
@@ -226,25 +226,25 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 					switch(val)
 					{
 						case 1:
-							obj.AuthType = global::GameCommon.Data.AuthType.FACEBOOK;
+							obj.AuthType = global::GameCommon.Data.AuthType.Impersonation;
 							break;
 						case 2:
-							obj.AuthType = global::GameCommon.Data.AuthType.KAKAO;
+							obj.AuthType = global::GameCommon.Data.AuthType.Bot;
 							break;
 						case 3:
-							obj.AuthType = global::GameCommon.Data.AuthType.GOOGLE;
+							obj.AuthType = global::GameCommon.Data.AuthType.Simple;
 							break;
 						case 4:
-							obj.AuthType = global::GameCommon.Data.AuthType.GAMECENTER;
+							obj.AuthType = global::GameCommon.Data.AuthType.Guest;
 							break;
 						case 5:
-							obj.AuthType = global::GameCommon.Data.AuthType.NAVER;
+							obj.AuthType = global::GameCommon.Data.AuthType.Google;
 							break;
 						case 7:
-							obj.AuthType = global::GameCommon.Data.AuthType.EMULATION;
+							obj.AuthType = global::GameCommon.Data.AuthType.Facebook;
 							break;
 						case 8:
-							obj.AuthType = global::GameCommon.Data.AuthType.TUTORIAL;
+							obj.AuthType = global::GameCommon.Data.AuthType.GameCenter;
 							break;
 						default:
 							source.ThrowEnumException(typeof(global::GameCommon.Data.AuthType), val);

@@ -670,23 +670,23 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			{
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrStartPvpGame), message.GetType());
 			}
-			// Success is the default and is omitted. The reader also starts from Success, so an
-			// absent field reads back as Success.
+			// Succeed is the default and is omitted. The reader also starts from Succeed, so an
+			// absent field reads back as Succeed.
 			global::GameCommon.Message.PvpStartResult result = message.Result;
-			if (result != global::GameCommon.Message.PvpStartResult.Success)
+			if (result != global::GameCommon.Message.PvpStartResult.Succeed)
 			{
 				// Enum members are mapped explicitly to the wire values 0–3. Renumbering the enum
 				// in code does not change the wire, and adding a member requires a branch here and
 				// in Read.
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				global::GameCommon.Message.PvpStartResult pvpStartResult = result;
-				if (pvpStartResult != global::GameCommon.Message.PvpStartResult.Success)
+				if (pvpStartResult != global::GameCommon.Message.PvpStartResult.Succeed)
 				{
-					if (pvpStartResult != global::GameCommon.Message.PvpStartResult.NotMatched)
+					if (pvpStartResult != global::GameCommon.Message.PvpStartResult.ScoreChanged)
 					{
-						if (pvpStartResult != global::GameCommon.Message.PvpStartResult.InProgress)
+						if (pvpStartResult != global::GameCommon.Message.PvpStartResult.TargetGamePlaying)
 						{
-							if (pvpStartResult != global::GameCommon.Message.PvpStartResult.Over)
+							if (pvpStartResult != global::GameCommon.Message.PvpStartResult.NotExistTarget)
 							{
 								// An enum value outside the four mapped members throws rather than
 								// writing an unknown number.
@@ -723,7 +723,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 		{
 			// Starts at the default so the enum-exception path has a definite value to fall back
 			// to.
-			global::GameCommon.Message.PvpStartResult result = global::GameCommon.Message.PvpStartResult.Success;
+			global::GameCommon.Message.PvpStartResult result = global::GameCommon.Message.PvpStartResult.Succeed;
 			int field;
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
@@ -770,22 +770,22 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 								}
 								else
 								{
-									pvpStartResult = global::GameCommon.Message.PvpStartResult.Over;
+									pvpStartResult = global::GameCommon.Message.PvpStartResult.NotExistTarget;
 								}
 							}
 							else
 							{
-								pvpStartResult = global::GameCommon.Message.PvpStartResult.InProgress;
+								pvpStartResult = global::GameCommon.Message.PvpStartResult.TargetGamePlaying;
 							}
 						}
 						else
 						{
-							pvpStartResult = global::GameCommon.Message.PvpStartResult.NotMatched;
+							pvpStartResult = global::GameCommon.Message.PvpStartResult.ScoreChanged;
 						}
 					}
 					else
 					{
-						pvpStartResult = global::GameCommon.Message.PvpStartResult.Success;
+						pvpStartResult = global::GameCommon.Message.PvpStartResult.Succeed;
 					}
 					result = pvpStartResult;
 					message.Result = result;

@@ -158,11 +158,11 @@ public sealed partial class GameCommonSerializer : TypeModel
     private static void Write(global::GameCommon.Data.Goods data, global::ProtoBuf.ProtoWriter dest)
     {
         global::GameCommon.Data.GoodsType typedValue = data.Type;
-        // Zero is the enum default here, so Unknown is never written; a missing field reads back
-        // as Unknown. The numbers on the wire are fixed per member and have gaps. For example,
-        // Item is 11 and EventRegionTicket is 36. New members need a case both here and in Read,
+        // Zero is the enum default here, so None is never written; a missing field reads back
+        // as None. The numbers on the wire are fixed per member and have gaps. For example,
+        // Stamina is 11 and PvpSoul is 36. New members need a case both here and in Read,
         // or writing them throws.
-        if (!typedValue.Equals(default(global::GameCommon.Data.GoodsType))) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); switch (typedValue){ case global::GameCommon.Data.GoodsType.Unknown: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break; case global::GameCommon.Data.GoodsType.Money: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break; case global::GameCommon.Data.GoodsType.Gold: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break; case global::GameCommon.Data.GoodsType.FriendPoint: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break; case global::GameCommon.Data.GoodsType.HeartPoint: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break; case global::GameCommon.Data.GoodsType.Item: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break; case global::GameCommon.Data.GoodsType.Character: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break; case global::GameCommon.Data.GoodsType.Ticket: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break; case global::GameCommon.Data.GoodsType.WaveCard: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break; case global::GameCommon.Data.GoodsType.SpecialToken: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break; case global::GameCommon.Data.GoodsType.Energy: global::ProtoBuf.ProtoWriter.WriteInt32(16, dest); break; case global::GameCommon.Data.GoodsType.PvpMedal: global::ProtoBuf.ProtoWriter.WriteInt32(17, dest); break; case global::GameCommon.Data.GoodsType.ChallengeMedal: global::ProtoBuf.ProtoWriter.WriteInt32(18, dest); break; case global::GameCommon.Data.GoodsType.ExhumedItem: global::ProtoBuf.ProtoWriter.WriteInt32(21, dest); break; case global::GameCommon.Data.GoodsType.AvatarCharacter: global::ProtoBuf.ProtoWriter.WriteInt32(22, dest); break; case global::GameCommon.Data.GoodsType.ExhumedAvatarCharacter: global::ProtoBuf.ProtoWriter.WriteInt32(23, dest); break; case global::GameCommon.Data.GoodsType.Capsule: global::ProtoBuf.ProtoWriter.WriteInt32(24, dest); break; case global::GameCommon.Data.GoodsType.WaveCardSkillSlot: global::ProtoBuf.ProtoWriter.WriteInt32(31, dest); break; case global::GameCommon.Data.GoodsType.AccountLink: global::ProtoBuf.ProtoWriter.WriteInt32(35, dest); break; case global::GameCommon.Data.GoodsType.EventRegionTicket: global::ProtoBuf.ProtoWriter.WriteInt32(36, dest); break; default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, typedValue); break; } }
+        if (!typedValue.Equals(default(global::GameCommon.Data.GoodsType))) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); switch (typedValue){ case global::GameCommon.Data.GoodsType.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break; case global::GameCommon.Data.GoodsType.Character: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break; case global::GameCommon.Data.GoodsType.CharacterGrade: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break; case global::GameCommon.Data.GoodsType.RewardBag: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break; case global::GameCommon.Data.GoodsType.SoulStone: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break; case global::GameCommon.Data.GoodsType.Stamina: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break; case global::GameCommon.Data.GoodsType.Gold: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break; case global::GameCommon.Data.GoodsType.Ruby: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break; case global::GameCommon.Data.GoodsType.Fame: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break; case global::GameCommon.Data.GoodsType.Medal: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break; case global::GameCommon.Data.GoodsType.RaidStamina: global::ProtoBuf.ProtoWriter.WriteInt32(16, dest); break; case global::GameCommon.Data.GoodsType.EndlessStar: global::ProtoBuf.ProtoWriter.WriteInt32(17, dest); break; case global::GameCommon.Data.GoodsType.JackpotKey: global::ProtoBuf.ProtoWriter.WriteInt32(18, dest); break; case global::GameCommon.Data.GoodsType.ShopProduct: global::ProtoBuf.ProtoWriter.WriteInt32(21, dest); break; case global::GameCommon.Data.GoodsType.Gacha: global::ProtoBuf.ProtoWriter.WriteInt32(22, dest); break; case global::GameCommon.Data.GoodsType.CharacterPickTicket: global::ProtoBuf.ProtoWriter.WriteInt32(23, dest); break; case global::GameCommon.Data.GoodsType.QuickPlayTicket: global::ProtoBuf.ProtoWriter.WriteInt32(24, dest); break; case global::GameCommon.Data.GoodsType.NameTicket: global::ProtoBuf.ProtoWriter.WriteInt32(31, dest); break; case global::GameCommon.Data.GoodsType.WaveCard: global::ProtoBuf.ProtoWriter.WriteInt32(35, dest); break; case global::GameCommon.Data.GoodsType.PvpSoul: global::ProtoBuf.ProtoWriter.WriteInt32(36, dest); break; default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, typedValue); break; } }
         int typedValue0 = data.Value;
         // Value and ValueExtra are omitted when they are zero and read back as zero by default.
         // Negative int32 values take ten bytes as a varint.
@@ -190,64 +190,64 @@ public sealed partial class GameCommonSerializer : TypeModel
                 switch (enumValue)
                 {
                   case 0:
-                    Type = global::GameCommon.Data.GoodsType.Unknown;
+                    Type = global::GameCommon.Data.GoodsType.None;
                     break;
                   case 1:
-                    Type = global::GameCommon.Data.GoodsType.Money;
-                    break;
-                  case 2:
-                    Type = global::GameCommon.Data.GoodsType.Gold;
-                    break;
-                  case 3:
-                    Type = global::GameCommon.Data.GoodsType.FriendPoint;
-                    break;
-                  case 4:
-                    Type = global::GameCommon.Data.GoodsType.HeartPoint;
-                    break;
-                  case 11:
-                    Type = global::GameCommon.Data.GoodsType.Item;
-                    break;
-                  case 12:
                     Type = global::GameCommon.Data.GoodsType.Character;
                     break;
+                  case 2:
+                    Type = global::GameCommon.Data.GoodsType.CharacterGrade;
+                    break;
+                  case 3:
+                    Type = global::GameCommon.Data.GoodsType.RewardBag;
+                    break;
+                  case 4:
+                    Type = global::GameCommon.Data.GoodsType.SoulStone;
+                    break;
+                  case 11:
+                    Type = global::GameCommon.Data.GoodsType.Stamina;
+                    break;
+                  case 12:
+                    Type = global::GameCommon.Data.GoodsType.Gold;
+                    break;
                   case 13:
-                    Type = global::GameCommon.Data.GoodsType.Ticket;
+                    Type = global::GameCommon.Data.GoodsType.Ruby;
                     break;
                   case 14:
-                    Type = global::GameCommon.Data.GoodsType.WaveCard;
+                    Type = global::GameCommon.Data.GoodsType.Fame;
                     break;
                   case 15:
-                    Type = global::GameCommon.Data.GoodsType.SpecialToken;
+                    Type = global::GameCommon.Data.GoodsType.Medal;
                     break;
                   case 16:
-                    Type = global::GameCommon.Data.GoodsType.Energy;
+                    Type = global::GameCommon.Data.GoodsType.RaidStamina;
                     break;
                   case 17:
-                    Type = global::GameCommon.Data.GoodsType.PvpMedal;
+                    Type = global::GameCommon.Data.GoodsType.EndlessStar;
                     break;
                   case 18:
-                    Type = global::GameCommon.Data.GoodsType.ChallengeMedal;
+                    Type = global::GameCommon.Data.GoodsType.JackpotKey;
                     break;
                   case 21:
-                    Type = global::GameCommon.Data.GoodsType.ExhumedItem;
+                    Type = global::GameCommon.Data.GoodsType.ShopProduct;
                     break;
                   case 22:
-                    Type = global::GameCommon.Data.GoodsType.AvatarCharacter;
+                    Type = global::GameCommon.Data.GoodsType.Gacha;
                     break;
                   case 23:
-                    Type = global::GameCommon.Data.GoodsType.ExhumedAvatarCharacter;
+                    Type = global::GameCommon.Data.GoodsType.CharacterPickTicket;
                     break;
                   case 24:
-                    Type = global::GameCommon.Data.GoodsType.Capsule;
+                    Type = global::GameCommon.Data.GoodsType.QuickPlayTicket;
                     break;
                   case 31:
-                    Type = global::GameCommon.Data.GoodsType.WaveCardSkillSlot;
+                    Type = global::GameCommon.Data.GoodsType.NameTicket;
                     break;
                   case 35:
-                    Type = global::GameCommon.Data.GoodsType.AccountLink;
+                    Type = global::GameCommon.Data.GoodsType.WaveCard;
                     break;
                   case 36:
-                    Type = global::GameCommon.Data.GoodsType.EventRegionTicket;
+                    Type = global::GameCommon.Data.GoodsType.PvpSoul;
                     break;
                   default:
                     source.ThrowEnumException(typeof (global::GameCommon.Data.GoodsType), enumValue);
@@ -283,7 +283,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         global::GameCommon.Data.DynDataId typedValue = data.DataId;
         // DynDataId has no member with wire value 0 in this mapping, so the default is never
         // written. Any value not listed here throws on write.
-        if (!typedValue.Equals(default(global::GameCommon.Data.DynDataId))) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); switch (typedValue){ case global::GameCommon.Data.DynDataId.AccountName: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break; case global::GameCommon.Data.DynDataId.MessageIcon: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break; case global::GameCommon.Data.DynDataId.ProfileDescription: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break; default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, typedValue); break; } }
+        if (!typedValue.Equals(default(global::GameCommon.Data.DynDataId))) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); switch (typedValue){ case global::GameCommon.Data.DynDataId.Game: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break; case global::GameCommon.Data.DynDataId.Festival: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break; case global::GameCommon.Data.DynDataId.ScheduledNotification: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break; default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, typedValue); break; } }
         int typedValue0 = data.Hash;
         // Hash is a signed int32 that is skipped when zero. A digest whose hash really is 0 reads
         // back the same way as one with no hash at all.
@@ -303,13 +303,13 @@ public sealed partial class GameCommonSerializer : TypeModel
                 switch (enumValue)
                 {
                   case 1:
-                    DataId = global::GameCommon.Data.DynDataId.AccountName;
+                    DataId = global::GameCommon.Data.DynDataId.Game;
                     break;
                   case 2:
-                    DataId = global::GameCommon.Data.DynDataId.MessageIcon;
+                    DataId = global::GameCommon.Data.DynDataId.Festival;
                     break;
                   case 11:
-                    DataId = global::GameCommon.Data.DynDataId.ProfileDescription;
+                    DataId = global::GameCommon.Data.DynDataId.ScheduledNotification;
                     break;
                   default:
                     source.ThrowEnumException(typeof (global::GameCommon.Data.DynDataId), enumValue);

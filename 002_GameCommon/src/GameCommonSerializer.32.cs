@@ -628,16 +628,16 @@ private static void Write(GameCommon.Message.PvpRankingDetail obj, ProtoBuf.Prot
 				ProtoBuf.ProtoWriter.WriteBoolean(tmp0, dest);
 			}
 			var tmp1 = obj.Status;
-			// Win is the default and is never written, so a record with Status Win puts no field 3
-			// on the wire, and a reader that sees no field 3 must treat the status as Win. The
-			// switch below only handles Lose and Draw in practice; the Win case inside it cannot
-			// be reached from this branch.
-			if (GameCommon.Model.PvpPlayStatus.Win != tmp1)
+			// None is the default and is never written, so a record with Status None puts no field
+			// 3 on the wire, and a reader that sees no field 3 must treat the status as None. The
+			// switch below only handles Entered and Played in practice; the None case inside it
+			// cannot be reached from this branch.
+			if (GameCommon.Model.PvpPlayStatus.None != tmp1)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				switch (tmp1)
 				{
-					case GameCommon.Model.PvpPlayStatus.Win:
+					case GameCommon.Model.PvpPlayStatus.None:
 					{
 						// The wire numbers 0, 1 and 2 are fixed by this switch, not by the enum's
 						// own values. Reordering the enum members does not change the encoding,
@@ -645,17 +645,17 @@ private static void Write(GameCommon.Message.PvpRankingDetail obj, ProtoBuf.Prot
 						ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 						break;
 					}
-					case GameCommon.Model.PvpPlayStatus.Lose:
+					case GameCommon.Model.PvpPlayStatus.Entered:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 						break;
 					}
-					case GameCommon.Model.PvpPlayStatus.Draw:
+					case GameCommon.Model.PvpPlayStatus.Played:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 						break;
 					}
-					// Any PvpPlayStatus value other than Win, Lose or Draw stops the write with an
+					// Any PvpPlayStatus value other than None, Entered or Played stops the write with an
 					// enum exception, which leaves the field 3 header already written. Adding a
 					// new status member needs a new case here with its own wire number, or every
 					// record carrying it will fail to serialize.

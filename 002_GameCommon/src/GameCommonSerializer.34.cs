@@ -9,69 +9,74 @@ public sealed partial class GameCommonSerializer : TypeModel
 {
     /// <summary>
     /// Maps a wire integer back to a PostSendReason. The codes are sparse: 0 to 5, 11 to 35, 51 to
-    /// 59, 61 to 67 and 255, so a value such as 6, 40 or 60 is rejected even though it lies between
+    /// 59, 61 to 74 and 255, so a value such as 6, 40 or 60 is rejected even though it lies between
     /// known codes. The value argument is not read; it only selects this overload.
     /// </summary>
     private static global::GameCommon.Model.PostSendReason Read(global::GameCommon.Model.PostSendReason value, ProtoReader source)
     {
-        // Holds FriendJoin's slot only until a case assigns it; an unmatched code throws before
+        // Holds Normal's slot only until a case assigns it; an unmatched code throws before
         // this default could be returned.
         global::GameCommon.Model.PostSendReason result = default(global::GameCommon.Model.PostSendReason);
         int num = source.ReadInt32();
         switch (num)
         {
-            case 0: result = global::GameCommon.Model.PostSendReason.FriendJoin; break;
-            case 1: result = global::GameCommon.Model.PostSendReason.FriendLogin; break;
-            case 2: result = global::GameCommon.Model.PostSendReason.FriendsEnergy; break;
-            case 3: result = global::GameCommon.Model.PostSendReason.FriendsEnergyFull; break;
-            case 4: result = global::GameCommon.Model.PostSendReason.FriendsEnergyTimeout; break;
-            case 5: result = global::GameCommon.Model.PostSendReason.FriendsSoulStone; break;
-            case 11: result = global::GameCommon.Model.PostSendReason.GuildAssign; break;
-            case 12: result = global::GameCommon.Model.PostSendReason.GuildJoin; break;
-            case 13: result = global::GameCommon.Model.PostSendReason.GuildJoinWait; break;
-            case 14: result = global::GameCommon.Model.PostSendReason.GuildJoinAccept; break;
-            case 15: result = global::GameCommon.Model.PostSendReason.GuildJoinReject; break;
-            case 16: result = global::GameCommon.Model.PostSendReason.ClanAccept; break;
-            case 17: result = global::GameCommon.Model.PostSendReason.ClanReject; break;
-            case 18: result = global::GameCommon.Model.PostSendReason.ClanKick; break;
-            case 19: result = global::GameCommon.Model.PostSendReason.ClanDelete; break;
-            case 20: result = global::GameCommon.Model.PostSendReason.ClanSecession; break;
-            case 21: result = global::GameCommon.Model.PostSendReason.PvPRanking; break;
-            case 22: result = global::GameCommon.Model.PostSendReason.PvPDisqualification; break;
-            case 23: result = global::GameCommon.Model.PostSendReason.PvPReceive; break;
-            case 24: result = global::GameCommon.Model.PostSendReason.PvPPenalty; break;
-            case 25: result = global::GameCommon.Model.PostSendReason.GuildPvP; break;
-            case 26: result = global::GameCommon.Model.PostSendReason.Campaign; break;
-            case 27: result = global::GameCommon.Model.PostSendReason.ShopAdChange; break;
-            case 28: result = global::GameCommon.Model.PostSendReason.GuildUpgradeFailed; break;
-            case 29: result = global::GameCommon.Model.PostSendReason.GuildRestraintFailed; break;
-            case 30: result = global::GameCommon.Model.PostSendReason.GuildJunkFailed; break;
-            case 31: result = global::GameCommon.Model.PostSendReason.GuildSuccessReward; break;
-            case 32: result = global::GameCommon.Model.PostSendReason.GuildUpgradeAssist; break;
-            case 33: result = global::GameCommon.Model.PostSendReason.GuildJunkAssist; break;
-            case 34: result = global::GameCommon.Model.PostSendReason.DuelTowerRanking; break;
-            case 35: result = global::GameCommon.Model.PostSendReason.DuelTowerDisqualification; break;
-            case 51: result = global::GameCommon.Model.PostSendReason.WebContent; break;
-            case 52: result = global::GameCommon.Model.PostSendReason.WebMaintenance; break;
-            case 53: result = global::GameCommon.Model.PostSendReason.WebEvent; break;
-            case 54: result = global::GameCommon.Model.PostSendReason.WebResource; break;
-            case 55: result = global::GameCommon.Model.PostSendReason.WebNewspaper; break;
-            case 56: result = global::GameCommon.Model.PostSendReason.WebFacebook; break;
-            case 57: result = global::GameCommon.Model.PostSendReason.WebGooglePlus; break;
-            case 58: result = global::GameCommon.Model.PostSendReason.WebEventNotice; break;
-            case 59: result = global::GameCommon.Model.PostSendReason.WebEventResult; break;
-            // PvpRanking at 61 and PvPRanking at 21 are separate members differing only in letter
-            // case, so each must keep its own code.
-            case 61: result = global::GameCommon.Model.PostSendReason.PvpRanking; break;
-            case 62: result = global::GameCommon.Model.PostSendReason.PvpTitleChange; break;
-            case 63: result = global::GameCommon.Model.PostSendReason.PvpDividend; break;
-            case 64: result = global::GameCommon.Model.PostSendReason.PvpTitleNeighborReward; break;
-            case 65: result = global::GameCommon.Model.PostSendReason.PvpTitleDividendForDistribution; break;
-            case 66: result = global::GameCommon.Model.PostSendReason.PvpTitleReward; break;
-            case 67: result = global::GameCommon.Model.PostSendReason.PvpTitleTamperingReward; break;
-            // Code 255 is the catch-all Other. Changing any code here breaks data already written
-            // with the old number, so the numbers act as a fixed contract.
-            case 255: result = global::GameCommon.Model.PostSendReason.Other; break;
+            case 0: result = global::GameCommon.Model.PostSendReason.Normal; break;
+            case 1: result = global::GameCommon.Model.PostSendReason.Match; break;
+            case 2: result = global::GameCommon.Model.PostSendReason.Friend; break;
+            case 3: result = global::GameCommon.Model.PostSendReason.Gift; break;
+            case 4: result = global::GameCommon.Model.PostSendReason.Transaction; break;
+            case 5: result = global::GameCommon.Model.PostSendReason.System; break;
+            case 11: result = global::GameCommon.Model.PostSendReason.SendFriend; break;
+            case 12: result = global::GameCommon.Model.PostSendReason.SendFriendBack; break;
+            case 13: result = global::GameCommon.Model.PostSendReason.RemoveFriend; break;
+            case 14: result = global::GameCommon.Model.PostSendReason.SendGift; break;
+            case 15: result = global::GameCommon.Model.PostSendReason.ApplyMatch; break;
+            case 16: result = global::GameCommon.Model.PostSendReason.ApplyArmy; break;
+            case 17: result = global::GameCommon.Model.PostSendReason.ExchangeCard; break;
+            case 18: result = global::GameCommon.Model.PostSendReason.News; break;
+            case 19: result = global::GameCommon.Model.PostSendReason.NewsArmyChatApply; break;
+            case 20: result = global::GameCommon.Model.PostSendReason.NewsArmyMatchApply; break;
+            case 21: result = global::GameCommon.Model.PostSendReason.NewsAllianceInvite; break;
+            case 22: result = global::GameCommon.Model.PostSendReason.NewsAllianceAdmit; break;
+            case 23: result = global::GameCommon.Model.PostSendReason.NewsAllianceQuit; break;
+            case 24: result = global::GameCommon.Model.PostSendReason.NewsAllianceViceKickout; break;
+            case 25: result = global::GameCommon.Model.PostSendReason.NewsAllianceKickout; break;
+            case 26: result = global::GameCommon.Model.PostSendReason.RefuseAllianceInvite; break;
+            case 27: result = global::GameCommon.Model.PostSendReason.RevokeAllianceAdmit; break;
+            case 28: result = global::GameCommon.Model.PostSendReason.NewsAllianceBeVice; break;
+            case 29: result = global::GameCommon.Model.PostSendReason.NewsAllianceBeLeader; break;
+            case 30: result = global::GameCommon.Model.PostSendReason.NewsAllianceUnpostVice; break;
+            case 31: result = global::GameCommon.Model.PostSendReason.NewsAllianceClubStorage; break;
+            case 32: result = global::GameCommon.Model.PostSendReason.NewsAllianceDisbanned; break;
+            case 33: result = global::GameCommon.Model.PostSendReason.NewsAllianceAverageReward; break;
+            case 34: result = global::GameCommon.Model.PostSendReason.NewsWatching; break;
+            case 35: result = global::GameCommon.Model.PostSendReason.AllianceArmyDonation; break;
+            case 51: result = global::GameCommon.Model.PostSendReason.NewsManagerPunish; break;
+            case 52: result = global::GameCommon.Model.PostSendReason.NewsChangeNickName; break;
+            case 53: result = global::GameCommon.Model.PostSendReason.NewsLevelUpReward; break;
+            case 54: result = global::GameCommon.Model.PostSendReason.NewsCardPackageReward; break;
+            case 55: result = global::GameCommon.Model.PostSendReason.NewsLoginReward; break;
+            case 56: result = global::GameCommon.Model.PostSendReason.NewsExchangeCodeReward; break;
+            case 57: result = global::GameCommon.Model.PostSendReason.NewsBuyVipGiftReward; break;
+            case 58: result = global::GameCommon.Model.PostSendReason.NewsTowerPassReward; break;
+            case 59: result = global::GameCommon.Model.PostSendReason.NewsDiamondAchieveReward; break;
+            case 61: result = global::GameCommon.Model.PostSendReason.NewsVipLevelReward; break;
+            case 62: result = global::GameCommon.Model.PostSendReason.NewsAppPayReward; break;
+            case 63: result = global::GameCommon.Model.PostSendReason.NewsMonthCardReward; break;
+            case 64: result = global::GameCommon.Model.PostSendReason.NewsEmailReward; break;
+            case 65: result = global::GameCommon.Model.PostSendReason.NewsRecepitDeleted; break;
+            case 66: result = global::GameCommon.Model.PostSendReason.NewsRecepitUsed; break;
+            case 67: result = global::GameCommon.Model.PostSendReason.NewsMarketSold; break;
+            case 68: result = global::GameCommon.Model.PostSendReason.GainShopProductPackage; break;
+            case 69: result = global::GameCommon.Model.PostSendReason.VipLevelUp; break;
+            case 70: result = global::GameCommon.Model.PostSendReason.NameTicket; break;
+            case 71: result = global::GameCommon.Model.PostSendReason.ImmediateRelease; break;
+            case 72: result = global::GameCommon.Model.PostSendReason.Gacha; break;
+            case 73: result = global::GameCommon.Model.PostSendReason.DailyQuickPlay; break;
+            case 74: result = global::GameCommon.Model.PostSendReason.DailyJackpotKeyCharge; break;
+            // Code 255 is FreeNews. Changing any code here breaks data already written with the old
+            // number, so the numbers act as a fixed contract.
+            case 255: result = global::GameCommon.Model.PostSendReason.FreeNews; break;
             // Throwing keeps corrupt or newer data from silently becoming a wrong reason.
             default: source.ThrowEnumException(typeof(global::GameCommon.Model.PostSendReason), num); break;
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using GameCommon.Model;
-using GameCommon.Model.AI;
 using TrackableData;
 
 public sealed partial class GameCommonSerializer

@@ -1,4 +1,4 @@
-using Core;
+using Utility = Core.Utility;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
@@ -7,7 +7,7 @@ using System;
 /// Hand-written reading for the shared game model. Each member is decoded field by field against
 /// fixed field numbers.
 /// </summary>
-public sealed class GameCommonSerializer : TypeModel
+public sealed partial class GameCommonSerializer : TypeModel
 {
     /// <summary>
     /// Merges one profile message into value, or into a new TrackableUserData when value is null.
@@ -77,23 +77,23 @@ public sealed class GameCommonSerializer : TypeModel
                 num2 = source.ReadInt32();
                 if (num2 == 0)
                 {
-                    permission = GameCommon.Model.UserPermission.Regular;
+                    permission = GameCommon.Model.UserPermission.Unknown;
                 }
                 else if (num2 == 2)
                 {
-                    permission = GameCommon.Model.UserPermission.Trial;
+                    permission = GameCommon.Model.UserPermission.Admin;
                 }
                 else if (num2 == 3)
                 {
-                    permission = GameCommon.Model.UserPermission.Monitoring;
+                    permission = GameCommon.Model.UserPermission.Developer;
                 }
                 else if (num2 == 4)
                 {
-                    permission = GameCommon.Model.UserPermission.Banned;
+                    permission = GameCommon.Model.UserPermission.Debug;
                 }
                 else if (num2 == 5)
                 {
-                    permission = GameCommon.Model.UserPermission.Violation;
+                    permission = GameCommon.Model.UserPermission.Banned;
                 }
                 else
                 {

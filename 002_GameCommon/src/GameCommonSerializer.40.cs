@@ -31,148 +31,169 @@ sealed public partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 			// changing one breaks compatibility. A new enum member needs its own case here, or it
 			// falls to the default and throws.
 			switch(sendReason){
-			case GameCommon.Model.PostSendReason.None:
+			case GameCommon.Model.PostSendReason.Normal:
 				ProtoBuf.ProtoWriter.WriteInt32(0,writer);
 				break;
-			case GameCommon.Model.PostSendReason.Build:
+			case GameCommon.Model.PostSendReason.Match:
 				ProtoBuf.ProtoWriter.WriteInt32(1,writer);
 				break;
-			case GameCommon.Model.PostSendReason.Carebear:
+			case GameCommon.Model.PostSendReason.Friend:
 				ProtoBuf.ProtoWriter.WriteInt32(2,writer);
 				break;
-			case GameCommon.Model.PostSendReason.InviteFriend:
+			case GameCommon.Model.PostSendReason.Gift:
 				ProtoBuf.ProtoWriter.WriteInt32(3,writer);
 				break;
-			case GameCommon.Model.PostSendReason.Monhan:
+			case GameCommon.Model.PostSendReason.Transaction:
 				ProtoBuf.ProtoWriter.WriteInt32(4,writer);
 				break;
-			case GameCommon.Model.PostSendReason.Campaign:
+			case GameCommon.Model.PostSendReason.System:
 				ProtoBuf.ProtoWriter.WriteInt32(5,writer);
 				break;
-			case GameCommon.Model.PostSendReason.ComplsionShoutBlueberry:
+			case GameCommon.Model.PostSendReason.SendFriend:
 				ProtoBuf.ProtoWriter.WriteInt32(11,writer);
 				break;
-			case GameCommon.Model.PostSendReason.ComplsionShoutGold:
+			case GameCommon.Model.PostSendReason.SendFriendBack:
 				ProtoBuf.ProtoWriter.WriteInt32(12,writer);
 				break;
-			case GameCommon.Model.PostSendReason.ComplsionShoutSell:
+			case GameCommon.Model.PostSendReason.RemoveFriend:
 				ProtoBuf.ProtoWriter.WriteInt32(13,writer);
 				break;
-			case GameCommon.Model.PostSendReason.ComplsionShoutCursehint:
+			case GameCommon.Model.PostSendReason.SendGift:
 				ProtoBuf.ProtoWriter.WriteInt32(14,writer);
 				break;
-			case GameCommon.Model.PostSendReason.CloseCuresolve:
+			case GameCommon.Model.PostSendReason.ApplyMatch:
 				ProtoBuf.ProtoWriter.WriteInt32(15,writer);
 				break;
-			case GameCommon.Model.PostSendReason.CloseMonhan:
+			case GameCommon.Model.PostSendReason.ApplyArmy:
 				ProtoBuf.ProtoWriter.WriteInt32(16,writer);
 				break;
-			case GameCommon.Model.PostSendReason.PaymentLunchBag:
+			case GameCommon.Model.PostSendReason.ExchangeCard:
 				ProtoBuf.ProtoWriter.WriteInt32(17,writer);
 				break;
-			case GameCommon.Model.PostSendReason.GuildPVP:
+			case GameCommon.Model.PostSendReason.News:
 				ProtoBuf.ProtoWriter.WriteInt32(18,writer);
 				break;
-			case GameCommon.Model.PostSendReason.GuildCleared:
+			case GameCommon.Model.PostSendReason.NewsArmyChatApply:
 				ProtoBuf.ProtoWriter.WriteInt32(19,writer);
 				break;
-			case GameCommon.Model.PostSendReason.Gacha:
+			case GameCommon.Model.PostSendReason.NewsArmyMatchApply:
 				ProtoBuf.ProtoWriter.WriteInt32(20,writer);
 				break;
-			case GameCommon.Model.PostSendReason.EscortResult:
+			case GameCommon.Model.PostSendReason.NewsAllianceInvite:
 				ProtoBuf.ProtoWriter.WriteInt32(21,writer);
 				break;
-			case GameCommon.Model.PostSendReason.GuildRequestAccept:
+			case GameCommon.Model.PostSendReason.NewsAllianceAdmit:
 				ProtoBuf.ProtoWriter.WriteInt32(22,writer);
 				break;
-			case GameCommon.Model.PostSendReason.FriendLogin:
+			case GameCommon.Model.PostSendReason.NewsAllianceQuit:
 				ProtoBuf.ProtoWriter.WriteInt32(23,writer);
 				break;
-			case GameCommon.Model.PostSendReason.AnswerSurvey:
+			case GameCommon.Model.PostSendReason.NewsAllianceViceKickout:
 				ProtoBuf.ProtoWriter.WriteInt32(24,writer);
 				break;
-			case GameCommon.Model.PostSendReason.GrantItemSchema:
+			case GameCommon.Model.PostSendReason.NewsAllianceKickout:
 				ProtoBuf.ProtoWriter.WriteInt32(25,writer);
 				break;
-			case GameCommon.Model.PostSendReason.Relay:
+			case GameCommon.Model.PostSendReason.RefuseAllianceInvite:
 				ProtoBuf.ProtoWriter.WriteInt32(26,writer);
 				break;
-			case GameCommon.Model.PostSendReason.DeleteFriendMessage:
+			case GameCommon.Model.PostSendReason.RevokeAllianceAdmit:
 				ProtoBuf.ProtoWriter.WriteInt32(27,writer);
 				break;
-			case GameCommon.Model.PostSendReason.AmigurumiPresenterProduction:
+			case GameCommon.Model.PostSendReason.NewsAllianceBeVice:
 				ProtoBuf.ProtoWriter.WriteInt32(28,writer);
 				break;
-			case GameCommon.Model.PostSendReason.AmigurumiPresenterCamping:
+			case GameCommon.Model.PostSendReason.NewsAllianceBeLeader:
 				ProtoBuf.ProtoWriter.WriteInt32(29,writer);
 				break;
-			case GameCommon.Model.PostSendReason.GuildBonus:
+			case GameCommon.Model.PostSendReason.NewsAllianceUnpostVice:
 				ProtoBuf.ProtoWriter.WriteInt32(30,writer);
 				break;
-			case GameCommon.Model.PostSendReason.GuildShout:
+			case GameCommon.Model.PostSendReason.NewsAllianceClubStorage:
 				ProtoBuf.ProtoWriter.WriteInt32(31,writer);
 				break;
-			case GameCommon.Model.PostSendReason.RainSuara:
+			case GameCommon.Model.PostSendReason.NewsAllianceDisbanned:
 				ProtoBuf.ProtoWriter.WriteInt32(32,writer);
 				break;
-			case GameCommon.Model.PostSendReason.AchievementProduction:
+			case GameCommon.Model.PostSendReason.NewsAllianceAverageReward:
 				ProtoBuf.ProtoWriter.WriteInt32(33,writer);
 				break;
-			case GameCommon.Model.PostSendReason.AchievementCamping:
+			case GameCommon.Model.PostSendReason.NewsWatching:
 				ProtoBuf.ProtoWriter.WriteInt32(34,writer);
 				break;
-			case GameCommon.Model.PostSendReason.TreasureHunt:
+			case GameCommon.Model.PostSendReason.AllianceArmyDonation:
 				ProtoBuf.ProtoWriter.WriteInt32(35,writer);
 				break;
-			case GameCommon.Model.PostSendReason.PromotionMailBox:
+			case GameCommon.Model.PostSendReason.NewsManagerPunish:
 				ProtoBuf.ProtoWriter.WriteInt32(51,writer);
 				break;
-			case GameCommon.Model.PostSendReason.PromotionUncleaned:
+			case GameCommon.Model.PostSendReason.NewsChangeNickName:
 				ProtoBuf.ProtoWriter.WriteInt32(52,writer);
 				break;
-			case GameCommon.Model.PostSendReason.PromotionPolicingGreatSkill:
+			case GameCommon.Model.PostSendReason.NewsLevelUpReward:
 				ProtoBuf.ProtoWriter.WriteInt32(53,writer);
 				break;
-			case GameCommon.Model.PostSendReason.PromotionPolicingGreatSkill2:
+			case GameCommon.Model.PostSendReason.NewsCardPackageReward:
 				ProtoBuf.ProtoWriter.WriteInt32(54,writer);
 				break;
-			case GameCommon.Model.PostSendReason.PromotionPolicingGreatSkill3:
+			case GameCommon.Model.PostSendReason.NewsLoginReward:
 				ProtoBuf.ProtoWriter.WriteInt32(55,writer);
 				break;
-			case GameCommon.Model.PostSendReason.PromotionCombinationNo1Fruit:
+			case GameCommon.Model.PostSendReason.NewsExchangeCodeReward:
 				ProtoBuf.ProtoWriter.WriteInt32(56,writer);
 				break;
-			case GameCommon.Model.PostSendReason.PromotionCombinationNo1Fruit2:
+			case GameCommon.Model.PostSendReason.NewsBuyVipGiftReward:
 				ProtoBuf.ProtoWriter.WriteInt32(57,writer);
 				break;
-			case GameCommon.Model.PostSendReason.PromotionCombinationNo1Fruit3:
+			case GameCommon.Model.PostSendReason.NewsTowerPassReward:
 				ProtoBuf.ProtoWriter.WriteInt32(58,writer);
 				break;
-			case GameCommon.Model.PostSendReason.QuestByHunterDailyQuest:
+			case GameCommon.Model.PostSendReason.NewsDiamondAchieveReward:
 				ProtoBuf.ProtoWriter.WriteInt32(59,writer);
 				break;
-			case GameCommon.Model.PostSendReason.KingBoard:
+			case GameCommon.Model.PostSendReason.NewsVipLevelReward:
 				ProtoBuf.ProtoWriter.WriteInt32(61,writer);
 				break;
-			case GameCommon.Model.PostSendReason.InviteCode:
+			case GameCommon.Model.PostSendReason.NewsAppPayReward:
 				ProtoBuf.ProtoWriter.WriteInt32(62,writer);
 				break;
-			case GameCommon.Model.PostSendReason.DeliverAutoEquipment:
+			case GameCommon.Model.PostSendReason.NewsMonthCardReward:
 				ProtoBuf.ProtoWriter.WriteInt32(63,writer);
 				break;
-			case GameCommon.Model.PostSendReason.Compellation:
+			case GameCommon.Model.PostSendReason.NewsEmailReward:
 				ProtoBuf.ProtoWriter.WriteInt32(64,writer);
 				break;
-			case GameCommon.Model.PostSendReason.KingBoardGacha:
+			case GameCommon.Model.PostSendReason.NewsRecepitDeleted:
 				ProtoBuf.ProtoWriter.WriteInt32(65,writer);
 				break;
-			case GameCommon.Model.PostSendReason.GachaUserHistory:
+			case GameCommon.Model.PostSendReason.NewsRecepitUsed:
 				ProtoBuf.ProtoWriter.WriteInt32(66,writer);
 				break;
-			case GameCommon.Model.PostSendReason.MonhanWorldInvitation:
+			case GameCommon.Model.PostSendReason.NewsMarketSold:
 				ProtoBuf.ProtoWriter.WriteInt32(67,writer);
 				break;
-			case GameCommon.Model.PostSendReason.Weapon01099:
+			case GameCommon.Model.PostSendReason.GainShopProductPackage:
+				ProtoBuf.ProtoWriter.WriteInt32(68,writer);
+				break;
+			case GameCommon.Model.PostSendReason.VipLevelUp:
+				ProtoBuf.ProtoWriter.WriteInt32(69,writer);
+				break;
+			case GameCommon.Model.PostSendReason.NameTicket:
+				ProtoBuf.ProtoWriter.WriteInt32(70,writer);
+				break;
+			case GameCommon.Model.PostSendReason.ImmediateRelease:
+				ProtoBuf.ProtoWriter.WriteInt32(71,writer);
+				break;
+			case GameCommon.Model.PostSendReason.Gacha:
+				ProtoBuf.ProtoWriter.WriteInt32(72,writer);
+				break;
+			case GameCommon.Model.PostSendReason.DailyQuickPlay:
+				ProtoBuf.ProtoWriter.WriteInt32(73,writer);
+				break;
+			case GameCommon.Model.PostSendReason.DailyJackpotKeyCharge:
+				ProtoBuf.ProtoWriter.WriteInt32(74,writer);
+				break;
+			case GameCommon.Model.PostSendReason.FreeNews:
 				ProtoBuf.ProtoWriter.WriteInt32(255,writer);
 				break;
 			default:
@@ -233,170 +254,185 @@ sealed public partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		if(commentType!=0){
 			ProtoBuf.ProtoWriter.WriteFieldHeader(9,ProtoBuf.WireType.Variant,writer);
 			switch(commentType){
-			case GameCommon.Model.PostCommentType.None:
+			case GameCommon.Model.PostCommentType.Normal:
 				ProtoBuf.ProtoWriter.WriteInt32(0,writer);
 				break;
-			case GameCommon.Model.PostCommentType.Carebear:
+			case GameCommon.Model.PostCommentType.Match:
 				ProtoBuf.ProtoWriter.WriteInt32(1,writer);
 				break;
-			case GameCommon.Model.PostCommentType.Build:
+			case GameCommon.Model.PostCommentType.Transaction:
 				ProtoBuf.ProtoWriter.WriteInt32(2,writer);
 				break;
-			case GameCommon.Model.PostCommentType.ComplsionShoutBluebery:
+			case GameCommon.Model.PostCommentType.Gift:
 				ProtoBuf.ProtoWriter.WriteInt32(3,writer);
 				break;
-			case GameCommon.Model.PostCommentType.ComplsionShoutGold:
+			case GameCommon.Model.PostCommentType.Friend:
 				ProtoBuf.ProtoWriter.WriteInt32(4,writer);
 				break;
-			case GameCommon.Model.PostCommentType.ComplsionShoutSell:
+			case GameCommon.Model.PostCommentType.Challenge:
 				ProtoBuf.ProtoWriter.WriteInt32(5,writer);
 				break;
-			case GameCommon.Model.PostCommentType.ComplsionShoutCursehint:
+			case GameCommon.Model.PostCommentType.ItemUpgrade:
 				ProtoBuf.ProtoWriter.WriteInt32(6,writer);
 				break;
-			case GameCommon.Model.PostCommentType.EscortResultAssist:
+			case GameCommon.Model.PostCommentType.CheckIn:
 				ProtoBuf.ProtoWriter.WriteInt32(7,writer);
 				break;
-			case GameCommon.Model.PostCommentType.EscortResultUnCleared:
+			case GameCommon.Model.PostCommentType.BuyCard:
 				ProtoBuf.ProtoWriter.WriteInt32(8,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionCharushiboSocketBonusSkill:
+			case GameCommon.Model.PostCommentType.BuyHero:
 				ProtoBuf.ProtoWriter.WriteInt32(9,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionFurahoSocketBonusSkill:
+			case GameCommon.Model.PostCommentType.BuyGem:
 				ProtoBuf.ProtoWriter.WriteInt32(10,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionGunlanceBonusSkill:
+			case GameCommon.Model.PostCommentType.BuyEnergy:
 				ProtoBuf.ProtoWriter.WriteInt32(11,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionBowBonusSkill:
+			case GameCommon.Model.PostCommentType.BuyCardPackage:
 				ProtoBuf.ProtoWriter.WriteInt32(12,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionKawazuBonusSkill:
+			case GameCommon.Model.PostCommentType.UpgradeSkill:
 				ProtoBuf.ProtoWriter.WriteInt32(13,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionShellBonusSkill:
+			case GameCommon.Model.PostCommentType.DropCount:
 				ProtoBuf.ProtoWriter.WriteInt32(14,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionPalicoWeaponBonusSkill:
+			case GameCommon.Model.PostCommentType.DropCard:
 				ProtoBuf.ProtoWriter.WriteInt32(15,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionPalicoArmorBonusSkill:
+			case GameCommon.Model.PostCommentType.BuyAlliance:
 				ProtoBuf.ProtoWriter.WriteInt32(16,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionRecoveryFruitS:
+			case GameCommon.Model.PostCommentType.BuyMysticalShop:
 				ProtoBuf.ProtoWriter.WriteInt32(17,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionRecoveryFruitSS:
+			case GameCommon.Model.PostCommentType.WarehourseStorage:
 				ProtoBuf.ProtoWriter.WriteInt32(18,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionRecoveryFruitSR:
+			case GameCommon.Model.PostCommentType.BuyAndShipping:
 				ProtoBuf.ProtoWriter.WriteInt32(19,writer);
 				break;
-			case GameCommon.Model.PostCommentType.InviteCampMasterResult:
+			case GameCommon.Model.PostCommentType.BanForbidden:
 				ProtoBuf.ProtoWriter.WriteInt32(21,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionSynchroskillResmin01:
+			case GameCommon.Model.PostCommentType.AppPay:
 				ProtoBuf.ProtoWriter.WriteInt32(22,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionSynchroskillResmin02:
+			case GameCommon.Model.PostCommentType.AppPayFail:
 				ProtoBuf.ProtoWriter.WriteInt32(23,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionSynchroskillResmin03:
+			case GameCommon.Model.PostCommentType.AppLogin:
 				ProtoBuf.ProtoWriter.WriteInt32(24,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionSynchroskillResmax01:
+			case GameCommon.Model.PostCommentType.BuyVipGift:
 				ProtoBuf.ProtoWriter.WriteInt32(25,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionSynchroskillResmax02:
+			case GameCommon.Model.PostCommentType.BuyVipLevelGift:
 				ProtoBuf.ProtoWriter.WriteInt32(26,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionSynchroskillResmax03:
+			case GameCommon.Model.PostCommentType.BuyMonthCard:
 				ProtoBuf.ProtoWriter.WriteInt32(27,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionSkillPlus:
+			case GameCommon.Model.PostCommentType.BoxReset:
 				ProtoBuf.ProtoWriter.WriteInt32(28,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionSwordWave:
+			case GameCommon.Model.PostCommentType.BuyHonorGift:
 				ProtoBuf.ProtoWriter.WriteInt32(29,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionPaintBallAttack:
+			case GameCommon.Model.PostCommentType.BuyDailyGift:
 				ProtoBuf.ProtoWriter.WriteInt32(30,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionPinchHeal:
+			case GameCommon.Model.PostCommentType.WarehourseCardPackageStorage:
 				ProtoBuf.ProtoWriter.WriteInt32(31,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionGunningKingRainShot:
+			case GameCommon.Model.PostCommentType.BuyNoah:
 				ProtoBuf.ProtoWriter.WriteInt32(32,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionFisheyeSupport:
+			case GameCommon.Model.PostCommentType.BuyPhantomsNextRefresh:
 				ProtoBuf.ProtoWriter.WriteInt32(33,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionBlastBonusModifyATK:
+			case GameCommon.Model.PostCommentType.RefreshPiecePool:
 				ProtoBuf.ProtoWriter.WriteInt32(34,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionBlastBonusModifyATKResult:
+			case GameCommon.Model.PostCommentType.InitPiecePool:
 				ProtoBuf.ProtoWriter.WriteInt32(35,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionBlastBonusModifyATKMaster:
+			case GameCommon.Model.PostCommentType.AppEquipmentUpgrade:
 				ProtoBuf.ProtoWriter.WriteInt32(36,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionBlastBonusModifyAF:
+			case GameCommon.Model.PostCommentType.AppEquipmentSure:
 				ProtoBuf.ProtoWriter.WriteInt32(37,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionBlastBonusModifyAFResult:
+			case GameCommon.Model.PostCommentType.AppEquipmentRefine:
 				ProtoBuf.ProtoWriter.WriteInt32(38,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionBlastBonusModifyAFMaster:
+			case GameCommon.Model.PostCommentType.AppEquipmentWash:
 				ProtoBuf.ProtoWriter.WriteInt32(39,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionWhaleHammerBonusCritical:
+			case GameCommon.Model.PostCommentType.AppEquipmentShopBuy:
 				ProtoBuf.ProtoWriter.WriteInt32(40,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionRejillBonusAvoidPowerDown:
+			case GameCommon.Model.PostCommentType.AppEquipmentFuse:
 				ProtoBuf.ProtoWriter.WriteInt32(41,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionGctMissileReload:
+			case GameCommon.Model.PostCommentType.AppEquipmentSmelt:
 				ProtoBuf.ProtoWriter.WriteInt32(42,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionSkillCounterAttack:
+			case GameCommon.Model.PostCommentType.AppTowerTake:
 				ProtoBuf.ProtoWriter.WriteInt32(43,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionHeavyBowgun:
+			case GameCommon.Model.PostCommentType.AppEquipmentUnload:
 				ProtoBuf.ProtoWriter.WriteInt32(44,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionSwordonSonSkill:
+			case GameCommon.Model.PostCommentType.AppCardPackage:
 				ProtoBuf.ProtoWriter.WriteInt32(45,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionGlaciatRecovery:
+			case GameCommon.Model.PostCommentType.AppStrengthen:
 				ProtoBuf.ProtoWriter.WriteInt32(46,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionArzuros:
+			case GameCommon.Model.PostCommentType.AppCollection:
 				ProtoBuf.ProtoWriter.WriteInt32(47,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionRathalos:
+			case GameCommon.Model.PostCommentType.AppCollectionReward:
 				ProtoBuf.ProtoWriter.WriteInt32(48,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionThem:
+			case GameCommon.Model.PostCommentType.AppBattleAttribute:
 				ProtoBuf.ProtoWriter.WriteInt32(49,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionKing:
+			case GameCommon.Model.PostCommentType.AppCostMonthCard:
 				ProtoBuf.ProtoWriter.WriteInt32(50,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionOuran:
+			case GameCommon.Model.PostCommentType.AppChangeTitle:
 				ProtoBuf.ProtoWriter.WriteInt32(51,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionKushala:
+			case GameCommon.Model.PostCommentType.RefreshTemporaryShop:
 				ProtoBuf.ProtoWriter.WriteInt32(52,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionAmigurumiProduction:
+			case GameCommon.Model.PostCommentType.BuyTemporaryShop:
 				ProtoBuf.ProtoWriter.WriteInt32(65,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionAmigurumiProductionCamping:
+			case GameCommon.Model.PostCommentType.ApiMarketSell:
 				ProtoBuf.ProtoWriter.WriteInt32(66,writer);
 				break;
-			case GameCommon.Model.PostCommentType.PromotionAchievementGoldCamping:
+			case GameCommon.Model.PostCommentType.ApiMarketBuyItem:
 				ProtoBuf.ProtoWriter.WriteInt32(67,writer);
+				break;
+			case GameCommon.Model.PostCommentType.GenericFestivalShopProduct:
+				ProtoBuf.ProtoWriter.WriteInt32(68,writer);
+				break;
+			case GameCommon.Model.PostCommentType.VipLevelUpPackage:
+				ProtoBuf.ProtoWriter.WriteInt32(69,writer);
+				break;
+			case GameCommon.Model.PostCommentType.NameTicket:
+				ProtoBuf.ProtoWriter.WriteInt32(70,writer);
+				break;
+			case GameCommon.Model.PostCommentType.DailyQuickPlayCount:
+				ProtoBuf.ProtoWriter.WriteInt32(71,writer);
+				break;
+			case GameCommon.Model.PostCommentType.DailyJackpotKeyCharge:
+				ProtoBuf.ProtoWriter.WriteInt32(72,writer);
 				break;
 			default:
 				// The field 9 header is already in the output when this throws, so the written

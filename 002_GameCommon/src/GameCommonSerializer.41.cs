@@ -42,14 +42,15 @@ public sealed partial class GameCommonSerializer : TypeModel
                         global::GameCommon.Model.PostSendReason sendReason = default(global::GameCommon.Model.PostSendReason);
                         switch (sendReasonValue)
                         {
-                            // Accepted reason codes are 0-5, 11-35, 51-59, 61-67 and 255; the gaps
-                            // (6-10, 36-50, 60, 68-254) are rejected as unknown.
+                            // Accepted reason codes are 0-5, 11-35, 51-59, 61-74 and 255; the gaps
+                            // (6-10, 36-50, 60, 75-254) are rejected as unknown.
                             case 0: case 1: case 2: case 3: case 4: case 5:
                             case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19: case 20:
                             case 21: case 22: case 23: case 24: case 25: case 26: case 27: case 28: case 29: case 30:
                             case 31: case 32: case 33: case 34: case 35:
                             case 51: case 52: case 53: case 54: case 55: case 56: case 57: case 58: case 59:
-                            case 61: case 62: case 63: case 64: case 65: case 66: case 67:
+                            case 61: case 62: case 63: case 64: case 65: case 66: case 67: case 68: case 69: case 70:
+                            case 71: case 72: case 73: case 74:
                             case 255:
                                 {
                                     sendReason = (global::GameCommon.Model.PostSendReason)sendReasonValue;
@@ -159,7 +160,7 @@ public sealed partial class GameCommonSerializer : TypeModel
                         global::GameCommon.Model.PostCommentType commentType = default(global::GameCommon.Model.PostCommentType);
                         switch (commentTypeValue)
                         {
-                            // Accepted comment codes are 0-19, 21-52 and 65-67; 20 and 53-64 are
+                            // Accepted comment codes are 0-19, 21-52 and 65-72; 20 and 53-64 are
                             // rejected, so 20 is not a typo for a missing case.
                             case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9:
                             case 10: case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19:
@@ -167,7 +168,7 @@ public sealed partial class GameCommonSerializer : TypeModel
                             case 31: case 32: case 33: case 34: case 35: case 36: case 37: case 38: case 39: case 40:
                             case 41: case 42: case 43: case 44: case 45: case 46: case 47: case 48: case 49: case 50:
                             case 51: case 52:
-                            case 65: case 66: case 67:
+                            case 65: case 66: case 67: case 68: case 69: case 70: case 71: case 72:
                                 {
                                     commentType = (global::GameCommon.Model.PostCommentType)commentTypeValue;
                                     break;
@@ -333,21 +334,21 @@ public sealed partial class GameCommonSerializer : TypeModel
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
                     }
-                // Wire values are fixed as None=0, Win=1, Lose=2 independent of the enum's
+                // Wire values are fixed as None=0, Entered=1, Played=2 independent of the enum's
                 // declared numbers, so renumbering the enum does not change stored data.
-                case global::GameCommon.Model.PvpPlayStatus.Win:
+                case global::GameCommon.Model.PvpPlayStatus.Entered:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
                     }
-                case global::GameCommon.Model.PvpPlayStatus.Lose:
+                case global::GameCommon.Model.PvpPlayStatus.Played:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                     }
                 default:
                     {
-                        // A PlayStatus value outside None, Win and Lose fails the write instead of
+                        // A PlayStatus value outside None, Entered and Played fails the write instead of
                         // storing an unknown number.
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, playStatus);
                         break;

@@ -1,4 +1,4 @@
-using ProtoBuf; using System; using System.Collections.Generic; using System.ComponentModel; using System.IO; using System.Text; using TrackableData; namespace ProtoBuf.Meta { 
+using ProtoBuf; using System; using System.Collections.Generic; using System.ComponentModel; using System.IO; using System.Text; using TrackableData; using ProtoBuf.Meta;
 
 #pragma warning disable 1591
 
@@ -645,4 +645,3 @@ public sealed partial class GameCommonSerializer : TypeModel {
 }
 
 #pragma warning restore 1591
-}

@@ -419,33 +419,33 @@ public sealed partial class GameCommonSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PcKickClient), message.GetType());
         }
         GameCommon.Message.KickedReason fieldOrDefault = message.Reason;
-        // None is never written. A reader then leaves Reason at its prior value, which is the
-        // default on a new message.
-        if (fieldOrDefault != GameCommon.Message.KickedReason.None) {
+        // default(KickedReason) is never written. A reader then leaves Reason at its prior
+        // value, which is the default on a new message.
+        if (fieldOrDefault != default(GameCommon.Message.KickedReason)) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Wire numbers are spelled out per member rather than cast from the enum, so the
             // stream format does not depend on the enum's underlying values. Each case returns;
             // only a value not listed here reaches the throw below.
             switch (fieldOrDefault) {
-                case GameCommon.Message.KickedReason.Invalid:
+                case GameCommon.Message.KickedReason.DoubleLogin:
                     ProtoWriter.WriteInt32(1, writer);
                     return;
-                case GameCommon.Message.KickedReason.DuplicatedLogin:
+                case GameCommon.Message.KickedReason.ServiceStop:
                     ProtoWriter.WriteInt32(2, writer);
                     return;
-                case GameCommon.Message.KickedReason.LoginTimeout:
+                case GameCommon.Message.KickedReason.ServerException:
                     ProtoWriter.WriteInt32(3, writer);
                     return;
-                case GameCommon.Message.KickedReason.IdleTimeout:
+                case GameCommon.Message.KickedReason.SerializeException:
                     ProtoWriter.WriteInt32(4, writer);
                     return;
-                case GameCommon.Message.KickedReason.PunishBan:
+                case GameCommon.Message.KickedReason.UserKick:
                     ProtoWriter.WriteInt32(5, writer);
                     return;
-                case GameCommon.Message.KickedReason.PunishBanDetail:
+                case GameCommon.Message.KickedReason.UserBan:
                     ProtoWriter.WriteInt32(6, writer);
                     return;
-                case GameCommon.Message.KickedReason.MaintenanceStart:
+                case GameCommon.Message.KickedReason.CloseByTimeout:
                     ProtoWriter.WriteInt32(7, writer);
                     return;
             }
@@ -482,25 +482,25 @@ public sealed partial class GameCommonSerializer : TypeModel {
                         reader.ThrowEnumException(typeof(GameCommon.Message.KickedReason), num);
                         break;
                     case 1:
-                        reason = GameCommon.Message.KickedReason.Invalid;
+                        reason = GameCommon.Message.KickedReason.DoubleLogin;
                         break;
                     case 2:
-                        reason = GameCommon.Message.KickedReason.DuplicatedLogin;
+                        reason = GameCommon.Message.KickedReason.ServiceStop;
                         break;
                     case 3:
-                        reason = GameCommon.Message.KickedReason.LoginTimeout;
+                        reason = GameCommon.Message.KickedReason.ServerException;
                         break;
                     case 4:
-                        reason = GameCommon.Message.KickedReason.IdleTimeout;
+                        reason = GameCommon.Message.KickedReason.SerializeException;
                         break;
                     case 5:
-                        reason = GameCommon.Message.KickedReason.PunishBan;
+                        reason = GameCommon.Message.KickedReason.UserKick;
                         break;
                     case 6:
-                        reason = GameCommon.Message.KickedReason.PunishBanDetail;
+                        reason = GameCommon.Message.KickedReason.UserBan;
                         break;
                     case 7:
-                        reason = GameCommon.Message.KickedReason.MaintenanceStart;
+                        reason = GameCommon.Message.KickedReason.CloseByTimeout;
                         break;
                 }
                 // If field 1 appears more than once, the last occurrence wins.
@@ -549,19 +549,19 @@ public sealed partial class GameCommonSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PcNoticeDynDataUpdate), message.GetType());
         }
         GameCommon.Data.DynDataId fieldOrDefault = message.DataId;
-        // None is never written; the reader then keeps DataId as it was.
-        if (fieldOrDefault != GameCommon.Data.DynDataId.None) {
+        // default(DynDataId) is never written; the reader then keeps DataId as it was.
+        if (fieldOrDefault != default(GameCommon.Data.DynDataId)) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            // MaintenanceProgress is 11 on the wire, not 3. Values 3 through 10 have no mapping
+            // ScheduledNotification is 11 on the wire, not 3. Values 3 through 10 have no mapping
             // and throw on read.
             switch (fieldOrDefault) {
-                case GameCommon.Data.DynDataId.EventQuestBanner:
+                case GameCommon.Data.DynDataId.Game:
                     ProtoWriter.WriteInt32(1, writer);
                     return;
-                case GameCommon.Data.DynDataId.RewardInterval:
+                case GameCommon.Data.DynDataId.Festival:
                     ProtoWriter.WriteInt32(2, writer);
                     return;
-                case GameCommon.Data.DynDataId.MaintenanceProgress:
+                case GameCommon.Data.DynDataId.ScheduledNotification:
                     ProtoWriter.WriteInt32(11, writer);
                     return;
             }
@@ -594,13 +594,13 @@ public sealed partial class GameCommonSerializer : TypeModel {
                         reader.ThrowEnumException(typeof(GameCommon.Data.DynDataId), num);
                         break;
                     case 1:
-                        dataId = GameCommon.Data.DynDataId.EventQuestBanner;
+                        dataId = GameCommon.Data.DynDataId.Game;
                         break;
                     case 2:
-                        dataId = GameCommon.Data.DynDataId.RewardInterval;
+                        dataId = GameCommon.Data.DynDataId.Festival;
                         break;
                     case 11:
-                        dataId = GameCommon.Data.DynDataId.MaintenanceProgress;
+                        dataId = GameCommon.Data.DynDataId.ScheduledNotification;
                         break;
                 }
                 message.DataId = dataId;

@@ -22,26 +22,26 @@ public sealed partial class GameCommonSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case GoodsType.Gold: ProtoWriter.WriteInt32(0, dest); break; 
-            case GoodsType.PrivateCurrency: ProtoWriter.WriteInt32(1, dest); break; 
-            case GoodsType.FreeCurrency: ProtoWriter.WriteInt32(2, dest); break; 
-            case GoodsType.Food: ProtoWriter.WriteInt32(3, dest); break; 
-            case GoodsType.EventCurrency: ProtoWriter.WriteInt32(4, dest); break; 
-            case GoodsType.MainChactacter: ProtoWriter.WriteInt32(11, dest); break; 
-            case GoodsType.SubChactacter: ProtoWriter.WriteInt32(12, dest); break; 
-            case GoodsType.Friendship: ProtoWriter.WriteInt32(13, dest); break; 
-            case GoodsType.LimitedCharacter: ProtoWriter.WriteInt32(14, dest); break; 
-            case GoodsType.StoryCharacter: ProtoWriter.WriteInt32(15, dest); break; 
-            case GoodsType.FestivalCharacter: ProtoWriter.WriteInt32(16, dest); break; 
-            case GoodsType.FriendshipCharacter: ProtoWriter.WriteInt32(17, dest); break; 
-            case GoodsType.GoldCharacter: ProtoWriter.WriteInt32(18, dest); break; 
-            case GoodsType.WeaponItem: ProtoWriter.WriteInt32(21, dest); break; 
-            case GoodsType.HyperItem: ProtoWriter.WriteInt32(22, dest); break; 
-            case GoodsType.GoldItem: ProtoWriter.WriteInt32(23, dest); break; 
-            case GoodsType.PieceItem: ProtoWriter.WriteInt32(24, dest); break; 
-            case GoodsType.BundleItem: ProtoWriter.WriteInt32(31, dest); break; 
-            case GoodsType.RechargeGems: ProtoWriter.WriteInt32(35, dest); break; 
-            case GoodsType.FesCharCnt: ProtoWriter.WriteInt32(36, dest); break; 
+            case GoodsType.None: ProtoWriter.WriteInt32(0, dest); break; 
+            case GoodsType.Character: ProtoWriter.WriteInt32(1, dest); break; 
+            case GoodsType.CharacterGrade: ProtoWriter.WriteInt32(2, dest); break; 
+            case GoodsType.RewardBag: ProtoWriter.WriteInt32(3, dest); break; 
+            case GoodsType.SoulStone: ProtoWriter.WriteInt32(4, dest); break; 
+            case GoodsType.Stamina: ProtoWriter.WriteInt32(11, dest); break; 
+            case GoodsType.Gold: ProtoWriter.WriteInt32(12, dest); break; 
+            case GoodsType.Ruby: ProtoWriter.WriteInt32(13, dest); break; 
+            case GoodsType.Fame: ProtoWriter.WriteInt32(14, dest); break; 
+            case GoodsType.Medal: ProtoWriter.WriteInt32(15, dest); break; 
+            case GoodsType.RaidStamina: ProtoWriter.WriteInt32(16, dest); break; 
+            case GoodsType.EndlessStar: ProtoWriter.WriteInt32(17, dest); break; 
+            case GoodsType.JackpotKey: ProtoWriter.WriteInt32(18, dest); break; 
+            case GoodsType.ShopProduct: ProtoWriter.WriteInt32(21, dest); break; 
+            case GoodsType.Gacha: ProtoWriter.WriteInt32(22, dest); break; 
+            case GoodsType.CharacterPickTicket: ProtoWriter.WriteInt32(23, dest); break; 
+            case GoodsType.QuickPlayTicket: ProtoWriter.WriteInt32(24, dest); break; 
+            case GoodsType.NameTicket: ProtoWriter.WriteInt32(31, dest); break; 
+            case GoodsType.WaveCard: ProtoWriter.WriteInt32(35, dest); break; 
+            case GoodsType.PvpSoul: ProtoWriter.WriteInt32(36, dest); break; 
             default: ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -56,26 +56,26 @@ public sealed partial class GameCommonSerializer : TypeModel
         int num = source.ReadInt32();
         switch (num)
         {
-            case 0: val = GoodsType.Gold; break;
-            case 1: val = GoodsType.PrivateCurrency; break;
-            case 2: val = GoodsType.FreeCurrency; break;
-            case 3: val = GoodsType.Food; break;
-            case 4: val = GoodsType.EventCurrency; break;
-            case 11: val = GoodsType.MainChactacter; break;
-            case 12: val = GoodsType.SubChactacter; break;
-            case 13: val = GoodsType.Friendship; break;
-            case 14: val = GoodsType.LimitedCharacter; break;
-            case 15: val = GoodsType.StoryCharacter; break;
-            case 16: val = GoodsType.FestivalCharacter; break;
-            case 17: val = GoodsType.FriendshipCharacter; break;
-            case 18: val = GoodsType.GoldCharacter; break;
-            case 21: val = GoodsType.WeaponItem; break;
-            case 22: val = GoodsType.HyperItem; break;
-            case 23: val = GoodsType.GoldItem; break;
-            case 24: val = GoodsType.PieceItem; break;
-            case 31: val = GoodsType.BundleItem; break;
-            case 35: val = GoodsType.RechargeGems; break;
-            case 36: val = GoodsType.FesCharCnt; break;
+            case 0: val = GoodsType.None; break;
+            case 1: val = GoodsType.Character; break;
+            case 2: val = GoodsType.CharacterGrade; break;
+            case 3: val = GoodsType.RewardBag; break;
+            case 4: val = GoodsType.SoulStone; break;
+            case 11: val = GoodsType.Stamina; break;
+            case 12: val = GoodsType.Gold; break;
+            case 13: val = GoodsType.Ruby; break;
+            case 14: val = GoodsType.Fame; break;
+            case 15: val = GoodsType.Medal; break;
+            case 16: val = GoodsType.RaidStamina; break;
+            case 17: val = GoodsType.EndlessStar; break;
+            case 18: val = GoodsType.JackpotKey; break;
+            case 21: val = GoodsType.ShopProduct; break;
+            case 22: val = GoodsType.Gacha; break;
+            case 23: val = GoodsType.CharacterPickTicket; break;
+            case 24: val = GoodsType.QuickPlayTicket; break;
+            case 31: val = GoodsType.NameTicket; break;
+            case 35: val = GoodsType.WaveCard; break;
+            case 36: val = GoodsType.PvpSoul; break;
             // ThrowEnumException throws and does not return. The return only satisfies C#'s rule
             // that val is assigned on every path.
             default: source.ThrowEnumException(typeof(GoodsType), num); return default (GoodsType);
@@ -87,9 +87,9 @@ public sealed partial class GameCommonSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case DynDataId.User: ProtoWriter.WriteInt32(1, dest); break; 
-            case DynDataId.Item: ProtoWriter.WriteInt32(2, dest); break; 
-            case DynDataId.Unit: ProtoWriter.WriteInt32(11, dest); break; 
+            case DynDataId.Game: ProtoWriter.WriteInt32(1, dest); break; 
+            case DynDataId.Festival: ProtoWriter.WriteInt32(2, dest); break; 
+            case DynDataId.ScheduledNotification: ProtoWriter.WriteInt32(11, dest); break; 
             default: ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -102,9 +102,9 @@ public sealed partial class GameCommonSerializer : TypeModel
         int num = source.ReadInt32();
         switch (num)
         {
-            case 1: val = DynDataId.User; break;
-            case 2: val = DynDataId.Item; break;
-            case 11: val = DynDataId.Unit; break;
+            case 1: val = DynDataId.Game; break;
+            case 2: val = DynDataId.Festival; break;
+            case 11: val = DynDataId.ScheduledNotification; break;
             default: source.ThrowEnumException(typeof(DynDataId), num); return default (DynDataId);
         }
         return val;
@@ -118,13 +118,13 @@ public sealed partial class GameCommonSerializer : TypeModel
         switch (value)
         {
             case UserStageGrade.None: ProtoWriter.WriteInt32(0, dest); break; 
-            case UserStageGrade.S: ProtoWriter.WriteInt32(1, dest); break; 
-            case UserStageGrade.A: ProtoWriter.WriteInt32(2, dest); break; 
-            case UserStageGrade.B: ProtoWriter.WriteInt32(3, dest); break; 
-            case UserStageGrade.C: ProtoWriter.WriteInt32(4, dest); break; 
-            case UserStageGrade.D: ProtoWriter.WriteInt32(5, dest); break; 
-            case UserStageGrade.Perfect: ProtoWriter.WriteInt32(6, dest); break; 
-            case UserStageGrade.FriendPerfect: ProtoWriter.WriteInt32(7, dest); break; 
+            case UserStageGrade.Cleared: ProtoWriter.WriteInt32(1, dest); break; 
+            case UserStageGrade.Rank5: ProtoWriter.WriteInt32(2, dest); break; 
+            case UserStageGrade.Rank4: ProtoWriter.WriteInt32(3, dest); break; 
+            case UserStageGrade.Rank3: ProtoWriter.WriteInt32(4, dest); break; 
+            case UserStageGrade.Rank2: ProtoWriter.WriteInt32(5, dest); break; 
+            case UserStageGrade.Rank1: ProtoWriter.WriteInt32(6, dest); break; 
+            case UserStageGrade.Perfect: ProtoWriter.WriteInt32(7, dest); break; 
             default: ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -135,31 +135,31 @@ public sealed partial class GameCommonSerializer : TypeModel
         switch (num)
         {
             case 0: val = UserStageGrade.None; break;
-            case 1: val = UserStageGrade.S; break;
-            case 2: val = UserStageGrade.A; break;
-            case 3: val = UserStageGrade.B; break;
-            case 4: val = UserStageGrade.C; break;
-            case 5: val = UserStageGrade.D; break;
-            case 6: val = UserStageGrade.Perfect; break;
-            case 7: val = UserStageGrade.FriendPerfect; break;
+            case 1: val = UserStageGrade.Cleared; break;
+            case 2: val = UserStageGrade.Rank5; break;
+            case 3: val = UserStageGrade.Rank4; break;
+            case 4: val = UserStageGrade.Rank3; break;
+            case 5: val = UserStageGrade.Rank2; break;
+            case 6: val = UserStageGrade.Rank1; break;
+            case 7: val = UserStageGrade.Perfect; break;
             default: source.ThrowEnumException(typeof(UserStageGrade), num); return default (UserStageGrade);
         }
         return val;
     }
     /// <summary>
-    /// Six wire values, 0 to 5. Maximum is written and read like any other member.
+    /// Six wire values, 0 to 5. Max is written and read like any other member.
     /// </summary>
     private static void Write(EndlessGuildLeagueType value, ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case EndlessGuildLeagueType.Yesterday: ProtoWriter.WriteInt32(0, dest); break; 
-            case EndlessGuildLeagueType.OneDayMaster: ProtoWriter.WriteInt32(1, dest); break; 
-            case EndlessGuildLeagueType.OneDayUnder: ProtoWriter.WriteInt32(2, dest); break; 
-            case EndlessGuildLeagueType.TwoDayMaster: ProtoWriter.WriteInt32(3, dest); break; 
-            case EndlessGuildLeagueType.TwoDayUnder: ProtoWriter.WriteInt32(4, dest); break; 
-            case EndlessGuildLeagueType.Maximum: ProtoWriter.WriteInt32(5, dest); break; 
+            case EndlessGuildLeagueType.None: ProtoWriter.WriteInt32(0, dest); break; 
+            case EndlessGuildLeagueType.C: ProtoWriter.WriteInt32(1, dest); break; 
+            case EndlessGuildLeagueType.B: ProtoWriter.WriteInt32(2, dest); break; 
+            case EndlessGuildLeagueType.A: ProtoWriter.WriteInt32(3, dest); break; 
+            case EndlessGuildLeagueType.S: ProtoWriter.WriteInt32(4, dest); break; 
+            case EndlessGuildLeagueType.Max: ProtoWriter.WriteInt32(5, dest); break; 
             default: ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -169,12 +169,12 @@ public sealed partial class GameCommonSerializer : TypeModel
         int num = source.ReadInt32();
         switch (num)
         {
-            case 0: val = EndlessGuildLeagueType.Yesterday; break;
-            case 1: val = EndlessGuildLeagueType.OneDayMaster; break;
-            case 2: val = EndlessGuildLeagueType.OneDayUnder; break;
-            case 3: val = EndlessGuildLeagueType.TwoDayMaster; break;
-            case 4: val = EndlessGuildLeagueType.TwoDayUnder; break;
-            case 5: val = EndlessGuildLeagueType.Maximum; break;
+            case 0: val = EndlessGuildLeagueType.None; break;
+            case 1: val = EndlessGuildLeagueType.C; break;
+            case 2: val = EndlessGuildLeagueType.B; break;
+            case 3: val = EndlessGuildLeagueType.A; break;
+            case 4: val = EndlessGuildLeagueType.S; break;
+            case 5: val = EndlessGuildLeagueType.Max; break;
             default: source.ThrowEnumException(typeof(EndlessGuildLeagueType), num); return default (EndlessGuildLeagueType);
         }
         return val;
@@ -338,13 +338,13 @@ public sealed partial class GameCommonSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case KickedReason.Inactive: ProtoWriter.WriteInt32(1, dest); break; 
-            case KickedReason.BySelf: ProtoWriter.WriteInt32(2, dest); break; 
-            case KickedReason.ByOther: ProtoWriter.WriteInt32(3, dest); break; 
-            case KickedReason.DupeLogin: ProtoWriter.WriteInt32(4, dest); break; 
-            case KickedReason.CannotContinue: ProtoWriter.WriteInt32(5, dest); break; 
-            case KickedReason.Force: ProtoWriter.WriteInt32(6, dest); break; 
-            case KickedReason.Suspicious: ProtoWriter.WriteInt32(7, dest); break; 
+            case KickedReason.DoubleLogin: ProtoWriter.WriteInt32(1, dest); break; 
+            case KickedReason.ServiceStop: ProtoWriter.WriteInt32(2, dest); break; 
+            case KickedReason.ServerException: ProtoWriter.WriteInt32(3, dest); break; 
+            case KickedReason.SerializeException: ProtoWriter.WriteInt32(4, dest); break; 
+            case KickedReason.UserKick: ProtoWriter.WriteInt32(5, dest); break; 
+            case KickedReason.UserBan: ProtoWriter.WriteInt32(6, dest); break; 
+            case KickedReason.CloseByTimeout: ProtoWriter.WriteInt32(7, dest); break; 
             default: ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -354,13 +354,13 @@ public sealed partial class GameCommonSerializer : TypeModel
         int num = source.ReadInt32();
         switch (num)
         {
-            case 1: val = KickedReason.Inactive; break;
-            case 2: val = KickedReason.BySelf; break;
-            case 3: val = KickedReason.ByOther; break;
-            case 4: val = KickedReason.DupeLogin; break;
-            case 5: val = KickedReason.CannotContinue; break;
-            case 6: val = KickedReason.Force; break;
-            case 7: val = KickedReason.Suspicious; break;
+            case 1: val = KickedReason.DoubleLogin; break;
+            case 2: val = KickedReason.ServiceStop; break;
+            case 3: val = KickedReason.ServerException; break;
+            case 4: val = KickedReason.SerializeException; break;
+            case 5: val = KickedReason.UserKick; break;
+            case 6: val = KickedReason.UserBan; break;
+            case 7: val = KickedReason.CloseByTimeout; break;
             default: source.ThrowEnumException(typeof(KickedReason), num); return default (KickedReason);
         }
         return val;
@@ -374,18 +374,18 @@ public sealed partial class GameCommonSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case BadActionType.UnknownReceipt: ProtoWriter.WriteInt32(11, dest); break; 
-            case BadActionType.UnknownPayment: ProtoWriter.WriteInt32(21, dest); break; 
-            case BadActionType.TooManyFriend: ProtoWriter.WriteInt32(31, dest); break; 
-            case BadActionType.InvalidAccept: ProtoWriter.WriteInt32(32, dest); break; 
-            case BadActionType.ReceivedStageReward: ProtoWriter.WriteInt32(41, dest); break; 
-            case BadActionType.NotBoughtItem: ProtoWriter.WriteInt32(42, dest); break; 
-            case BadActionType.ExceededResource: ProtoWriter.WriteInt32(43, dest); break; 
-            case BadActionType.ImpossibleStageStart: ProtoWriter.WriteInt32(102, dest); break; 
-            case BadActionType.ImpossibleStageComplete: ProtoWriter.WriteInt32(103, dest); break; 
-            case BadActionType.CaughtByRule: ProtoWriter.WriteInt32(104, dest); break; 
-            case BadActionType.ChanagedNonEquippable: ProtoWriter.WriteInt32(105, dest); break; 
-            case BadActionType.ImpossibleLevelUp: ProtoWriter.WriteInt32(106, dest); break; 
+            case BadActionType.ObscuredTypeModified: ProtoWriter.WriteInt32(11, dest); break; 
+            case BadActionType.DllInjection: ProtoWriter.WriteInt32(21, dest); break; 
+            case BadActionType.SpeedHackTypeA: ProtoWriter.WriteInt32(31, dest); break; 
+            case BadActionType.SpeedHackTypeB: ProtoWriter.WriteInt32(32, dest); break; 
+            case BadActionType.XigncodeHackDetected: ProtoWriter.WriteInt32(41, dest); break; 
+            case BadActionType.XigncodeCookieError: ProtoWriter.WriteInt32(42, dest); break; 
+            case BadActionType.XigncodeCookieMissed: ProtoWriter.WriteInt32(43, dest); break; 
+            case BadActionType.AttackPowerModified: ProtoWriter.WriteInt32(102, dest); break; 
+            case BadActionType.CoreHpModified: ProtoWriter.WriteInt32(103, dest); break; 
+            case BadActionType.CoreTotalHpModified: ProtoWriter.WriteInt32(104, dest); break; 
+            case BadActionType.CoreMaxHpModified: ProtoWriter.WriteInt32(105, dest); break; 
+            case BadActionType.PlayTimeModified: ProtoWriter.WriteInt32(106, dest); break; 
             default: ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -395,24 +395,24 @@ public sealed partial class GameCommonSerializer : TypeModel
         int num = source.ReadInt32();
         switch (num)
         {
-            case 11: val = BadActionType.UnknownReceipt; break;
-            case 21: val = BadActionType.UnknownPayment; break;
-            case 31: val = BadActionType.TooManyFriend; break;
-            case 32: val = BadActionType.InvalidAccept; break;
-            case 41: val = BadActionType.ReceivedStageReward; break;
-            case 42: val = BadActionType.NotBoughtItem; break;
-            case 43: val = BadActionType.ExceededResource; break;
-            case 102: val = BadActionType.ImpossibleStageStart; break;
-            case 103: val = BadActionType.ImpossibleStageComplete; break;
-            case 104: val = BadActionType.CaughtByRule; break;
-            case 105: val = BadActionType.ChanagedNonEquippable; break;
-            case 106: val = BadActionType.ImpossibleLevelUp; break;
+            case 11: val = BadActionType.ObscuredTypeModified; break;
+            case 21: val = BadActionType.DllInjection; break;
+            case 31: val = BadActionType.SpeedHackTypeA; break;
+            case 32: val = BadActionType.SpeedHackTypeB; break;
+            case 41: val = BadActionType.XigncodeHackDetected; break;
+            case 42: val = BadActionType.XigncodeCookieError; break;
+            case 43: val = BadActionType.XigncodeCookieMissed; break;
+            case 102: val = BadActionType.AttackPowerModified; break;
+            case 103: val = BadActionType.CoreHpModified; break;
+            case 104: val = BadActionType.CoreTotalHpModified; break;
+            case 105: val = BadActionType.CoreMaxHpModified; break;
+            case 106: val = BadActionType.PlayTimeModified; break;
             default: source.ThrowEnumException(typeof(BadActionType), num); return default (BadActionType);
         }
         return val;
     }
     /// <summary>
-    /// DailyPresented takes 0 and the rest start at 20, with PvP at 52. Read must list the same
+    /// None takes 0 and the rest start at 20, with DeleteGroup at 52. Read must list the same
     /// numbers.
     /// </summary>
     private static void Write(FriendRequestType value, ProtoWriter dest)
@@ -420,12 +420,12 @@ public sealed partial class GameCommonSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case FriendRequestType.DailyPresented: ProtoWriter.WriteInt32(0, dest); break; 
-            case FriendRequestType.Presented: ProtoWriter.WriteInt32(20, dest); break; 
-            case FriendRequestType.Accepted: ProtoWriter.WriteInt32(21, dest); break; 
-            case FriendRequestType.Deleted: ProtoWriter.WriteInt32(22, dest); break; 
-            case FriendRequestType.DailyGoodPresented: ProtoWriter.WriteInt32(23, dest); break; 
-            case FriendRequestType.PvP: ProtoWriter.WriteInt32(52, dest); break; 
+            case FriendRequestType.None: ProtoWriter.WriteInt32(0, dest); break; 
+            case FriendRequestType.GroupRequest: ProtoWriter.WriteInt32(20, dest); break; 
+            case FriendRequestType.GroupRequested: ProtoWriter.WriteInt32(21, dest); break; 
+            case FriendRequestType.GroupRequestAccepted: ProtoWriter.WriteInt32(22, dest); break; 
+            case FriendRequestType.GroupRequestDenied: ProtoWriter.WriteInt32(23, dest); break; 
+            case FriendRequestType.DeleteGroup: ProtoWriter.WriteInt32(52, dest); break; 
             default: ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -435,12 +435,12 @@ public sealed partial class GameCommonSerializer : TypeModel
         int num = source.ReadInt32();
         switch (num)
         {
-            case 0: val = FriendRequestType.DailyPresented; break;
-            case 20: val = FriendRequestType.Presented; break;
-            case 21: val = FriendRequestType.Accepted; break;
-            case 22: val = FriendRequestType.Deleted; break;
-            case 23: val = FriendRequestType.DailyGoodPresented; break;
-            case 52: val = FriendRequestType.PvP; break;
+            case 0: val = FriendRequestType.None; break;
+            case 20: val = FriendRequestType.GroupRequest; break;
+            case 21: val = FriendRequestType.GroupRequested; break;
+            case 22: val = FriendRequestType.GroupRequestAccepted; break;
+            case 23: val = FriendRequestType.GroupRequestDenied; break;
+            case 52: val = FriendRequestType.DeleteGroup; break;
             default: source.ThrowEnumException(typeof(FriendRequestType), num); return default (FriendRequestType);
         }
         return val;
@@ -453,13 +453,13 @@ public sealed partial class GameCommonSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case AuthType.FacebookTail: ProtoWriter.WriteInt32(1, dest); break; 
-            case AuthType.EmailTail: ProtoWriter.WriteInt32(2, dest); break; 
-            case AuthType.CardTail: ProtoWriter.WriteInt32(3, dest); break; 
-            case AuthType.AdminTail: ProtoWriter.WriteInt32(4, dest); break; 
-            case AuthType.TwitterTail: ProtoWriter.WriteInt32(5, dest); break; 
-            case AuthType.AppleTail: ProtoWriter.WriteInt32(7, dest); break; 
-            case AuthType.GameCenterTail: ProtoWriter.WriteInt32(8, dest); break; 
+            case AuthType.Impersonation: ProtoWriter.WriteInt32(1, dest); break; 
+            case AuthType.Bot: ProtoWriter.WriteInt32(2, dest); break; 
+            case AuthType.Simple: ProtoWriter.WriteInt32(3, dest); break; 
+            case AuthType.Guest: ProtoWriter.WriteInt32(4, dest); break; 
+            case AuthType.Google: ProtoWriter.WriteInt32(5, dest); break; 
+            case AuthType.Facebook: ProtoWriter.WriteInt32(7, dest); break; 
+            case AuthType.GameCenter: ProtoWriter.WriteInt32(8, dest); break; 
             default: ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -469,13 +469,13 @@ public sealed partial class GameCommonSerializer : TypeModel
         int num = source.ReadInt32();
         switch (num)
         {
-            case 1: val = AuthType.FacebookTail; break;
-            case 2: val = AuthType.EmailTail; break;
-            case 3: val = AuthType.CardTail; break;
-            case 4: val = AuthType.AdminTail; break;
-            case 5: val = AuthType.TwitterTail; break;
-            case 7: val = AuthType.AppleTail; break;
-            case 8: val = AuthType.GameCenterTail; break;
+            case 1: val = AuthType.Impersonation; break;
+            case 2: val = AuthType.Bot; break;
+            case 3: val = AuthType.Simple; break;
+            case 4: val = AuthType.Guest; break;
+            case 5: val = AuthType.Google; break;
+            case 7: val = AuthType.Facebook; break;
+            case 8: val = AuthType.GameCenter; break;
             default: source.ThrowEnumException(typeof(AuthType), num); return default (AuthType);
         }
         return val;
@@ -492,13 +492,13 @@ public sealed partial class GameCommonSerializer : TypeModel
         AuthType num = key;
         switch (num)
         {
-            case AuthType.FacebookTail: ProtoWriter.WriteInt32(1, dest); break; 
-            case AuthType.EmailTail: ProtoWriter.WriteInt32(2, dest); break; 
-            case AuthType.CardTail: ProtoWriter.WriteInt32(3, dest); break; 
-            case AuthType.AdminTail: ProtoWriter.WriteInt32(4, dest); break; 
-            case AuthType.TwitterTail: ProtoWriter.WriteInt32(5, dest); break; 
-            case AuthType.AppleTail: ProtoWriter.WriteInt32(7, dest); break; 
-            case AuthType.GameCenterTail: ProtoWriter.WriteInt32(8, dest); break; 
+            case AuthType.Impersonation: ProtoWriter.WriteInt32(1, dest); break; 
+            case AuthType.Bot: ProtoWriter.WriteInt32(2, dest); break; 
+            case AuthType.Simple: ProtoWriter.WriteInt32(3, dest); break; 
+            case AuthType.Guest: ProtoWriter.WriteInt32(4, dest); break; 
+            case AuthType.Google: ProtoWriter.WriteInt32(5, dest); break; 
+            case AuthType.Facebook: ProtoWriter.WriteInt32(7, dest); break; 
+            case AuthType.GameCenter: ProtoWriter.WriteInt32(8, dest); break; 
             default: ProtoWriter.ThrowEnumException(dest, num); break;
         }
         string value = kvp.Value;

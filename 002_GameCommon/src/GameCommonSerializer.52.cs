@@ -13,37 +13,37 @@ public sealed partial class GameCommonSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value.Key)
 		{
-			case AuthType.None:
+			case AuthType.Impersonation:
 				{
 					ProtoWriter.WriteInt32(1, dest);
 					break;
 				}
-			case AuthType.Facebook:
+			case AuthType.Bot:
 				{
 					ProtoWriter.WriteInt32(2, dest);
 					break;
 				}
-			case AuthType.Google:
+			case AuthType.Simple:
 				{
 					ProtoWriter.WriteInt32(3, dest);
 					break;
 				}
-			case AuthType.Digits:
+			case AuthType.Guest:
 				{
 					ProtoWriter.WriteInt32(4, dest);
 					break;
 				}
-			case AuthType.Move:
+			case AuthType.Google:
 				{
 					ProtoWriter.WriteInt32(5, dest);
 					break;
 				}
-			case AuthType.GameCenter:
+			case AuthType.Facebook:
 				{
 					ProtoWriter.WriteInt32(7, dest);
 					break;
 				}
-			case AuthType.Line:
+			case AuthType.GameCenter:
 				{
 					ProtoWriter.WriteInt32(8, dest);
 					break;
@@ -82,37 +82,37 @@ public sealed partial class GameCommonSerializer : TypeModel
 				{
 					case 1:
 						{
-							key = AuthType.None;
+							key = AuthType.Impersonation;
 							break;
 						}
 					case 2:
 						{
-							key = AuthType.Facebook;
+							key = AuthType.Bot;
 							break;
 						}
 					case 3:
 						{
-							key = AuthType.Google;
+							key = AuthType.Simple;
 							break;
 						}
 					case 4:
 						{
-							key = AuthType.Digits;
+							key = AuthType.Guest;
 							break;
 						}
 					case 5:
 						{
-							key = AuthType.Move;
+							key = AuthType.Google;
 							break;
 						}
 					case 7:
 						{
-							key = AuthType.GameCenter;
+							key = AuthType.Facebook;
 							break;
 						}
 					case 8:
 						{
-							key = AuthType.Line;
+							key = AuthType.GameCenter;
 							break;
 						}
 					// A 6 or any other unlisted code throws instead of falling back to a default
@@ -184,22 +184,22 @@ public sealed partial class GameCommonSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value)
 		{
-			case PvpStartResult.Success:
+			case PvpStartResult.Succeed:
 				{
 					ProtoWriter.WriteInt32(0, dest);
 					break;
 				}
-			case PvpStartResult.TimeOver:
+			case PvpStartResult.ScoreChanged:
 				{
 					ProtoWriter.WriteInt32(1, dest);
 					break;
 				}
-			case PvpStartResult.ArenaConditionFailure:
+			case PvpStartResult.TargetGamePlaying:
 				{
 					ProtoWriter.WriteInt32(2, dest);
 					break;
 				}
-			case PvpStartResult.NotLookTimelineAnimation:
+			case PvpStartResult.NotExistTarget:
 				{
 					ProtoWriter.WriteInt32(3, dest);
 					break;
@@ -218,33 +218,33 @@ public sealed partial class GameCommonSerializer : TypeModel
 	/// </summary>
 	private static PvpStartResult Read(PvpStartResult value, ProtoReader source)
 	{
-		PvpStartResult pvpStartResult = PvpStartResult.Success;
+		PvpStartResult pvpStartResult = PvpStartResult.Succeed;
 		int num = source.ReadInt32();
 		switch (num)
 		{
 			case 0:
 				{
-					pvpStartResult = PvpStartResult.Success;
+					pvpStartResult = PvpStartResult.Succeed;
 					break;
 				}
 			case 1:
 				{
-					pvpStartResult = PvpStartResult.TimeOver;
+					pvpStartResult = PvpStartResult.ScoreChanged;
 					break;
 				}
 			case 2:
 				{
-					pvpStartResult = PvpStartResult.ArenaConditionFailure;
+					pvpStartResult = PvpStartResult.TargetGamePlaying;
 					break;
 				}
 			case 3:
 				{
-					pvpStartResult = PvpStartResult.NotLookTimelineAnimation;
+					pvpStartResult = PvpStartResult.NotExistTarget;
 					break;
 				}
 			default:
 				{
-					// This throws, so the Success default is never returned for an unknown code.
+					// This throws, so the Succeed default is never returned for an unknown code.
 					source.ThrowEnumException(typeof(PvpStartResult), num);
 					break;
 				}

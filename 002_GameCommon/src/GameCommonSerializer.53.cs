@@ -16,7 +16,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         // header for field 1 is already on the writer. The writer should be treated as unusable
         // once the enum exception is raised, since the stream would hold a header with no value
         // after it.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // Switching on the int value rather than the enum members keeps each case tied to the
         // exact number put on the wire. Renaming an enum member never changes the encoding;
         // changing or removing a number here does, and older readers would no longer recognise it.

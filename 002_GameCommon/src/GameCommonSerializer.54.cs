@@ -9,334 +9,334 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
         // it.
         GameCommon.Data.ResultCode result = default(GameCommon.Data.ResultCode);
         // Codes travel as plain int32 varints, so each negative error code takes ten bytes on the
-        // wire while KICK_OUT (1) takes one.
+        // wire while Ok (1) takes one.
         int num = source.ReadInt32();
         // Branch order carries no meaning because every constant is distinct. A new code only
         // needs its own branch; without one, readers reject it.
         if ((1 == num)) {
-            result = GameCommon.Data.ResultCode.KICK_OUT;
+            result = GameCommon.Data.ResultCode.Ok;
         } else if ((-1 == num)) {
-            result = GameCommon.Data.ResultCode.FAIL;
+            result = GameCommon.Data.ResultCode.Fail;
         } else if ((-100 == num)) {
-            result = GameCommon.Data.ResultCode.NOT_ACCOUNT;
+            result = GameCommon.Data.ResultCode.NetworkFail;
         } else if ((-101 == num)) {
-            result = GameCommon.Data.ResultCode.WRONG_PASSWORD;
+            result = GameCommon.Data.ResultCode.RequestFail;
         } else if ((-102 == num)) {
-            result = GameCommon.Data.ResultCode.ACCOUNT_ALREADY_EXIST;
+            result = GameCommon.Data.ResultCode.CommandRequired;
         } else if ((-103 == num)) {
-            result = GameCommon.Data.ResultCode.ACCOUNT_FORMAT_ERROR;
+            result = GameCommon.Data.ResultCode.CommandNotFound;
         } else if ((-104 == num)) {
-            result = GameCommon.Data.ResultCode.PASSWORD_FORMAT_ERROR;
+            result = GameCommon.Data.ResultCode.SessionNotFound;
         } else if ((-10000 == num)) {
-            result = GameCommon.Data.ResultCode.NOT_LOGINED_IN;
+            result = GameCommon.Data.ResultCode.InternalFail;
         } else if ((-10001 == num)) {
-            result = GameCommon.Data.ResultCode.NO_USER_DATA_ERROR;
+            result = GameCommon.Data.ResultCode.DbFail;
         } else if ((-10002 == num)) {
-            result = GameCommon.Data.ResultCode.NO_USER_TEAM_FOUND;
+            result = GameCommon.Data.ResultCode.CacheFail;
         } else if ((-10003 == num)) {
-            result = GameCommon.Data.ResultCode.MASTER_DATA_ERROR;
+            result = GameCommon.Data.ResultCode.ParameterFail;
         } else if ((-50003 == num)) {
-            result = GameCommon.Data.ResultCode.GIVEUP_FAIL_ALREADY_END;
+            result = GameCommon.Data.ResultCode.ExceptionOccured;
         } else if ((-20000 == num)) {
-            result = GameCommon.Data.ResultCode.INVALID_REQUEST_ERROR;
+            result = GameCommon.Data.ResultCode.LogicFail;
         } else if ((-20101 == num)) {
-            result = GameCommon.Data.ResultCode.NAME_TOO_SHORT;
+            result = GameCommon.Data.ResultCode.NotEnoughStamina;
         } else if ((-20102 == num)) {
-            result = GameCommon.Data.ResultCode.NAME_TOO_LONG;
+            result = GameCommon.Data.ResultCode.NotEnoughRaidStamina;
         } else if ((-20103 == num)) {
-            result = GameCommon.Data.ResultCode.BAN_DIGITS_ON_BEGINNING;
+            result = GameCommon.Data.ResultCode.NotEnoughGold;
         } else if ((-20104 == num)) {
-            result = GameCommon.Data.ResultCode.BAN_CHARACTERS;
+            result = GameCommon.Data.ResultCode.NotEnoughRuby;
         } else if ((-20105 == num)) {
-            result = GameCommon.Data.ResultCode.BAN_WORDS;
+            result = GameCommon.Data.ResultCode.NotEnoughFame;
         } else if ((-20106 == num)) {
-            result = GameCommon.Data.ResultCode.TITLE_TOO_SHORT;
+            result = GameCommon.Data.ResultCode.NotEnoughRank;
         } else if ((-20107 == num)) {
-            result = GameCommon.Data.ResultCode.TITLE_TOO_LONG;
+            result = GameCommon.Data.ResultCode.NotEnoughStageGrade;
         } else if ((-20108 == num)) {
-            result = GameCommon.Data.ResultCode.NOTE_BODY_TOO_SHORT;
+            result = GameCommon.Data.ResultCode.NotEnoughMedal;
         } else if ((-20109 == num)) {
-            result = GameCommon.Data.ResultCode.NOTE_BODY_TOO_LONG;
+            result = GameCommon.Data.ResultCode.NotEnoughJackpotKey;
         } else if ((-20110 == num)) {
-            result = GameCommon.Data.ResultCode.BATTLE_STAGE_ID_OUT_OF_RANGE;
+            result = GameCommon.Data.ResultCode.NotEnoughVipLevel;
         } else if ((-20111 == num)) {
-            result = GameCommon.Data.ResultCode.TOO_SHORT_SEARCH_NAME;
+            result = GameCommon.Data.ResultCode.NotEnoughQuota;
         } else if ((-20113 == num)) {
-            result = GameCommon.Data.ResultCode.TOO_LONG_SEARCH_NAME;
+            result = GameCommon.Data.ResultCode.NotEnoughSoulStone;
         } else if ((-20114 == num)) {
-            result = GameCommon.Data.ResultCode.TEAM_NO_OUT_OF_RANGE;
+            result = GameCommon.Data.ResultCode.NotEnoughMonthlyQuota;
         } else if ((-20115 == num)) {
-            result = GameCommon.Data.ResultCode.USER_TEAM_ID_OUT_OF_RANGE;
+            result = GameCommon.Data.ResultCode.NotEnoughEndlessStar;
         } else if ((-20116 == num)) {
-            result = GameCommon.Data.ResultCode.SELECT_USER_ID_OUT_OF_RANGE;
+            result = GameCommon.Data.ResultCode.NotEnoughPvpSoul;
         } else if ((-20201 == num)) {
-            result = GameCommon.Data.ResultCode.NOT_ENOUGH_MONEY;
+            result = GameCommon.Data.ResultCode.GainInvalidShopProduct;
         } else if ((-20202 == num)) {
-            result = GameCommon.Data.ResultCode.NOT_ENOUGH_CRYSTAL;
+            result = GameCommon.Data.ResultCode.GainFailedFullInventory;
         } else if ((-20203 == num)) {
-            result = GameCommon.Data.ResultCode.NOT_ENOUGH_AP;
+            result = GameCommon.Data.ResultCode.GainFailedMaxGold;
         } else if ((-20204 == num)) {
-            result = GameCommon.Data.ResultCode.NOT_ENOUGH_PVP_TOKEN;
+            result = GameCommon.Data.ResultCode.GainFailedMaxFame;
         } else if ((-20205 == num)) {
-            result = GameCommon.Data.ResultCode.OUT_OF_MONEY_RANGE;
+            result = GameCommon.Data.ResultCode.GainFailedMaxStamina;
         } else if ((-20206 == num)) {
-            result = GameCommon.Data.ResultCode.OUT_OF_CRYSTAL_RANGE;
+            result = GameCommon.Data.ResultCode.GainFailedMaxRuby;
         } else if ((-20207 == num)) {
-            result = GameCommon.Data.ResultCode.OUT_OF_AP_RANGE;
+            result = GameCommon.Data.ResultCode.GainFailedMaxMedal;
         } else if ((-20208 == num)) {
-            result = GameCommon.Data.ResultCode.OUT_OF_PVP_TOKEN_RANGE;
+            result = GameCommon.Data.ResultCode.GainFailedInvalidGoods;
         } else if ((-20209 == num)) {
-            result = GameCommon.Data.ResultCode.OUT_OF_ENDLESS_TOKEN_RANGE;
+            result = GameCommon.Data.ResultCode.GainFailedNegativeValue;
         } else if ((-20210 == num)) {
-            result = GameCommon.Data.ResultCode.POWER_SATS_NOT_ENOUGH;
+            result = GameCommon.Data.ResultCode.GainFailedMaxRaidStamina;
         } else if ((-20222 == num)) {
-            result = GameCommon.Data.ResultCode.NOT_ENOUGH_TOWER_TOKEN;
+            result = GameCommon.Data.ResultCode.GainFailedMaxJackpotKey;
         } else if ((-20223 == num)) {
-            result = GameCommon.Data.ResultCode.OUT_OF_TOWER_TOKEN_RANGE;
+            result = GameCommon.Data.ResultCode.GainFailedMaxSoulStone;
         } else if ((-20224 == num)) {
-            result = GameCommon.Data.ResultCode.OUT_OF_SUM_TOWER_TOKEN_RANGE;
+            result = GameCommon.Data.ResultCode.GainFailedMaxQuickPlayTicket;
         } else if ((-20225 == num)) {
-            result = GameCommon.Data.ResultCode.ALREADY_EVENT_END;
+            result = GameCommon.Data.ResultCode.GainFailedMaxEndlessStar;
         } else if ((-20226 == num)) {
-            result = GameCommon.Data.ResultCode.EVENT_ID_OUT_OF_RANGE;
+            result = GameCommon.Data.ResultCode.GainFailedMaxPvpSoul;
         } else if ((-20301 == num)) {
-            result = GameCommon.Data.ResultCode.NO_ITEM_FOUND;
+            result = GameCommon.Data.ResultCode.UserNameInvalid;
         } else if ((-20302 == num)) {
-            result = GameCommon.Data.ResultCode.NOT_ENOUGH_ITEM_FOUND;
+            result = GameCommon.Data.ResultCode.UserNameDuplicate;
         } else if ((-20303 == num)) {
-            result = GameCommon.Data.ResultCode.CAN_NOT_GET_ANYMORE_ITEM;
+            result = GameCommon.Data.ResultCode.TeamNameInvalid;
         } else if ((-20304 == num)) {
-            result = GameCommon.Data.ResultCode.OUT_OF_ITEM_VALUE_RANGE;
+            result = GameCommon.Data.ResultCode.MainTeamLeaderEmpty;
         } else if ((-20305 == num)) {
-            result = GameCommon.Data.ResultCode.OUT_OF_ITEM_SOCKET_RANGE;
+            result = GameCommon.Data.ResultCode.UserNotFound;
         } else if ((-20306 == num)) {
-            result = GameCommon.Data.ResultCode.OUT_OF_ITEM_RANK_RANGE;
+            result = GameCommon.Data.ResultCode.UserNameNotChanged;
         } else if ((-20311 == num)) {
-            result = GameCommon.Data.ResultCode.ITEM_ALREADY_MAX_RANK;
+            result = GameCommon.Data.ResultCode.StaminaRefillNotNow;
         } else if ((-20312 == num)) {
-            result = GameCommon.Data.ResultCode.CAN_NOT_SELL_LOCKED_ITEM;
+            result = GameCommon.Data.ResultCode.RaidStaminaRefillNotNow;
         } else if ((-20313 == num)) {
-            result = GameCommon.Data.ResultCode.ALREADY_RECEIVED_PRODUCT_RANK_REWARD;
+            result = GameCommon.Data.ResultCode.StaminaCoolTime;
         } else if ((-20321 == num)) {
-            result = GameCommon.Data.ResultCode.NO_TANK_FOUND;
+            result = GameCommon.Data.ResultCode.InviteCoolTime;
         } else if ((-20322 == num)) {
-            result = GameCommon.Data.ResultCode.NOT_ENOUGH_TANK_FOUND;
+            result = GameCommon.Data.ResultCode.InviteAlreadyUser;
         } else if ((-20323 == num)) {
-            result = GameCommon.Data.ResultCode.CAN_NOT_GET_ANYMORE_TANK;
+            result = GameCommon.Data.ResultCode.FriendCoolTime;
         } else if ((-20324 == num)) {
-            result = GameCommon.Data.ResultCode.NOT_ENOUGH_TANK_LEVEL;
+            result = GameCommon.Data.ResultCode.CommentInvalid;
         } else if ((-20331 == num)) {
-            result = GameCommon.Data.ResultCode.NO_SOUL_STONE_FOUND;
+            result = GameCommon.Data.ResultCode.MissionNotCompleted;
         } else if ((-20332 == num)) {
-            result = GameCommon.Data.ResultCode.NOT_ENOUGH_SOUL_STONE_FOUND;
+            result = GameCommon.Data.ResultCode.MissionRewardAlreadyReceived;
         } else if ((-20333 == num)) {
-            result = GameCommon.Data.ResultCode.CAN_NOT_GET_ANYMORE_SOUL_STONE;
+            result = GameCommon.Data.ResultCode.AwakeningNotPicked;
         } else if ((-20334 == num)) {
-            result = GameCommon.Data.ResultCode.NOT_ENOUGH_SOUL_STONE_POINT;
+            result = GameCommon.Data.ResultCode.RaiseStatMaxFail;
         } else if ((-20341 == num)) {
-            result = GameCommon.Data.ResultCode.OUT_OF_TANK_ID_RANGE;
+            result = GameCommon.Data.ResultCode.PlayLimitExceed;
         } else if ((-20342 == num)) {
-            result = GameCommon.Data.ResultCode.OUT_OF_TANK_LEVEL_RANGE;
+            result = GameCommon.Data.ResultCode.StageClose;
         } else if ((-20343 == num)) {
-            result = GameCommon.Data.ResultCode.CAN_NOT_GOT_ANYMORE_TANK;
+            result = GameCommon.Data.ResultCode.DayChangeNotYet;
         } else if ((-20344 == num)) {
-            result = GameCommon.Data.ResultCode.OUT_OF_TANK_EVOLUTION_RANGE;
+            result = GameCommon.Data.ResultCode.BreakStageRules;
         } else if ((-20345 == num)) {
-            result = GameCommon.Data.ResultCode.OUT_OF_TANK_REBIRTH_RANGE;
+            result = GameCommon.Data.ResultCode.WaveCardTeamEmpty;
         } else if ((-20346 == num)) {
-            result = GameCommon.Data.ResultCode.NEED_OTHER_TANK_FOR_TANK_LEVEL_UP_OR_REBIRTH;
+            result = GameCommon.Data.ResultCode.WaveCardRaiseStatMaxFail;
         } else if ((-20347 == num)) {
-            result = GameCommon.Data.ResultCode.TANK_ALREADY_MAX_REBIRTH;
+            result = GameCommon.Data.ResultCode.WaveCardTeamLimitLevel;
         } else if ((-20348 == num)) {
-            result = GameCommon.Data.ResultCode.TANK_ALREADY_MAX_EVOLUTION;
+            result = GameCommon.Data.ResultCode.WaveCardSkillOpenCostTypeFail;
         } else if ((-20401 == num)) {
-            result = GameCommon.Data.ResultCode.WRONG_PROBABILITY_ERROR;
+            result = GameCommon.Data.ResultCode.PriceNotMatch;
         } else if ((-20402 == num)) {
-            result = GameCommon.Data.ResultCode.WRONG_PAY_TICKET_ERROR;
+            result = GameCommon.Data.ResultCode.BuyLimitExceed;
         } else if ((-20403 == num)) {
-            result = GameCommon.Data.ResultCode.WRONG_DIRECTION;
+            result = GameCommon.Data.ResultCode.BuyNotEffective;
         } else if ((-20404 == num)) {
-            result = GameCommon.Data.ResultCode.WRONG_TANK_ID;
+            result = GameCommon.Data.ResultCode.NotOnSale;
         } else if ((-20405 == num)) {
-            result = GameCommon.Data.ResultCode.WRONG_ITEM_ID;
+            result = GameCommon.Data.ResultCode.PaymentOptionInvalid;
         } else if ((-20406 == num)) {
-            result = GameCommon.Data.ResultCode.WRONG_POPULAR;
+            result = GameCommon.Data.ResultCode.PrePurchaseProductRequired;
         } else if ((-20407 == num)) {
-            result = GameCommon.Data.ResultCode.WRONG_GRADE;
+            result = GameCommon.Data.ResultCode.RubySubscriptionExpired;
         } else if ((-20408 == num)) {
-            result = GameCommon.Data.ResultCode.WRONG_GACHA_ID;
+            result = GameCommon.Data.ResultCode.RubySubscriptionAlreadyReceived;
         } else if ((-20409 == num)) {
-            result = GameCommon.Data.ResultCode.WRONG_SOUL_STONE_ID;
+            result = GameCommon.Data.ResultCode.ResetFriendCoolTimeNotEffective;
         } else if ((-20435 == num)) {
-            result = GameCommon.Data.ResultCode.FAILED_DRAW_RANDOM_ITEM;
+            result = GameCommon.Data.ResultCode.StaminaFulled;
         } else if ((-20436 == num)) {
-            result = GameCommon.Data.ResultCode.FAILED_DRAW_RANDOM_TANK;
+            result = GameCommon.Data.ResultCode.GrowPackageRewardAlreadyTaken;
         } else if ((-20437 == num)) {
-            result = GameCommon.Data.ResultCode.TOO_MANY_CHOOSE_REQUEST;
+            result = GameCommon.Data.ResultCode.CouponC101;
         } else if ((-20438 == num)) {
-            result = GameCommon.Data.ResultCode.SELECT_PASSWORD_NOT_IDENTIFY;
+            result = GameCommon.Data.ResultCode.CouponC102;
         } else if ((-20439 == num)) {
-            result = GameCommon.Data.ResultCode.AP_NOT_EXCEED_MAX;
+            result = GameCommon.Data.ResultCode.CouponC103;
         } else if ((-20440 == num)) {
-            result = GameCommon.Data.ResultCode.NO_MORE_ITEMS;
+            result = GameCommon.Data.ResultCode.CouponC104;
         } else if ((-20441 == num)) {
-            result = GameCommon.Data.ResultCode.INVALID_USER_ID;
+            result = GameCommon.Data.ResultCode.CouponC105;
         } else if ((-20442 == num)) {
-            result = GameCommon.Data.ResultCode.AP_RECOVER_RATE_CHANGED;
+            result = GameCommon.Data.ResultCode.CouponC106;
         } else if ((-20443 == num)) {
-            result = GameCommon.Data.ResultCode.NEED_OTHER_ITEM_FOR_ITEM_LEVEL_UP_OR_REBIRTH;
+            result = GameCommon.Data.ResultCode.CouponC201;
         } else if ((-20444 == num)) {
-            result = GameCommon.Data.ResultCode.ITEM_ALREADY_MAX_REBIRTH;
+            result = GameCommon.Data.ResultCode.CouponC202;
         } else if ((-20445 == num)) {
-            result = GameCommon.Data.ResultCode.ITEM_ALREADY_MAX_EVOLUTION;
+            result = GameCommon.Data.ResultCode.CouponC203;
         } else if ((-20446 == num)) {
-            result = GameCommon.Data.ResultCode.REACHED_WEAPON_CAP;
+            result = GameCommon.Data.ResultCode.CouponC204;
         } else if ((-20447 == num)) {
-            result = GameCommon.Data.ResultCode.REACHED_SHIELD_CAP;
+            result = GameCommon.Data.ResultCode.CouponC205;
         } else if ((-20448 == num)) {
-            result = GameCommon.Data.ResultCode.REACHED_ENGINE_CAP;
+            result = GameCommon.Data.ResultCode.CouponC206;
         } else if ((-20449 == num)) {
-            result = GameCommon.Data.ResultCode.ITEM_CAP_CAN_NOT_ADD;
+            result = GameCommon.Data.ResultCode.CouponC211;
         } else if ((-20450 == num)) {
-            result = GameCommon.Data.ResultCode.REACHED_WEAPON_CAP_MAX;
+            result = GameCommon.Data.ResultCode.CouponC212;
         } else if ((-20451 == num)) {
-            result = GameCommon.Data.ResultCode.REACHED_SHIELD_CAP_MAX;
+            result = GameCommon.Data.ResultCode.CouponC213;
         } else if ((-20452 == num)) {
-            result = GameCommon.Data.ResultCode.REACHED_ENGINE_CAP_MAX;
+            result = GameCommon.Data.ResultCode.CouponC214;
         } else if ((-20453 == num)) {
-            result = GameCommon.Data.ResultCode.ITEM_CAP_CAN_NOT_ADD_MAX;
+            result = GameCommon.Data.ResultCode.CouponC221;
         } else if ((-20454 == num)) {
-            result = GameCommon.Data.ResultCode.ITEM_CATEGORY_NAME_WRONG;
+            result = GameCommon.Data.ResultCode.CouponC222;
         } else if ((-20455 == num)) {
-            result = GameCommon.Data.ResultCode.ITEM_CATEGORY_NAME_TOO_LONG;
+            result = GameCommon.Data.ResultCode.CouponC223;
         } else if ((-20456 == num)) {
-            result = GameCommon.Data.ResultCode.NEED_OTHER_TANK_FOR_TANK_LEVEL_UP;
+            result = GameCommon.Data.ResultCode.CouponC301;
         } else if ((-20457 == num)) {
-            result = GameCommon.Data.ResultCode.NEED_OTHER_TANK_FOR_TANK_REBIRTH;
+            result = GameCommon.Data.ResultCode.BuyNotWaveCard;
         } else if ((-20501 == num)) {
-            result = GameCommon.Data.ResultCode.DEPLOY_REQUIRED_ITEM_NUM_MISATCH;
+            result = GameCommon.Data.ResultCode.FriendRaidNotFound;
         } else if ((-20502 == num)) {
-            result = GameCommon.Data.ResultCode.DEPLOY_ITEM_NUM_IS_TOO_MANY;
+            result = GameCommon.Data.ResultCode.FriendRaidAlreadyFinished;
         } else if ((-20503 == num)) {
-            result = GameCommon.Data.ResultCode.DEPLOY_REQUIRED_TANK_NUM_MISATCH;
+            result = GameCommon.Data.ResultCode.FriendRaidNotCleared;
         } else if ((-20504 == num)) {
-            result = GameCommon.Data.ResultCode.DEPLOY_TANK_NUM_IS_TOO_MANY;
+            result = GameCommon.Data.ResultCode.FriendRaidRewardTimeout;
         } else if ((-20505 == num)) {
-            result = GameCommon.Data.ResultCode.DEPLOY_WRONG_TANK_ID;
+            result = GameCommon.Data.ResultCode.FriendRaidNoRewardToTake;
         } else if ((-20506 == num)) {
-            result = GameCommon.Data.ResultCode.DEPLOY_WRONG_ITEM_ID;
+            result = GameCommon.Data.ResultCode.FriendRaidRewardAlreadyTaken;
         } else if ((-20507 == num)) {
-            result = GameCommon.Data.ResultCode.UNLOCK_USER_TEAM_NUM_ERROR;
+            result = GameCommon.Data.ResultCode.BossHpUnderLimit;
         } else if ((-20607 == num)) {
-            result = GameCommon.Data.ResultCode.NOT_REACH_RANK_LIMIT;
+            result = GameCommon.Data.ResultCode.GroupInvalidTarget;
         } else if ((-20608 == num)) {
-            result = GameCommon.Data.ResultCode.NOT_REACH_POINT_LIMIT;
+            result = GameCommon.Data.ResultCode.GroupNeedConfirm;
         } else if ((-20609 == num)) {
-            result = GameCommon.Data.ResultCode.LOCKED_ITEM_CAN_NOT_DEPLOY;
+            result = GameCommon.Data.ResultCode.GroupAlreadyRequested;
         } else if ((-20610 == num)) {
-            result = GameCommon.Data.ResultCode.COMMON_ITEM_CAN_NOT_SOCKET;
+            result = GameCommon.Data.ResultCode.GroupAlreadyGroup;
         } else if ((-20611 == num)) {
-            result = GameCommon.Data.ResultCode.LOCKED_TANK_CAN_NOT_DEPLOY;
+            result = GameCommon.Data.ResultCode.GroupFull;
         } else if ((-20612 == num)) {
-            result = GameCommon.Data.ResultCode.TANK_RANK_UP_MATERIAL_MISMATCH;
+            result = GameCommon.Data.ResultCode.GroupRequesterFull;
         } else if ((-20614 == num)) {
-            result = GameCommon.Data.ResultCode.STACKED_ITEM_NOT_ALLOWED_ACTION;
+            result = GameCommon.Data.ResultCode.FriendDeletedRecently;
         } else if ((-20615 == num)) {
-            result = GameCommon.Data.ResultCode.USER_ITEM_CATEGORY_NOT_FOUND;
+            result = GameCommon.Data.ResultCode.GroupDeletedLimitExceed;
         } else if ((-20616 == num)) {
-            result = GameCommon.Data.ResultCode.TOO_MANY_ITEM_CATEGORY;
+            result = GameCommon.Data.ResultCode.FriendRequestTypeFail;
         } else if ((-20617 == num)) {
-            result = GameCommon.Data.ResultCode.TOO_MANY_MAIL_SAVED_ITEM;
+            result = GameCommon.Data.ResultCode.IncomingFriendRequestFull;
         } else if ((-20618 == num)) {
-            result = GameCommon.Data.ResultCode.TOO_MANY_MAIL_SAVED_TANK;
+            result = GameCommon.Data.ResultCode.FriendNotFound;
         } else if ((-20619 == num)) {
-            result = GameCommon.Data.ResultCode.TOO_MANY_MAIL_SAVED_SOUL_STONE;
+            result = GameCommon.Data.ResultCode.FriendDataNotSynchronized;
         } else if ((-20620 == num)) {
-            result = GameCommon.Data.ResultCode.NOT_SEASON_TERM;
+            result = GameCommon.Data.ResultCode.GroupMyConfirmLimitExceed;
         } else if ((-20621 == num)) {
-            result = GameCommon.Data.ResultCode.NOT_SELECT_USER_TEAM_ID;
+            result = GameCommon.Data.ResultCode.GroupFriendConfirmLimitExceed;
         } else if ((-20701 == num)) {
-            result = GameCommon.Data.ResultCode.INVALID_LOGIN_STREAK;
+            result = GameCommon.Data.ResultCode.NotPermitted;
         } else if ((-20801 == num)) {
-            result = GameCommon.Data.ResultCode.TOO_MANY_LIKE_USER;
+            result = GameCommon.Data.ResultCode.ChatChannelFull;
         } else if ((-20802 == num)) {
-            result = GameCommon.Data.ResultCode.USER_ALREADY_LOCK;
+            result = GameCommon.Data.ResultCode.ChatChannelAlreadyJoined;
         } else if ((-20811 == num)) {
-            result = GameCommon.Data.ResultCode.COMBINATION_MATERIAL_FAILED;
+            result = GameCommon.Data.ResultCode.PrivateChatRequestLimitExceed;
         } else if ((-20812 == num)) {
-            result = GameCommon.Data.ResultCode.COMBINATE_UNIT_TYPE_WRONG;
+            result = GameCommon.Data.ResultCode.PrivateChatRequestInvalid;
         } else if ((-20813 == num)) {
-            result = GameCommon.Data.ResultCode.COMBINATE_UNIT_DOES_NOT_EXIST;
+            result = GameCommon.Data.ResultCode.PrivateChatRequestAlreadySent;
         } else if ((-20901 == num)) {
-            result = GameCommon.Data.ResultCode.WRONG_CARD_ID;
+            result = GameCommon.Data.ResultCode.GuildNotExist;
         } else if ((-20902 == num)) {
-            result = GameCommon.Data.ResultCode.WRONG_CARD_RANK;
+            result = GameCommon.Data.ResultCode.GuildMemberFull;
         } else if ((-20903 == num)) {
-            result = GameCommon.Data.ResultCode.CARD_RANK_MISSMATCH;
+            result = GameCommon.Data.ResultCode.GuildAlreadyRequested;
         } else if ((-20904 == num)) {
-            result = GameCommon.Data.ResultCode.OUT_OF_CARD_RANK_RANGE;
+            result = GameCommon.Data.ResultCode.GuildAlreadyJoined;
         } else if ((-20905 == num)) {
-            result = GameCommon.Data.ResultCode.CARD_ALREADY_MAX_RANK;
+            result = GameCommon.Data.ResultCode.GuildLeftRecently;
         } else if ((-20906 == num)) {
-            result = GameCommon.Data.ResultCode.CARD_NOT_MAX_RANK;
+            result = GameCommon.Data.ResultCode.GuildNameInvalid;
         } else if ((-20907 == num)) {
-            result = GameCommon.Data.ResultCode.CARD_NOT_MAX_EXP;
+            result = GameCommon.Data.ResultCode.GuildNameDuplicate;
         } else if ((-20908 == num)) {
-            result = GameCommon.Data.ResultCode.CARD_NOT_MAX_LEVEL;
+            result = GameCommon.Data.ResultCode.GuildNotMember;
         } else if ((-20909 == num)) {
-            result = GameCommon.Data.ResultCode.CARD_NOT_ENOUGH_LEVEL;
+            result = GameCommon.Data.ResultCode.GuildContributionInvalidGoods;
         } else if ((-20910 == num)) {
-            result = GameCommon.Data.ResultCode.THIS_TANK_IS_NOT_CARD;
+            result = GameCommon.Data.ResultCode.GuildDailyFreeContributionCountExcess;
         } else if ((-20911 == num)) {
-            result = GameCommon.Data.ResultCode.THIS_TANK_CANT_LEVEL_EXP;
+            result = GameCommon.Data.ResultCode.GuildNoticeInvalid;
         } else if ((-30000 == num)) {
-            result = GameCommon.Data.ResultCode.TUTORIAL_COMMAND_ERROR;
+            result = GameCommon.Data.ResultCode.AuthenticationFail;
         } else if ((-30001 == num)) {
-            result = GameCommon.Data.ResultCode.TUTORIAL_ALREADY_COMPLETE;
+            result = GameCommon.Data.ResultCode.SaNoUser;
         } else if ((-30011 == num)) {
-            result = GameCommon.Data.ResultCode.TUTORIAL_BATTLE_STAGE_ID_MISMATCH;
+            result = GameCommon.Data.ResultCode.FacebookAuthenFail;
         } else if ((-30101 == num)) {
-            result = GameCommon.Data.ResultCode.INVALID_DEPLOY_REQUEST;
+            result = GameCommon.Data.ResultCode.BindNoSessionFail;
         } else if ((-30102 == num)) {
-            result = GameCommon.Data.ResultCode.TOO_FEW_DEPLOYMENT;
+            result = GameCommon.Data.ResultCode.BindStubbornFail;
         } else if ((-30200 == num)) {
-            result = GameCommon.Data.ResultCode.CAMPAIGN_ID_OUT_OF_RANGE;
+            result = GameCommon.Data.ResultCode.LoginFailed;
         } else if ((-30201 == num)) {
-            result = GameCommon.Data.ResultCode.CAMPAIGN_STAGE_ID_OUT_OF_RANGE;
+            result = GameCommon.Data.ResultCode.UserBanned;
         } else if ((-30202 == num)) {
-            result = GameCommon.Data.ResultCode.NOT_ALLOWED_BATTLE_STAGE_AUTO_MODE;
+            result = GameCommon.Data.ResultCode.UserUnregistered;
         } else if ((-30203 == num)) {
-            result = GameCommon.Data.ResultCode.NOT_ALLOWED_CAMPAIGN_STAGE_AUTO_MODE;
+            result = GameCommon.Data.ResultCode.XignCodeFailed;
         } else if ((-30230 == num)) {
-            result = GameCommon.Data.ResultCode.ALREADY_RECEIVED_CAMPAIGN_STAGE_REWARD;
+            result = GameCommon.Data.ResultCode.InvalidClientVersion;
         } else if ((-30231 == num)) {
-            result = GameCommon.Data.ResultCode.NOT_CLEARED_CAMPAIGN_STAGE;
+            result = GameCommon.Data.ResultCode.InvalidUserDataVersion;
         } else if ((-30300 == num)) {
-            result = GameCommon.Data.ResultCode.BATTLE_ABORTED;
+            result = GameCommon.Data.ResultCode.AuthAlreadyBind;
         } else if ((-40000 == num)) {
-            result = GameCommon.Data.ResultCode.INVALID_RAID_ID;
+            result = GameCommon.Data.ResultCode.PaymentFail;
         } else if ((-40001 == num)) {
-            result = GameCommon.Data.ResultCode.LIMIT_EVENT_RAID_IS_FINISHED;
+            result = GameCommon.Data.ResultCode.PaymentInvalidReceipt;
         } else if ((-40002 == num)) {
-            result = GameCommon.Data.ResultCode.LIMIT_EVENT_RAID_IS_NO_ENTERED;
+            result = GameCommon.Data.ResultCode.PaymentNotExist;
         } else if ((-40003 == num)) {
-            result = GameCommon.Data.ResultCode.LIMIT_EVENT_RAID_IS_ALREADY_ENTERED;
+            result = GameCommon.Data.ResultCode.PaymentAlreadyGiven;
         } else if ((-40004 == num)) {
-            result = GameCommon.Data.ResultCode.RAID_USER_SUPPORT_ID_NOT_FOUND;
+            result = GameCommon.Data.ResultCode.PaymentGivenWithoutReceiptToken;
         } else if ((-40005 == num)) {
-            result = GameCommon.Data.ResultCode.RAID_REWARD_USER_IS_NONE;
+            result = GameCommon.Data.ResultCode.PaymentUnparsableReceipt;
         } else if ((-40006 == num)) {
-            result = GameCommon.Data.ResultCode.NOT_MOVE_RAID_RECEIVE_STATE;
+            result = GameCommon.Data.ResultCode.PaymentRefunded;
         } else if ((-40007 == num)) {
-            result = GameCommon.Data.ResultCode.RAID_ALREADY_FOUGHT;
+            result = GameCommon.Data.ResultCode.PaymentInvalidProduct;
         } else if ((-41001 == num)) {
-            result = GameCommon.Data.ResultCode.TREASURE_IS_ALREADY_OPEN;
+            result = GameCommon.Data.ResultCode.NudgeRewardAlreadyTaken;
         } else if ((-50001 == num)) {
-            result = GameCommon.Data.ResultCode.ALREADY_MAIL_RECEIVED;
+            result = GameCommon.Data.ResultCode.ChannelOffline;
         } else if ((-50002 == num)) {
-            result = GameCommon.Data.ResultCode.INVALID_MAIL_ID;
+            result = GameCommon.Data.ResultCode.UserOffline;
         } else if ((-50004 == num)) {
-            result = GameCommon.Data.ResultCode.MAIL_NO_ID_ERROR;
+            result = GameCommon.Data.ResultCode.ServiceOffline;
         } else {
             // Raises the library's enum exception, so the default result is never returned for an
             // unmapped number.

@@ -19,7 +19,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     /// <param name="dest">
     /// 데이터를 출력할 writer입니다.
     /// </param>
-    protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
     {
         // The key is the type's position in this model, not a protobuf field number. Each case
         // must keep the number the rest of the model uses for the same type, or data is written

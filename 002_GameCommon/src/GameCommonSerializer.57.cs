@@ -17,7 +17,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 /// any type other than the one its case names makes that case's cast throw before anything is read
 /// from source.
 /// </summary>
-protected internal object Deserialize(int token, object value, ProtoReader source) {
+protected override object Deserialize(int token, object value, ProtoReader source) {
     // Each cast does two jobs. It checks value, and it picks the Read overload whose parameter has
     // that static type. A case's cast and the overload it reaches must therefore name the same
     // type, or the call binds to a different reader. Cases that call a numbered helper pass value

@@ -463,20 +463,20 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (val56)
             {
-                // BadMoneyDiffCandy, for example, encodes as 0x08 0x66: the header for field 1 as
+                // AttackPowerModified, for example, encodes as 0x08 0x66: the header for field 1 as
                 // a varint, then 102.
-                case GameCommon.Data.BadActionType.BadMoneyDiff: ProtoWriter.WriteInt32(11, dest); break;
-                case GameCommon.Data.BadActionType.DirtData: ProtoWriter.WriteInt32(21, dest); break;
-                case GameCommon.Data.BadActionType.SpeedHackSuspect: ProtoWriter.WriteInt32(31, dest); break;
-                case GameCommon.Data.BadActionType.ClientModifySpeedHack: ProtoWriter.WriteInt32(32, dest); break;
-                case GameCommon.Data.BadActionType.InjectSuspect: ProtoWriter.WriteInt32(41, dest); break;
-                case GameCommon.Data.BadActionType.InjectXignCodeInternal: ProtoWriter.WriteInt32(42, dest); break;
-                case GameCommon.Data.BadActionType.InjectXignCodeInternalDelta: ProtoWriter.WriteInt32(43, dest); break;
-                case GameCommon.Data.BadActionType.BadMoneyDiffCandy: ProtoWriter.WriteInt32(102, dest); break;
-                case GameCommon.Data.BadActionType.BadMoneyDiffMedal: ProtoWriter.WriteInt32(103, dest); break;
-                case GameCommon.Data.BadActionType.BadMoneyDiffDball: ProtoWriter.WriteInt32(104, dest); break;
-                case GameCommon.Data.BadActionType.BadMoneyDiffPuni: ProtoWriter.WriteInt32(105, dest); break;
-                case GameCommon.Data.BadActionType.BadMoneyDiffKphoto: ProtoWriter.WriteInt32(106, dest); break;
+                case GameCommon.Data.BadActionType.ObscuredTypeModified: ProtoWriter.WriteInt32(11, dest); break;
+                case GameCommon.Data.BadActionType.DllInjection: ProtoWriter.WriteInt32(21, dest); break;
+                case GameCommon.Data.BadActionType.SpeedHackTypeA: ProtoWriter.WriteInt32(31, dest); break;
+                case GameCommon.Data.BadActionType.SpeedHackTypeB: ProtoWriter.WriteInt32(32, dest); break;
+                case GameCommon.Data.BadActionType.XigncodeHackDetected: ProtoWriter.WriteInt32(41, dest); break;
+                case GameCommon.Data.BadActionType.XigncodeCookieError: ProtoWriter.WriteInt32(42, dest); break;
+                case GameCommon.Data.BadActionType.XigncodeCookieMissed: ProtoWriter.WriteInt32(43, dest); break;
+                case GameCommon.Data.BadActionType.AttackPowerModified: ProtoWriter.WriteInt32(102, dest); break;
+                case GameCommon.Data.BadActionType.CoreHpModified: ProtoWriter.WriteInt32(103, dest); break;
+                case GameCommon.Data.BadActionType.CoreTotalHpModified: ProtoWriter.WriteInt32(104, dest); break;
+                case GameCommon.Data.BadActionType.CoreMaxHpModified: ProtoWriter.WriteInt32(105, dest); break;
+                case GameCommon.Data.BadActionType.PlayTimeModified: ProtoWriter.WriteInt32(106, dest); break;
                 // The field header is already in dest when this throws, so the output holds a
                 // partial message.
                 default: ProtoWriter.ThrowEnumException(dest, val56); break;
@@ -525,62 +525,62 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                         switch (snum0)
                         {
                             case 11: {
-                                GameCommon.Data.BadActionType newVal0 = GameCommon.Data.BadActionType.BadMoneyDiff;
+                                GameCommon.Data.BadActionType newVal0 = GameCommon.Data.BadActionType.ObscuredTypeModified;
                                 instance.BadActionType = newVal0;
                                 break;
                             }
                             case 21: {
-                                GameCommon.Data.BadActionType newVal1 = GameCommon.Data.BadActionType.DirtData;
+                                GameCommon.Data.BadActionType newVal1 = GameCommon.Data.BadActionType.DllInjection;
                                 instance.BadActionType = newVal1;
                                 break;
                             }
                             case 31: {
-                                GameCommon.Data.BadActionType newVal2 = GameCommon.Data.BadActionType.SpeedHackSuspect;
+                                GameCommon.Data.BadActionType newVal2 = GameCommon.Data.BadActionType.SpeedHackTypeA;
                                 instance.BadActionType = newVal2;
                                 break;
                             }
                             case 32: {
-                                GameCommon.Data.BadActionType newVal3 = GameCommon.Data.BadActionType.ClientModifySpeedHack;
+                                GameCommon.Data.BadActionType newVal3 = GameCommon.Data.BadActionType.SpeedHackTypeB;
                                 instance.BadActionType = newVal3;
                                 break;
                             }
                             case 41: {
-                                GameCommon.Data.BadActionType newVal4 = GameCommon.Data.BadActionType.InjectSuspect;
+                                GameCommon.Data.BadActionType newVal4 = GameCommon.Data.BadActionType.XigncodeHackDetected;
                                 instance.BadActionType = newVal4;
                                 break;
                             }
                             case 42: {
-                                GameCommon.Data.BadActionType newVal5 = GameCommon.Data.BadActionType.InjectXignCodeInternal;
+                                GameCommon.Data.BadActionType newVal5 = GameCommon.Data.BadActionType.XigncodeCookieError;
                                 instance.BadActionType = newVal5;
                                 break;
                             }
                             case 43: {
-                                GameCommon.Data.BadActionType newVal6 = GameCommon.Data.BadActionType.InjectXignCodeInternalDelta;
+                                GameCommon.Data.BadActionType newVal6 = GameCommon.Data.BadActionType.XigncodeCookieMissed;
                                 instance.BadActionType = newVal6;
                                 break;
                             }
                             case 102: {
-                                GameCommon.Data.BadActionType newVal7 = GameCommon.Data.BadActionType.BadMoneyDiffCandy;
+                                GameCommon.Data.BadActionType newVal7 = GameCommon.Data.BadActionType.AttackPowerModified;
                                 instance.BadActionType = newVal7;
                                 break;
                             }
                             case 103: {
-                                GameCommon.Data.BadActionType newVal8 = GameCommon.Data.BadActionType.BadMoneyDiffMedal;
+                                GameCommon.Data.BadActionType newVal8 = GameCommon.Data.BadActionType.CoreHpModified;
                                 instance.BadActionType = newVal8;
                                 break;
                             }
                             case 104: {
-                                GameCommon.Data.BadActionType newVal9 = GameCommon.Data.BadActionType.BadMoneyDiffDball;
+                                GameCommon.Data.BadActionType newVal9 = GameCommon.Data.BadActionType.CoreTotalHpModified;
                                 instance.BadActionType = newVal9;
                                 break;
                             }
                             case 105: {
-                                GameCommon.Data.BadActionType newVala = GameCommon.Data.BadActionType.BadMoneyDiffPuni;
+                                GameCommon.Data.BadActionType newVala = GameCommon.Data.BadActionType.CoreMaxHpModified;
                                 instance.BadActionType = newVala;
                                 break;
                             }
                             case 106: {
-                                GameCommon.Data.BadActionType newValb = GameCommon.Data.BadActionType.BadMoneyDiffKphoto;
+                                GameCommon.Data.BadActionType newValb = GameCommon.Data.BadActionType.PlayTimeModified;
                                 instance.BadActionType = newValb;
                                 break;
                             }
@@ -708,14 +708,14 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch (val64)
             {
-                // Each member maps to a fixed wire number, with CanTreat written as 0. A member
+                // Each member maps to a fixed wire number, with None written as 0. A member
                 // missing from this switch throws after the field header has been written.
-                case GameCommon.Model.FriendRequestType.CanTreat: ProtoWriter.WriteInt32(0, dest); break;
-                case GameCommon.Model.FriendRequestType.WriteTo: ProtoWriter.WriteInt32(20, dest); break;
-                case GameCommon.Model.FriendRequestType.ReadFore: ProtoWriter.WriteInt32(21, dest); break;
-                case GameCommon.Model.FriendRequestType.PlayWith: ProtoWriter.WriteInt32(22, dest); break;
-                case GameCommon.Model.FriendRequestType.HelpTreasure: ProtoWriter.WriteInt32(23, dest); break;
-                case GameCommon.Model.FriendRequestType.NopeType: ProtoWriter.WriteInt32(52, dest); break;
+                case GameCommon.Model.FriendRequestType.None: ProtoWriter.WriteInt32(0, dest); break;
+                case GameCommon.Model.FriendRequestType.GroupRequest: ProtoWriter.WriteInt32(20, dest); break;
+                case GameCommon.Model.FriendRequestType.GroupRequested: ProtoWriter.WriteInt32(21, dest); break;
+                case GameCommon.Model.FriendRequestType.GroupRequestAccepted: ProtoWriter.WriteInt32(22, dest); break;
+                case GameCommon.Model.FriendRequestType.GroupRequestDenied: ProtoWriter.WriteInt32(23, dest); break;
+                case GameCommon.Model.FriendRequestType.DeleteGroup: ProtoWriter.WriteInt32(52, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, val64); break;
             }
         }
@@ -751,34 +751,34 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                         int snum0 = source.ReadInt32();
                         switch (snum0)
                         {
-                            // Wire value 0 is mapped explicitly to CanTreat.
+                            // Wire value 0 is mapped explicitly to None.
                             case 0: {
-                                GameCommon.Model.FriendRequestType newVal0 = GameCommon.Model.FriendRequestType.CanTreat;
+                                GameCommon.Model.FriendRequestType newVal0 = GameCommon.Model.FriendRequestType.None;
                                 instance.Type = newVal0;
                                 break;
                             }
                             case 20: {
-                                GameCommon.Model.FriendRequestType newVal1 = GameCommon.Model.FriendRequestType.WriteTo;
+                                GameCommon.Model.FriendRequestType newVal1 = GameCommon.Model.FriendRequestType.GroupRequest;
                                 instance.Type = newVal1;
                                 break;
                             }
                             case 21: {
-                                GameCommon.Model.FriendRequestType newVal2 = GameCommon.Model.FriendRequestType.ReadFore;
+                                GameCommon.Model.FriendRequestType newVal2 = GameCommon.Model.FriendRequestType.GroupRequested;
                                 instance.Type = newVal2;
                                 break;
                             }
                             case 22: {
-                                GameCommon.Model.FriendRequestType newVal3 = GameCommon.Model.FriendRequestType.PlayWith;
+                                GameCommon.Model.FriendRequestType newVal3 = GameCommon.Model.FriendRequestType.GroupRequestAccepted;
                                 instance.Type = newVal3;
                                 break;
                             }
                             case 23: {
-                                GameCommon.Model.FriendRequestType newVal4 = GameCommon.Model.FriendRequestType.HelpTreasure;
+                                GameCommon.Model.FriendRequestType newVal4 = GameCommon.Model.FriendRequestType.GroupRequestDenied;
                                 instance.Type = newVal4;
                                 break;
                             }
                             case 52: {
-                                GameCommon.Model.FriendRequestType newVal5 = GameCommon.Model.FriendRequestType.NopeType;
+                                GameCommon.Model.FriendRequestType newVal5 = GameCommon.Model.FriendRequestType.DeleteGroup;
                                 instance.Type = newVal5;
                                 break;
                             }

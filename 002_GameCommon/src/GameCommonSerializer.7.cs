@@ -137,27 +137,27 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             // added to AuthType needs a case in both places, or writing it throws.
             switch (authType)
             {
-                case global::GameCommon.Data.AuthType.CLIENT:
+                case global::GameCommon.Data.AuthType.Impersonation:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::GameCommon.Data.AuthType.USER:
+                case global::GameCommon.Data.AuthType.Bot:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::GameCommon.Data.AuthType.FACEBOOK:
+                case global::GameCommon.Data.AuthType.Simple:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::GameCommon.Data.AuthType.GOOGLE:
+                case global::GameCommon.Data.AuthType.Guest:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::GameCommon.Data.AuthType.GOOGLE_PLUS:
+                case global::GameCommon.Data.AuthType.Google:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::GameCommon.Data.AuthType.STEAM:
-                    // Wire value 6 is skipped, so STEAM is sent as 7 and LINE as 8. An incoming 6
+                case global::GameCommon.Data.AuthType.Facebook:
+                    // Wire value 6 is skipped, so Facebook is sent as 7 and GameCenter as 8. An incoming 6
                     // lands in Read's default branch and is rejected.
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::GameCommon.Data.AuthType.LINE:
+                case global::GameCommon.Data.AuthType.GameCenter:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
                 // An AuthType with no case here, including any value cast from an int, makes the
@@ -208,13 +208,13 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 case global::GameCommon.Data.OsType.IOS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::GameCommon.Data.OsType.ANDROID:
+                case global::GameCommon.Data.OsType.Android:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::GameCommon.Data.OsType.UNITY_EDITOR:
+                case global::GameCommon.Data.OsType.Tizen:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::GameCommon.Data.OsType.DESKTOP:
+                case global::GameCommon.Data.OsType.Windows:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 default:
@@ -266,25 +266,25 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     switch (value)
                     {
                         case 1:
-                            authType = global::GameCommon.Data.AuthType.CLIENT;
+                            authType = global::GameCommon.Data.AuthType.Impersonation;
                             break;
                         case 2:
-                            authType = global::GameCommon.Data.AuthType.USER;
+                            authType = global::GameCommon.Data.AuthType.Bot;
                             break;
                         case 3:
-                            authType = global::GameCommon.Data.AuthType.FACEBOOK;
+                            authType = global::GameCommon.Data.AuthType.Simple;
                             break;
                         case 4:
-                            authType = global::GameCommon.Data.AuthType.GOOGLE;
+                            authType = global::GameCommon.Data.AuthType.Guest;
                             break;
                         case 5:
-                            authType = global::GameCommon.Data.AuthType.GOOGLE_PLUS;
+                            authType = global::GameCommon.Data.AuthType.Google;
                             break;
                         case 7:
-                            authType = global::GameCommon.Data.AuthType.STEAM;
+                            authType = global::GameCommon.Data.AuthType.Facebook;
                             break;
                         case 8:
-                            authType = global::GameCommon.Data.AuthType.LINE;
+                            authType = global::GameCommon.Data.AuthType.GameCenter;
                             break;
                         // ThrowEnumException throws, so the assignment below is reached only for a
                         // mapped value. An unknown code stops the whole read rather than leaving a
@@ -381,17 +381,17 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                             deviceOs = global::GameCommon.Data.OsType.IOS;
                             break;
                         case 2:
-                            deviceOs = global::GameCommon.Data.OsType.ANDROID;
+                            deviceOs = global::GameCommon.Data.OsType.Android;
                             break;
                         case 3:
-                            deviceOs = global::GameCommon.Data.OsType.UNITY_EDITOR;
+                            deviceOs = global::GameCommon.Data.OsType.Tizen;
                             break;
                         case 4:
-                            deviceOs = global::GameCommon.Data.OsType.DESKTOP;
+                            deviceOs = global::GameCommon.Data.OsType.Windows;
                             break;
                         default:
                             // Wire 0 and any code above 4 are rejected, so DeviceOs is set only to
-                            // IOS, ANDROID, UNITY_EDITOR or DESKTOP.
+                            // IOS, Android, Tizen or Windows.
                             source.ThrowEnumException(typeof(global::GameCommon.Data.OsType), value);
                             break;
                     }
@@ -533,37 +533,37 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         }
         global::GameCommon.Data.MarketType market = obj.Market;
         // A Market whose numeric value is zero is not written at all. The reader then leaves
-        // Market at whatever the object already held. This is the only case where the NULL branch
-        // below matters, if NULL's underlying value is not zero.
+        // Market at whatever the object already held. This is the only case where the None branch
+        // below matters, if None's underlying value is not zero.
         if (market != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             switch (market)
             {
-                // NULL is sent as wire 0. Wire codes 11–18 skip 13, so a 13 coming in is rejected
+                // None is sent as wire 0. Wire codes 11–18 skip 13, so a 13 coming in is rejected
                 // by Read.
-                case global::GameCommon.Data.MarketType.NULL:
+                case global::GameCommon.Data.MarketType.None:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::GameCommon.Data.MarketType.IOS_IOPENPLAY:
+                case global::GameCommon.Data.MarketType.AppleStore:
                     global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
-                case global::GameCommon.Data.MarketType.ANDROID_IOPENPLAY:
+                case global::GameCommon.Data.MarketType.GoogleStore:
                     global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     break;
-                case global::GameCommon.Data.MarketType.ANDROID_ONESTORE:
+                case global::GameCommon.Data.MarketType.OllelStore:
                     global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                     break;
-                case global::GameCommon.Data.MarketType.ANDROID_PLAYSTORE:
+                case global::GameCommon.Data.MarketType.OZStore:
                     global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                     break;
-                case global::GameCommon.Data.MarketType.ANDROID_BAZZARCAFEBAZAAR:
+                case global::GameCommon.Data.MarketType.SamsungStore:
                     global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                     break;
-                case global::GameCommon.Data.MarketType.IOS_APPSTORE:
+                case global::GameCommon.Data.MarketType.AppFree:
                     global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                     break;
-                case global::GameCommon.Data.MarketType.IOS_INAPPPURCHASE:
+                case global::GameCommon.Data.MarketType.NStore:
                     global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                     break;
                 default:
@@ -657,33 +657,33 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                         obj = created;
                     }
                     value = source.ReadInt32();
-                    // Wire 0 is accepted here and becomes NULL, unlike AuthType and OsType, where
+                    // Wire 0 is accepted here and becomes None, unlike AuthType and OsType, where
                     // 0 has no mapping and throws.
                     switch (value)
                     {
                         case 0:
-                            market = global::GameCommon.Data.MarketType.NULL;
+                            market = global::GameCommon.Data.MarketType.None;
                             break;
                         case 11:
-                            market = global::GameCommon.Data.MarketType.IOS_IOPENPLAY;
+                            market = global::GameCommon.Data.MarketType.AppleStore;
                             break;
                         case 12:
-                            market = global::GameCommon.Data.MarketType.ANDROID_IOPENPLAY;
+                            market = global::GameCommon.Data.MarketType.GoogleStore;
                             break;
                         case 14:
-                            market = global::GameCommon.Data.MarketType.ANDROID_ONESTORE;
+                            market = global::GameCommon.Data.MarketType.OllelStore;
                             break;
                         case 15:
-                            market = global::GameCommon.Data.MarketType.ANDROID_PLAYSTORE;
+                            market = global::GameCommon.Data.MarketType.OZStore;
                             break;
                         case 16:
-                            market = global::GameCommon.Data.MarketType.ANDROID_BAZZARCAFEBAZAAR;
+                            market = global::GameCommon.Data.MarketType.SamsungStore;
                             break;
                         case 17:
-                            market = global::GameCommon.Data.MarketType.IOS_APPSTORE;
+                            market = global::GameCommon.Data.MarketType.AppFree;
                             break;
                         case 18:
-                            market = global::GameCommon.Data.MarketType.IOS_INAPPPURCHASE;
+                            market = global::GameCommon.Data.MarketType.NStore;
                             break;
                         // Any code outside 0, 11, 12 and 14–18 throws and aborts the read of the
                         // whole message.
@@ -829,28 +829,28 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch (market)
             {
-                case global::GameCommon.Data.MarketType.NULL:
+                case global::GameCommon.Data.MarketType.None:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::GameCommon.Data.MarketType.IOS_IOPENPLAY:
+                case global::GameCommon.Data.MarketType.AppleStore:
                     global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
-                case global::GameCommon.Data.MarketType.ANDROID_IOPENPLAY:
+                case global::GameCommon.Data.MarketType.GoogleStore:
                     global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     break;
-                case global::GameCommon.Data.MarketType.ANDROID_ONESTORE:
+                case global::GameCommon.Data.MarketType.OllelStore:
                     global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                     break;
-                case global::GameCommon.Data.MarketType.ANDROID_PLAYSTORE:
+                case global::GameCommon.Data.MarketType.OZStore:
                     global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                     break;
-                case global::GameCommon.Data.MarketType.ANDROID_BAZZARCAFEBAZAAR:
+                case global::GameCommon.Data.MarketType.SamsungStore:
                     global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                     break;
-                case global::GameCommon.Data.MarketType.IOS_APPSTORE:
+                case global::GameCommon.Data.MarketType.AppFree:
                     global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                     break;
-                case global::GameCommon.Data.MarketType.IOS_INAPPPURCHASE:
+                case global::GameCommon.Data.MarketType.NStore:
                     global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                     break;
                 default:
@@ -899,28 +899,28 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     switch (value)
                     {
                         case 0:
-                            market = global::GameCommon.Data.MarketType.NULL;
+                            market = global::GameCommon.Data.MarketType.None;
                             break;
                         case 11:
-                            market = global::GameCommon.Data.MarketType.IOS_IOPENPLAY;
+                            market = global::GameCommon.Data.MarketType.AppleStore;
                             break;
                         case 12:
-                            market = global::GameCommon.Data.MarketType.ANDROID_IOPENPLAY;
+                            market = global::GameCommon.Data.MarketType.GoogleStore;
                             break;
                         case 14:
-                            market = global::GameCommon.Data.MarketType.ANDROID_ONESTORE;
+                            market = global::GameCommon.Data.MarketType.OllelStore;
                             break;
                         case 15:
-                            market = global::GameCommon.Data.MarketType.ANDROID_PLAYSTORE;
+                            market = global::GameCommon.Data.MarketType.OZStore;
                             break;
                         case 16:
-                            market = global::GameCommon.Data.MarketType.ANDROID_BAZZARCAFEBAZAAR;
+                            market = global::GameCommon.Data.MarketType.SamsungStore;
                             break;
                         case 17:
-                            market = global::GameCommon.Data.MarketType.IOS_APPSTORE;
+                            market = global::GameCommon.Data.MarketType.AppFree;
                             break;
                         case 18:
-                            market = global::GameCommon.Data.MarketType.IOS_INAPPPURCHASE;
+                            market = global::GameCommon.Data.MarketType.NStore;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::GameCommon.Data.MarketType), value);

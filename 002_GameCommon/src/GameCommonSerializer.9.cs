@@ -67,7 +67,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		// Zero is left off the wire. Read then leaves SoulStoneId at its default, so 0 round-trips
 		// without any bytes.
 		if (val != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		}
 	}
@@ -211,14 +211,14 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		int val2 = instance.CharacterInitialId;
 		if (val2 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
 		}
 		GameCommon.Model.UserConfigFlag val3 = instance.UserConfigFlag;
 		// The flag goes out as its numeric value widened to int. A zero value writes nothing and
 		// reads back as the default.
 		if (val3 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32((int)val3, dest);
 		}
 	}
@@ -289,39 +289,39 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		// example, -1 costs ten bytes, whereas 1 costs one.
 		int val = instance.FriendUid;
 		if (val != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		}
 		GameCommon.Model.FriendRequestType val2 = instance.Type;
 		// The guard tests the enum's underlying number, not the wire number. Any Type whose
 		// underlying value is zero is omitted and reads back as the default.
 		if (val2 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			// Each member is mapped to a fixed wire number, independent of its underlying value.
 			// Renumbering the enum does not change the bytes, but a new member needs a case here
 			// and in Read.
 			switch (val2) {
-				case GameCommon.Model.FriendRequestType.NoReq: {
+				case GameCommon.Model.FriendRequestType.None: {
 					ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
 				}
-				case GameCommon.Model.FriendRequestType.LoginMessage_Test: {
+				case GameCommon.Model.FriendRequestType.GroupRequest: {
 					ProtoBuf.ProtoWriter.WriteInt32(20, dest);
 					break;
 				}
-				case GameCommon.Model.FriendRequestType.LoginMessage_GuildRecruitment: {
+				case GameCommon.Model.FriendRequestType.GroupRequested: {
 					ProtoBuf.ProtoWriter.WriteInt32(21, dest);
 					break;
 				}
-				case GameCommon.Model.FriendRequestType.LoginMessage_GuildRecruitment_NotCommited: {
+				case GameCommon.Model.FriendRequestType.GroupRequestAccepted: {
 					ProtoBuf.ProtoWriter.WriteInt32(22, dest);
 					break;
 				}
-				case GameCommon.Model.FriendRequestType.LoginMessage_GuildRecruitment_Rejected: {
+				case GameCommon.Model.FriendRequestType.GroupRequestDenied: {
 					ProtoBuf.ProtoWriter.WriteInt32(23, dest);
 					break;
 				}
-				case GameCommon.Model.FriendRequestType.GuildInvitation: {
+				case GameCommon.Model.FriendRequestType.DeleteGroup: {
 					ProtoBuf.ProtoWriter.WriteInt32(52, dest);
 					break;
 				}
@@ -362,27 +362,27 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 					// table in Write, or round-trips fail.
 					switch (var_TypeValue) {
 						case 0: {
-							var_Type = GameCommon.Model.FriendRequestType.NoReq;
+							var_Type = GameCommon.Model.FriendRequestType.None;
 							break;
 						}
 						case 20: {
-							var_Type = GameCommon.Model.FriendRequestType.LoginMessage_Test;
+							var_Type = GameCommon.Model.FriendRequestType.GroupRequest;
 							break;
 						}
 						case 21: {
-							var_Type = GameCommon.Model.FriendRequestType.LoginMessage_GuildRecruitment;
+							var_Type = GameCommon.Model.FriendRequestType.GroupRequested;
 							break;
 						}
 						case 22: {
-							var_Type = GameCommon.Model.FriendRequestType.LoginMessage_GuildRecruitment_NotCommited;
+							var_Type = GameCommon.Model.FriendRequestType.GroupRequestAccepted;
 							break;
 						}
 						case 23: {
-							var_Type = GameCommon.Model.FriendRequestType.LoginMessage_GuildRecruitment_Rejected;
+							var_Type = GameCommon.Model.FriendRequestType.GroupRequestDenied;
 							break;
 						}
 						case 52: {
-							var_Type = GameCommon.Model.FriendRequestType.GuildInvitation;
+							var_Type = GameCommon.Model.FriendRequestType.DeleteGroup;
 							break;
 						}
 						// An unknown wire number ends the whole read with an exception rather than
@@ -437,228 +437,248 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		GameCommon.Model.PostCommentType val3 = instance.CommentType;
 		// As with FriendRequestType, a zero underlying value skips the field entirely.
 		if (val3 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			// Wire numbers run 0 to 19, then 21 to 52, then 65 to 67. Nothing here ever writes 20
 			// or 53 to 64.
 			switch (val3) {
-				case GameCommon.Model.PostCommentType.None: {
+				case GameCommon.Model.PostCommentType.Normal: {
 					ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Invalid: {
+				case GameCommon.Model.PostCommentType.Match: {
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Birthday: {
+				case GameCommon.Model.PostCommentType.Transaction: {
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.First_Summon: {
+				case GameCommon.Model.PostCommentType.Gift: {
 					ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Summon10: {
+				case GameCommon.Model.PostCommentType.Friend: {
 					ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.First_Summon_Chat: {
+				case GameCommon.Model.PostCommentType.Challenge: {
 					ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.First_Summon_Delegate: {
+				case GameCommon.Model.PostCommentType.ItemUpgrade: {
 					ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.First_Buy: {
+				case GameCommon.Model.PostCommentType.CheckIn: {
 					ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.First_Buy_Safety: {
+				case GameCommon.Model.PostCommentType.BuyCard: {
 					ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.First_General_Lv: {
+				case GameCommon.Model.PostCommentType.BuyHero: {
 					ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Join: {
+				case GameCommon.Model.PostCommentType.BuyGem: {
 					ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Secede: {
+				case GameCommon.Model.PostCommentType.BuyEnergy: {
 					ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Transfer: {
+				case GameCommon.Model.PostCommentType.BuyCardPackage: {
 					ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Dismission: {
+				case GameCommon.Model.PostCommentType.UpgradeSkill: {
 					ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Well_Done: {
+				case GameCommon.Model.PostCommentType.DropCount: {
 					ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Time_is_Money: {
+				case GameCommon.Model.PostCommentType.DropCard: {
 					ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Farewell: {
+				case GameCommon.Model.PostCommentType.BuyAlliance: {
 					ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Good_Luck: {
+				case GameCommon.Model.PostCommentType.BuyMysticalShop: {
 					ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Nice_to_Meet_You: {
+				case GameCommon.Model.PostCommentType.WarehourseStorage: {
 					ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Greetings: {
+				case GameCommon.Model.PostCommentType.BuyAndShipping: {
 					ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Kick: {
+				case GameCommon.Model.PostCommentType.BanForbidden: {
 					ProtoBuf.ProtoWriter.WriteInt32(21, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Appoint_Officer: {
+				case GameCommon.Model.PostCommentType.AppPay: {
 					ProtoBuf.ProtoWriter.WriteInt32(22, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Resign_Officer: {
+				case GameCommon.Model.PostCommentType.AppPayFail: {
 					ProtoBuf.ProtoWriter.WriteInt32(23, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Set_Bulletin: {
+				case GameCommon.Model.PostCommentType.AppLogin: {
 					ProtoBuf.ProtoWriter.WriteInt32(24, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Set_Recruitment: {
+				case GameCommon.Model.PostCommentType.BuyVipGift: {
 					ProtoBuf.ProtoWriter.WriteInt32(25, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Transfer_Successor: {
+				case GameCommon.Model.PostCommentType.BuyVipLevelGift: {
 					ProtoBuf.ProtoWriter.WriteInt32(26, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Remove_Successor: {
+				case GameCommon.Model.PostCommentType.BuyMonthCard: {
 					ProtoBuf.ProtoWriter.WriteInt32(27, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Recruitment_Send: {
+				case GameCommon.Model.PostCommentType.BoxReset: {
 					ProtoBuf.ProtoWriter.WriteInt32(28, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Recruitment_Sac1: {
+				case GameCommon.Model.PostCommentType.BuyHonorGift: {
 					ProtoBuf.ProtoWriter.WriteInt32(29, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Recruitment_Sac2: {
+				case GameCommon.Model.PostCommentType.BuyDailyGift: {
 					ProtoBuf.ProtoWriter.WriteInt32(30, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Recruitment_Reject: {
+				case GameCommon.Model.PostCommentType.WarehourseCardPackageStorage: {
 					ProtoBuf.ProtoWriter.WriteInt32(31, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Recruitment_Merge: {
+				case GameCommon.Model.PostCommentType.BuyNoah: {
 					ProtoBuf.ProtoWriter.WriteInt32(32, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Recruitment_Merge_Choice: {
+				case GameCommon.Model.PostCommentType.BuyPhantomsNextRefresh: {
 					ProtoBuf.ProtoWriter.WriteInt32(33, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Recruitment_Banned: {
+				case GameCommon.Model.PostCommentType.RefreshPiecePool: {
 					ProtoBuf.ProtoWriter.WriteInt32(34, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Recruitment_Banned_Ok: {
+				case GameCommon.Model.PostCommentType.InitPiecePool: {
 					ProtoBuf.ProtoWriter.WriteInt32(35, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Recruitment_Done: {
+				case GameCommon.Model.PostCommentType.AppEquipmentUpgrade: {
 					ProtoBuf.ProtoWriter.WriteInt32(36, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Invite_Confirm: {
+				case GameCommon.Model.PostCommentType.AppEquipmentSure: {
 					ProtoBuf.ProtoWriter.WriteInt32(37, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Invite_Apply: {
+				case GameCommon.Model.PostCommentType.AppEquipmentRefine: {
 					ProtoBuf.ProtoWriter.WriteInt32(38, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Invite_Confirm1: {
+				case GameCommon.Model.PostCommentType.AppEquipmentWash: {
 					ProtoBuf.ProtoWriter.WriteInt32(39, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Invite_Confirm2: {
+				case GameCommon.Model.PostCommentType.AppEquipmentShopBuy: {
 					ProtoBuf.ProtoWriter.WriteInt32(40, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Invite_Apply_Done: {
+				case GameCommon.Model.PostCommentType.AppEquipmentFuse: {
 					ProtoBuf.ProtoWriter.WriteInt32(41, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Guild_Raid_BattleWin: {
+				case GameCommon.Model.PostCommentType.AppEquipmentSmelt: {
 					ProtoBuf.ProtoWriter.WriteInt32(42, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Arena_WinCount10: {
+				case GameCommon.Model.PostCommentType.AppTowerTake: {
 					ProtoBuf.ProtoWriter.WriteInt32(43, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Arena_WinCount30: {
+				case GameCommon.Model.PostCommentType.AppEquipmentUnload: {
 					ProtoBuf.ProtoWriter.WriteInt32(44, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Arena_WinCount42: {
+				case GameCommon.Model.PostCommentType.AppCardPackage: {
 					ProtoBuf.ProtoWriter.WriteInt32(45, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Arena_Season1: {
+				case GameCommon.Model.PostCommentType.AppStrengthen: {
 					ProtoBuf.ProtoWriter.WriteInt32(46, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Arena_Season2: {
+				case GameCommon.Model.PostCommentType.AppCollection: {
 					ProtoBuf.ProtoWriter.WriteInt32(47, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Arena_Season3: {
+				case GameCommon.Model.PostCommentType.AppCollectionReward: {
 					ProtoBuf.ProtoWriter.WriteInt32(48, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Arena_Season4: {
+				case GameCommon.Model.PostCommentType.AppBattleAttribute: {
 					ProtoBuf.ProtoWriter.WriteInt32(49, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Arena_Season5: {
+				case GameCommon.Model.PostCommentType.AppCostMonthCard: {
 					ProtoBuf.ProtoWriter.WriteInt32(50, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Soul_CraftingFirst: {
+				case GameCommon.Model.PostCommentType.AppChangeTitle: {
 					ProtoBuf.ProtoWriter.WriteInt32(51, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Soul_Trade_First: {
+				case GameCommon.Model.PostCommentType.RefreshTemporaryShop: {
 					ProtoBuf.ProtoWriter.WriteInt32(52, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Exchange_soulstone: {
+				case GameCommon.Model.PostCommentType.BuyTemporaryShop: {
 					ProtoBuf.ProtoWriter.WriteInt32(65, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Exchange_artifact: {
+				case GameCommon.Model.PostCommentType.ApiMarketSell: {
 					ProtoBuf.ProtoWriter.WriteInt32(66, dest);
 					break;
 				}
-				case GameCommon.Model.PostCommentType.Exchange_sawing: {
+				case GameCommon.Model.PostCommentType.ApiMarketBuyItem: {
 					ProtoBuf.ProtoWriter.WriteInt32(67, dest);
+					break;
+				}
+				case GameCommon.Model.PostCommentType.GenericFestivalShopProduct: {
+					ProtoBuf.ProtoWriter.WriteInt32(68, dest);
+					break;
+				}
+				case GameCommon.Model.PostCommentType.VipLevelUpPackage: {
+					ProtoBuf.ProtoWriter.WriteInt32(69, dest);
+					break;
+				}
+				case GameCommon.Model.PostCommentType.NameTicket: {
+					ProtoBuf.ProtoWriter.WriteInt32(70, dest);
+					break;
+				}
+				case GameCommon.Model.PostCommentType.DailyQuickPlayCount: {
+					ProtoBuf.ProtoWriter.WriteInt32(71, dest);
+					break;
+				}
+				case GameCommon.Model.PostCommentType.DailyJackpotKeyCharge: {
+					ProtoBuf.ProtoWriter.WriteInt32(72, dest);
 					break;
 				}
 				// Any CommentType outside the listed members throws, so a new enum member fails
@@ -672,7 +692,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		int val4 = instance.CommentValue;
 		// Zero is omitted, and Read leaves CommentValue at its default when the field is absent.
 		if (val4 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
 		}
 	}

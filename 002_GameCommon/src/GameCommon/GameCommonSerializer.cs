@@ -1,7 +1,5 @@
 using System;
 
-namespace GameCommon
-{
 	public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 	{
 		static TrackableData.TrackablePocoTracker<GameCommon.Model.IUserData> Read(TrackableData.TrackablePocoTracker<GameCommon.Model.IUserData> tracker, ProtoBuf.ProtoReader reader)
@@ -1340,4 +1338,3 @@ namespace GameCommon
 			return tracker = (TrackableData.TrackablePocoTracker<GameCommon.Model.IUserData>)surrogate;
 		}
 	}
-}

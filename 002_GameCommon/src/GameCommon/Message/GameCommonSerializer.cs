@@ -1,7 +1,5 @@
 #pragma warning disable CS1591, CS0612
 
-namespace GameCommon.Message
-{
     public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -63,15 +61,15 @@ namespace GameCommon.Message
                         switch (num2)
                         {
                             case 0:
-                                share2 = global::GameCommon.Model.PvpPlayStatus.PvpMatching;
+                                share2 = global::GameCommon.Model.PvpPlayStatus.None;
                                 break;
 
                             case 1:
-                                share2 = global::GameCommon.Model.PvpPlayStatus.PvpPlaying;
+                                share2 = global::GameCommon.Model.PvpPlayStatus.Entered;
                                 break;
 
                             case 2:
-                                share2 = global::GameCommon.Model.PvpPlayStatus.PvpOngoing;
+                                share2 = global::GameCommon.Model.PvpPlayStatus.Played;
                                 break;
 
                             default:
@@ -1067,6 +1065,5 @@ namespace GameCommon.Message
 
 
     }
-}
 
 #pragma warning restore CS1591, CS0612

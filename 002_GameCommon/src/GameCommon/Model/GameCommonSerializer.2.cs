@@ -1,11 +1,10 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
+using GameCommon.Model;
 using System;
 using TrackableData;
 using TrackableData.Protobuf;
 
-namespace GameCommon.Model
-{
     #region Serializer
     public sealed partial class GameCommonSerializer : TypeModel
     {
@@ -519,4 +518,3 @@ namespace GameCommon.Model
         }
     }
     #endregion
-}

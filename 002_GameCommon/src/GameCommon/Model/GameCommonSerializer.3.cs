@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using TrackableData;
 
-namespace GameCommon.Model
-{
     public sealed partial class GameCommonSerializer: TypeModel
     {
         static KeyValuePair<int, UserSoulStone> Read(KeyValuePair<int, UserSoulStone> a, ProtoReader r)
@@ -878,4 +876,3 @@ namespace GameCommon.Model
             }
         }
     }
-}

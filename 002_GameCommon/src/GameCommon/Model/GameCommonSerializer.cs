@@ -1,6 +1,4 @@
 using ProtoBuf.Meta;
-namespace GameCommon.Model
-{
 	public sealed partial class GameCommonSerializer : TypeModel
 	{
 		/// <summary>
@@ -237,6 +235,26 @@ namespace GameCommon.Model
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(67, writer);
 			}
+			else if (value == GameCommon.Model.PostCommentType.GenericFestivalShopProduct)
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(68, writer);
+			}
+			else if (value == GameCommon.Model.PostCommentType.VipLevelUpPackage)
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(69, writer);
+			}
+			else if (value == GameCommon.Model.PostCommentType.NameTicket)
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(70, writer);
+			}
+			else if (value == GameCommon.Model.PostCommentType.DailyQuickPlayCount)
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(71, writer);
+			}
+			else if (value == GameCommon.Model.PostCommentType.DailyJackpotKeyCharge)
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(72, writer);
+			}
 			else
 			{
 				// Any value not listed above throws here, including a number cast to the enum that
@@ -246,7 +264,7 @@ namespace GameCommon.Model
 		}
 		/// <summary>
 		/// Same scheme for PostSendReason: field 1, a varint payload, and fixed numbers. The gaps
-		/// are 6 to 10, 36 to 50, 60, and 68 to 254.
+		/// are 6 to 10, 36 to 50, 60, and 75 to 254.
 		/// </summary>
 		private static void Write(GameCommon.Model.PostSendReason value, global::ProtoBuf.ProtoWriter writer)
 		{
@@ -442,6 +460,34 @@ namespace GameCommon.Model
 			else if (value == GameCommon.Model.PostSendReason.NewsMarketSold)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(67, writer);
+			}
+			else if (value == GameCommon.Model.PostSendReason.GainShopProductPackage)
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(68, writer);
+			}
+			else if (value == GameCommon.Model.PostSendReason.VipLevelUp)
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(69, writer);
+			}
+			else if (value == GameCommon.Model.PostSendReason.NameTicket)
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(70, writer);
+			}
+			else if (value == GameCommon.Model.PostSendReason.ImmediateRelease)
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(71, writer);
+			}
+			else if (value == GameCommon.Model.PostSendReason.Gacha)
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(72, writer);
+			}
+			else if (value == GameCommon.Model.PostSendReason.DailyQuickPlay)
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(73, writer);
+			}
+			else if (value == GameCommon.Model.PostSendReason.DailyJackpotKeyCharge)
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(74, writer);
 			}
 			else if (value == GameCommon.Model.PostSendReason.FreeNews)
 			{
@@ -685,6 +731,26 @@ namespace GameCommon.Model
 			{
 				result = GameCommon.Model.PostCommentType.ApiMarketBuyItem;
 			}
+			else if (num == 68)
+			{
+				result = GameCommon.Model.PostCommentType.GenericFestivalShopProduct;
+			}
+			else if (num == 69)
+			{
+				result = GameCommon.Model.PostCommentType.VipLevelUpPackage;
+			}
+			else if (num == 70)
+			{
+				result = GameCommon.Model.PostCommentType.NameTicket;
+			}
+			else if (num == 71)
+			{
+				result = GameCommon.Model.PostCommentType.DailyQuickPlayCount;
+			}
+			else if (num == 72)
+			{
+				result = GameCommon.Model.PostCommentType.DailyJackpotKeyCharge;
+			}
 			else
 			{
 				// The exception carries the enum type and the raw number, so an unknown number
@@ -747,27 +813,27 @@ namespace GameCommon.Model
 					// before this field.
 					if (num == 0)
 					{
-						result = GameCommon.Model.FriendRequestType.Wait;
+						result = GameCommon.Model.FriendRequestType.None;
 					}
 					else if (num == 20)
 					{
-						result = GameCommon.Model.FriendRequestType.ArmyChatApply;
+						result = GameCommon.Model.FriendRequestType.GroupRequest;
 					}
 					else if (num == 21)
 					{
-						result = GameCommon.Model.FriendRequestType.AllianceInvite;
+						result = GameCommon.Model.FriendRequestType.GroupRequested;
 					}
 					else if (num == 22)
 					{
-						result = GameCommon.Model.FriendRequestType.ArmyChatApplyShort;
+						result = GameCommon.Model.FriendRequestType.GroupRequestAccepted;
 					}
 					else if (num == 23)
 					{
-						result = GameCommon.Model.FriendRequestType.AllianceInviteShort;
+						result = GameCommon.Model.FriendRequestType.GroupRequestDenied;
 					}
 					else if (num == 52)
 					{
-						result = GameCommon.Model.FriendRequestType.ArmyMatchApply;
+						result = GameCommon.Model.FriendRequestType.DeleteGroup;
 					}
 					else
 					{
@@ -826,4 +892,3 @@ namespace GameCommon.Model
 			return value;
 		}
 	}
-}
