@@ -72,6 +72,7 @@ namespace GameCommon.Tests
             Assert.Equal(100, uc.User.Gold);
             Assert.Equal(1, uc.Purchases[3].MonthlyCount);
             Assert.True(uc.ShopProductBuyTimes.ContainsKey(206));
+            Assert.Equal(1, uc.ShopProductBuyCounts[206]);
             Assert.Equal(ResultCode.NotEnoughMonthlyQuota, uc.CheckBuyCondition(product));
         }
 

@@ -299,6 +299,7 @@ namespace GameCommon.Model
 			// update UserShopProduct
 			var key = (short)EidHelper.GetData(product.Id);
 			uc.ShopProductBuyTimes[key] = Clock.ServiceNow;
+			uc.ShopProductBuyCounts[key] = (short)(uc.GetProductBuyCount(product) + 1);
 
 			var value = product.GetValue(uc.User.VipLevel);
 			switch (product.Type)
