@@ -1130,7 +1130,7 @@ namespace GameCommon.Data
         }
 
         /// <summary>
-        /// Table rows follow the order Earth, Fire, Water. Other elements, or a missing row, give
+        /// Table rows follow the order Wood, Fire, Water. Other elements, or a missing row, give
         /// no open days.
         /// </summary>
         public DayOfWeek[] GetGoddessRegionOpenDays(CharacterElement element)
