@@ -39,16 +39,11 @@ namespace GameCommon.Tests
             }
         }
 
+        static readonly IDictionary<Type, int> KnownTypeIds = (IDictionary<Type, int>)typeof(GameCommonSerializer).GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+
         public static IEnumerable<object[]> KnownTypes()
         {
-            var knownTypes = (IDictionary<Type, int>)typeof(GameCommonSerializer).GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            return knownTypes.OrderBy(t => t.Value).Select(t => new object[] { t.Value, t.Key.FullName });
-        }
-
-        static Type KnownType(int id)
-        {
-            var knownTypes = (IDictionary<Type, int>)typeof(GameCommonSerializer).GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            return knownTypes.Single(t => t.Value == id).Key;
+            return KnownTypeIds.OrderBy(t => t.Value).Select(t => new object[] { t.Value, t.Key.FullName });
         }
 
         static object RoundTrip(TypeModel writer, object value, Type type)
@@ -141,7 +136,7 @@ namespace GameCommon.Tests
         [MemberData(nameof(KnownTypes))]
         public void EveryKnownTypeReadsBackWhatItWrote(int id, string name)
         {
-            var type = KnownType(id);
+            var type = KnownTypeIds.Single(t => t.Value == id).Key;
             var value = Sample(type);
 
             var back = RoundTrip(Serializer, value, type);
