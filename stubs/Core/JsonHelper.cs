@@ -7,7 +7,11 @@ namespace GameCommon
 {
     public static class JsonHelper
     {
-        public static readonly JsonSerializerSettings DeserializerSettings = new JsonSerializerSettings();
+        public static readonly JsonSerializerSettings DeserializerSettings = new JsonSerializerSettings
+        {
+            // a list or dictionary that the JSON names is replaced, not added to
+            ObjectCreationHandling = ObjectCreationHandling.Replace,
+        };
 
         public static string SerializeObject(object value, Formatting formatting, JsonSerializerSettings settings)
         {

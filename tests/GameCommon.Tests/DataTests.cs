@@ -14,14 +14,15 @@ namespace GameCommon.Tests
         {
             Character.Table = new CharacterTable();
             Character.Table.Load("[{\"Id\":10011011,\"DamageBase\":100,\"DamageLevelFactor\":5.5,\"MaxLevel\":30}]");
-            GameRule.Load("{\"PowerLevelFactor\":10,\"GoldMax\":1000}", "{\"GoldMax\":2000}");
+            GameRule.Load("{\"PowerLevelFactor\":10,\"GoldMax\":1000,\"VipLevelUpGifts\":[[{\"Type\":\"Ruby\",\"Value\":5}],[]]}", "{\"GoldMax\":2000}");
             var item = new UserItem(default(System.DateTime), 10011011, 0, 11, 0, 2, 0, 0, 0);
 
             Assert.Equal(2000, GameRule.Data.GoldMax);
             Assert.Equal(175, GameRule.Data.GetBaseAttackPower(item));
             Assert.Equal(0, GameRule.Data.GetBaseAttackPower(new UserItem(default(System.DateTime), 1, 0, 1, 0, 0, 0, 0, 0)));
 
-            GameRule.Patch(JObject.Parse("{\"PowerLevelFactor\":20}"));
+            GameRule.Patch(JObject.Parse("{\"PowerLevelFactor\":20,\"VipLevelUpGifts\":[[{\"Type\":\"Ruby\",\"Value\":8}]]}"));
+            Assert.Equal(8, Assert.Single(Assert.Single(GameRule.Data.VipLevelUpGifts)).Value);
             Assert.Equal(195, GameRule.Data.GetBaseAttackPower(item));
             Assert.Equal(2000, GameRule.Data.GoldMax);
         }

@@ -112,19 +112,11 @@ namespace GameCommon.Data
 		}
 
 		/// <summary>
-		/// The id of the given category with the given data, e.g. (Stage, 101) gives 200101. Throws
-		/// when the data does not fit the category, and for a region data whose ordinal digits are
-		/// not 00 or a stage data whose ordinal digits are 00.
+		/// The id of the given category with the given data, e.g. (Stage, 101) gives 200101.
+		/// It only computes the id; it checks neither the data range nor the ordinal digits.
 		/// </summary>
 		public static int MakeId( Category category, int data )
 		{
-			if ( category == Category.None )
-				throw new ArgumentException( "No category", "category" );
-			if ( data < 0 || data >= GetDataLimit( category ) )
-				throw new ArgumentOutOfRangeException( "data", data, "Out of the data range of " + category );
-			if ( category == Category.Region && data % 100 != 0 || category == Category.Stage && data % 100 == 0 )
-				throw new ArgumentOutOfRangeException( "data", data, "Not a " + category + " data" );
-
 			return GetPrefix( category ) * GetDataLimit( category ) + data;
 		}
 
