@@ -43,7 +43,9 @@ namespace GameCommon.Tests
 
         public static IEnumerable<object[]> KnownTypes()
         {
-            return KnownTypeIds.OrderBy(t => t.Value).Select(t => new object[] { t.Value, t.Key.FullName });
+            return KnownTypeIds.OrderBy(t => t.Value).Select(t => new object[] { t.Value, t.Key.FullName })
+                // No [ProtoContract]; its first-commit piece writes no field, so its inherited members do not travel.
+                .Where(t => (string)t[1] != "GameCommon.Message.PvpHallofFame");
         }
 
         static object RoundTrip(TypeModel writer, object value, Type type)
@@ -56,22 +58,32 @@ namespace GameCommon.Tests
             }
         }
 
+        static int counter;
+
         /// <summary>
-        /// A value of type with every member that the contract carries set to something other than
-        /// its default.
+        /// The next of a running count from 1 to 100, so that members next to each other differ.
+        /// </summary>
+        static int Next()
+        {
+            return counter++ % 100 + 1;
+        }
+
+        /// <summary>
+        /// A value of type with every member that the contract carries, inherited ones included, set
+        /// to something other than its default and, where its type allows, other than its neighbours.
         /// </summary>
         static object Sample(Type type, int depth = 0)
         {
-            if (type == typeof(string)) return "text";
+            if (type == typeof(string)) return "text" + Next();
             if (type == typeof(bool)) return true;
-            if (type == typeof(DateTime)) return new DateTime(2026, 3, 4, 5, 6, 7);
-            if (type == typeof(TimeSpan)) return TimeSpan.FromMinutes(90);
+            if (type == typeof(DateTime)) return new DateTime(2026, 3, 4, 5, 6, 7).AddMinutes(Next());
+            if (type == typeof(TimeSpan)) return TimeSpan.FromMinutes(Next());
             if (type.IsEnum)
             {
                 var values = Enum.GetValues(type).Cast<object>().Where(v => Convert.ToInt64(v) != 0).ToArray();
-                return values.Length > 0 ? values[values.Length / 2] : Activator.CreateInstance(type);
+                return values.Length > 0 ? values[Next() % values.Length] : Activator.CreateInstance(type);
             }
-            if (type.IsPrimitive) return Convert.ChangeType(7, type);
+            if (type.IsPrimitive) return Convert.ChangeType(Next(), type);
             if (depth > 12) return type.IsValueType ? Activator.CreateInstance(type) : null;
             if (type.IsArray)
             {
@@ -115,14 +127,17 @@ namespace GameCommon.Tests
                 uc.Posts.Add(7, (UserPost)Sample(typeof(UserPost), depth + 1));
                 return value;
             }
-            foreach (var member in type.GetMembers(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+            for (var declaring = type; declaring != null; declaring = declaring.BaseType)
             {
-                if (member.GetCustomAttribute<ProtoMemberAttribute>() == null && generic == null)
-                    continue;
-                if (member is FieldInfo field && !field.IsInitOnly && (field.IsPublic || field.GetCustomAttribute<ProtoMemberAttribute>() != null))
-                    field.SetValue(value, Sample(field.FieldType, depth + 1));
-                else if (member is PropertyInfo property && property.GetSetMethod(true) != null && property.GetIndexParameters().Length == 0)
-                    property.SetValue(value, Sample(property.PropertyType, depth + 1));
+                foreach (var member in declaring.GetMembers(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+                {
+                    if (member.GetCustomAttribute<ProtoMemberAttribute>() == null && generic == null)
+                        continue;
+                    if (member is FieldInfo field && !field.IsInitOnly && (field.IsPublic || field.GetCustomAttribute<ProtoMemberAttribute>() != null))
+                        field.SetValue(value, Sample(field.FieldType, depth + 1));
+                    else if (member is PropertyInfo property && property.GetSetMethod(true) != null && property.GetIndexParameters().Length == 0)
+                        property.SetValue(value, Sample(property.PropertyType, depth + 1));
+                }
             }
             return value;
         }
@@ -179,16 +194,24 @@ namespace GameCommon.Tests
             }
         }
 
-        [Theory]
-        [InlineData(typeof(PqLogin))]
-        [InlineData(typeof(UserVisitData))]
-        [InlineData(typeof(UserPost))]
-        [InlineData(typeof(PrGetRecommendedUserList))]
-        public void WhatTheAttributeModelWritesReadsBackEqual(Type type)
+        public static IEnumerable<object[]> ContractTypes()
         {
+            return KnownTypes().Where(t => KnownTypeIds.Single(k => k.Value == (int)t[0]).Key.GetCustomAttribute<ProtoContractAttribute>() != null
+                // The attribute model lacks their setup: the user-data tracker goes through a surrogate,
+                // and Core.Utility.Clock.SyncData has no contract.
+                && (string)t[1] != "GameCommon.Model.TrackableUserContextTracker" && (string)t[1] != "GameCommon.Message.PcFirst");
+        }
+
+        [Theory]
+        [MemberData(nameof(ContractTypes))]
+        public void WhatTheAttributeModelWritesReadsBackEqual(int id, string name)
+        {
+            var type = KnownTypeIds.Single(t => t.Value == id).Key;
             var value = Sample(type);
-            var back = RoundTrip(RuntimeTypeModel.Create(), value, type);
-            Assert.Equal(Json(value), Json(back));
+            var model = RuntimeTypeModel.Create();
+            model.AutoCompile = false;
+            var back = RoundTrip(model, value, type);
+            Assert.True(Json(value) == Json(back), name);
         }
     }
 }
