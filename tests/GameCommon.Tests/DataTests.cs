@@ -63,12 +63,14 @@ namespace GameCommon.Tests
         }
 
         [Fact]
-        public void StageGradeFollowsPlayTime()
+        public void StageGradeFollowsPlayTimeAndEachResistReadsItsOwnBuff()
         {
             Region.Table = new RegionTable();
             Region.Table.Load("[{\"Id\":200100,\"Type\":\"Normal\"},{\"Id\":208000,\"Type\":\"Horde\"}]");
             Stage.Table = new StageTable();
-            Stage.Table.Load("[{\"Id\":200101,\"GradeTimeLimit\":[60,120]},{\"Id\":208001}]");
+            Stage.Table.Load("[{\"Id\":200101,\"GradeTimeLimit\":[60,120],\"MonsterBuffIds\":[210001,210002]},{\"Id\":208001}]");
+            StageMonsterBuff.Table = new StageMonsterBuffTable();
+            StageMonsterBuff.Table.Load("[{\"Id\":210001,\"Type\":\"ElementResist\",\"Parameters\":[2,0.5]},{\"Id\":210002,\"Type\":\"ClassResist\",\"Parameters\":[2,0.3]}]");
             var stage = Stage.Table[200101];
 
             Assert.Equal(UserStageGrade.Rank3, stage.GetGrade(50));
@@ -76,6 +78,8 @@ namespace GameCommon.Tests
             Assert.Equal(UserStageGrade.Rank5, stage.GetGrade(500));
             Assert.Equal(UserStageGrade.Cleared, Stage.Table[208001].GetGrade(10));
             Assert.Equal(120, stage.GetRequiredPlayTime(UserStageGrade.Rank4).Value.TotalSeconds);
+            Assert.Equal(0.3f, stage.GetClassResist(CharacterClass.Mage));
+            Assert.Equal(0.5f, stage.GetElementResist(CharacterElement.Fire));
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using GameCommon.Data;
 using GameCommon.Model;
 using TrackableData;
 using Xunit;
@@ -15,6 +16,7 @@ namespace GameCommon.Tests
             uc.User.Gold = 100;
             uc.Items.Add(1, new UserItem(new DateTime(2026, 1, 1), 10, 0, 1, 0, 0, 0, 0, 0));
             uc.Teams.Add(1, new UserTeam("team", 1, 0, 0, 0));
+            uc.WaveCards.Add(1, new UserWaveCard(230001, 1, WaveCardSkillSlotOpen.Skill1));
             return uc;
         }
 
@@ -24,6 +26,7 @@ namespace GameCommon.Tests
             Assert.Equal(expected.User.Gold, actual.User.Gold);
             Assert.Equal(expected.Items.Keys, actual.Items.Keys);
             Assert.Equal(expected.Teams[1].Members, actual.Teams[1].Members);
+            Assert.Equal(expected.WaveCards[1].SkillSlotOpen, actual.WaveCards[1].SkillSlotOpen);
         }
 
         [Fact]
@@ -38,11 +41,13 @@ namespace GameCommon.Tests
             uc.Items.Add(2, new UserItem(new DateTime(2026, 1, 2), 11, 0, 1, 0, 0, 0, 0, 0));
             uc.Items.Remove(1);
             uc.Teams[1] = uc.Teams[1].SetMembers(new[] { 2, 0, 0, 0 });
+            uc.WaveCards[1] = uc.WaveCards[1].SetSkillSlotOpen(WaveCardSkillSlotOpen.Skill1 | WaveCardSkillSlotOpen.Skill2);
 
             Assert.True(uc.Changed);
             uc.Tracker.ApplyTo(other);
             AssertSame(uc, other);
             Assert.Equal(new[] { 2 }, other.Items.Keys);
+            Assert.Equal(WaveCardSkillSlotOpen.Skill1 | WaveCardSkillSlotOpen.Skill2, other.WaveCards[1].SkillSlotOpen);
 
             uc.Tracker.RollbackTo(uc);
             AssertSame(NewContext(), uc);

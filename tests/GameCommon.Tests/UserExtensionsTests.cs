@@ -28,7 +28,8 @@ namespace GameCommon.Tests
                 {""Id"":400003,""Type"":31,""Period"":1,""InitState"":4,""Goal"":5,""Parameters"":[1]},
                 {""Id"":409001,""Type"":2,""Period"":1,""InitState"":4,""Goal"":1}]");
             ShopProduct.Table = new ShopProductTable();
-            ShopProduct.Table.Load(@"[{""Id"":300206,""Type"":402,""Value"":100,""Price"":30,""MonthlyQuota"":1,""PurchaseId"":3}]");
+            ShopProduct.Table.Load(@"[{""Id"":300206,""Type"":402,""Value"":100,""Price"":30,""MonthlyQuota"":1,""PurchaseId"":3},
+                {""Id"":300205,""Type"":405,""Value"":1,""VipValues"":[1,5]}]");
             Character.Table = new CharacterTable();
             Character.Table.Load(@"[{""Id"":10011011,""Class"":1,""Rarity"":5,""MaxLevel"":30,""CardId"":7}]");
 
@@ -74,6 +75,10 @@ namespace GameCommon.Tests
             Assert.True(uc.ShopProductBuyTimes.ContainsKey(206));
             Assert.Equal(1, uc.ShopProductBuyCounts[206]);
             Assert.Equal(ResultCode.NotEnoughMonthlyQuota, uc.CheckBuyCondition(product));
+
+            uc.User.VipLevel = 1;
+            uc.GainShopProduct(ShopProduct.Table[300205]);
+            Assert.Equal(5, uc.User.RemainingQuickPlayCount);
         }
 
         [Fact]

@@ -645,7 +645,8 @@ namespace GameCommon.Data
                 }
             }
 
-            ApplyLeaderSkillBonus(leaderSkillItems, characters, attackPowerItems);
+            if (leaderSkillItems != null)
+                ApplyLeaderSkillBonus(leaderSkillItems, characters, attackPowerItems);
 
             return attackPowerItems;
         }

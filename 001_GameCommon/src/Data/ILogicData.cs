@@ -152,7 +152,7 @@ namespace GameCommon.Data
         Evil7 = 267,
         Evil8 = 268,
         Evil9 = 269,
-        Evil10 = 260,
+        Evil10 = 270,
         //종족
         Human = 300,
         Animal = 301,

@@ -678,8 +678,7 @@ namespace GameCommon.Data
 		/// </summary>
 		public float GetClassResist( CharacterClass characterClass )
 		{
-			// Looks up the ElementResist buff type with the class value as the subtype.
-			return GetStageMonsterBuffValue( StageMonsterBuffType.ElementResist, (int)characterClass, 1 );
+			return GetStageMonsterBuffValue( StageMonsterBuffType.ClassResist, (int)characterClass, 1 );
 		}
 
 		/// <summary>

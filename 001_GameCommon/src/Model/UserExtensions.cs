@@ -399,9 +399,7 @@ namespace GameCommon.Model
 					break;
 
 				case ShopProductType.RechargeQuickPlayCount:
-					// product.Value is used here instead of the VIP-adjusted value, which differs
-					// from the check in CheckBuyCondition.
-					uc.User.RemainingQuickPlayCount += product.Value;
+					uc.User.RemainingQuickPlayCount += value;
 					break;
 
 				case ShopProductType.BuyWaveCard:

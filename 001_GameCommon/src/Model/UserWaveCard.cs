@@ -91,16 +91,13 @@ namespace GameCommon.Model
         }
 
         /// <summary>
-        /// Unlike the other setters, this one changes the current instance in place. It returns
-        /// early if any requested flag is already set, so with a mixed mask the flags that are
-        /// still missing stay unset.
+        /// Returns this when every requested flag is already open, otherwise a new copy with them
+        /// added.
         /// </summary>
         public UserWaveCard SetSkillSlotOpen(WaveCardSkillSlotOpen slotOpen)
         {
-            if ((SkillSlotOpen & slotOpen) != 0) return this;
-
-            SkillSlotOpen |= slotOpen;
-            return this;
+            if ((SkillSlotOpen & slotOpen) == slotOpen) return this;
+            return new UserWaveCard(Time, WaveCardId, Level, SkillSlotOpen | slotOpen);
         }
     }
 }
