@@ -28,6 +28,17 @@ namespace GameCommon.Tests
         }
 
         [Fact]
+        public void FriendRewardFollowsTheEntryThatCoversBothRanksAndAnUncoveredPairGetsNone()
+        {
+            GameRule.Load("{\"FriendRewardSenderBonus\":[{\"Value\":0.5}],\"FriendRewardByRank\":[{\"SenderRankMax\":10,\"FriendRankMax\":10,\"RewardBagIds\":[7],\"SenderBonusIndex\":1}]}");
+
+            Assert.Equal(new[] { 7 }, GameRule.Data.GetFriendRewardBagIds(5, 10));
+            Assert.Equal(0.5f, GameRule.Data.GetFriendRewardSenderBonus(5, 10).Value);
+            Assert.Empty(GameRule.Data.GetFriendRewardBagIds(5, 11));
+            Assert.Equal(0f, GameRule.Data.GetFriendRewardSenderBonus(11, 5).Value);
+        }
+
+        [Fact]
         public void TableRowsAreLookedUpByIdAndStageTableReportsADuplicateGradeId()
         {
             var table = new StageTable();

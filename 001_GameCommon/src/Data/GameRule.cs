@@ -935,13 +935,16 @@ namespace GameCommon.Data
         public List<int> GetFriendRewardBagIds(int myRank, int friendRank)
         {
             var rewardInfo = GetFriendRewardInfoByRank(myRank, friendRank);
+            if (rewardInfo == null)
+                return new List<int>();
             return rewardInfo.RewardBagIds ?? new List<int>();
         }
 
         public FriendRewardSenderBonusInfo GetFriendRewardSenderBonus(int myRank, int friendRank)
         {
             // SenderBonusIndex is 1-based. 0 means no bonus and gives an empty info.
-            var index = GetFriendRewardInfoByRank(myRank, friendRank).SenderBonusIndex;
+            var rewardInfo = GetFriendRewardInfoByRank(myRank, friendRank);
+            var index = rewardInfo != null ? rewardInfo.SenderBonusIndex : 0;
             if (index == 0)
                 return new FriendRewardSenderBonusInfo();
             return FriendRewardSenderBonus[index - 1];
