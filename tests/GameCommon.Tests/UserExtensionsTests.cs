@@ -29,7 +29,7 @@ namespace GameCommon.Tests
                 {""Id"":409001,""Type"":2,""Period"":1,""InitState"":4,""Goal"":1}]");
             ShopProduct.Table = new ShopProductTable();
             ShopProduct.Table.Load(@"[{""Id"":300206,""Type"":402,""Value"":100,""Price"":30,""MonthlyQuota"":1,""PurchaseId"":3},
-                {""Id"":300205,""Type"":405,""Value"":1,""VipValues"":[1,5]}]");
+                {""Id"":300205,""Type"":405,""Value"":1,""VipValues"":[1,5]},{""Id"":300301,""Type"":500,""Price"":30}]");
             Character.Table = new CharacterTable();
             Character.Table.Load(@"[{""Id"":10011011,""Class"":1,""Rarity"":5,""MaxLevel"":30,""CardId"":7}]");
 
@@ -79,6 +79,25 @@ namespace GameCommon.Tests
             uc.User.VipLevel = 1;
             uc.GainShopProduct(ShopProduct.Table[300205]);
             Assert.Equal(5, uc.User.RemainingQuickPlayCount);
+        }
+
+        [Fact]
+        public void RemainingRubyGachaCountIsTheRubyOverThePriceAndUnlimitedWhileAFestivalMakesItFree()
+        {
+            var uc = NewUser();
+            uc.User.RubyCash = 100;
+            Assert.Equal(3, uc.GetRemainingRubyGachaCount());
+
+            FestivalManager.Load(@"{""ShopProductContext"":{""Festivals"":[{""Type"":1,""ProductIds"":[300301],""Value"":1,
+                ""StartTime"":""2000-01-01T00:00:00"",""EndTime"":""2100-01-01T00:00:00""}]}}");
+            try
+            {
+                Assert.Equal(int.MaxValue, uc.GetRemainingRubyGachaCount());
+            }
+            finally
+            {
+                FestivalManager.Load("{}");
+            }
         }
 
         [Fact]

@@ -755,19 +755,22 @@ namespace GameCommon.Model
 
 		public static int GetRemainingRubyGachaCount(this TrackableUserContext uc)
 		{
-			// These counts divide by the current price, so a product that is free at the moment
-			// causes a division by zero.
-			return uc.User.GetRuby() / uc.GetProductPrice(ShopProduct.Table[300301]);
+			// These counts divide by the current price; a product that is free at the moment is
+			// not limited by its currency.
+			var price = uc.GetProductPrice(ShopProduct.Table[300301]);
+			return price > 0 ? uc.User.GetRuby() / price : int.MaxValue;
 		}
 
 		public static int GetRemainingFameGachaCount(this TrackableUserContext uc)
 		{
-			return uc.User.Fame / uc.GetProductPrice(ShopProduct.Table[300303]);
+			var price = uc.GetProductPrice(ShopProduct.Table[300303]);
+			return price > 0 ? uc.User.Fame / price : int.MaxValue;
 		}
 
 		public static int GetRemainingMedalGachaCount(this TrackableUserContext uc)
 		{
-			return uc.User.Medal / uc.GetProductPrice(ShopProduct.Table[300325]);
+			var price = uc.GetProductPrice(ShopProduct.Table[300325]);
+			return price > 0 ? uc.User.Medal / price : int.MaxValue;
 		}
 
         public static ResultCode CheckProductQuota(this TrackableUserContext uc, ShopProduct product)
