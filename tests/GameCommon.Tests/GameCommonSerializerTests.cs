@@ -44,7 +44,7 @@ namespace GameCommon.Tests
         public static IEnumerable<object[]> KnownTypes()
         {
             return KnownTypeIds.OrderBy(t => t.Value).Select(t => new object[] { t.Value, t.Key.FullName })
-                // No [ProtoContract]; its first-commit piece writes no field, so its inherited members do not travel.
+                // No [ProtoContract]; its Write carries no field, so its inherited members do not travel.
                 .Where(t => (string)t[1] != "GameCommon.Message.PvpHallofFame");
         }
 

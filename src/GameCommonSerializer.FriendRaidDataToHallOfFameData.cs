@@ -4,7 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 /// <summary>
-/// Write/Read for the shared message payloads, knownTypes 25 to 37, that no other piece holds.
+/// Write/Read for the shared message payloads, knownTypes 25 to 37.
 /// </summary>
 public sealed partial class GameCommonSerializer : TypeModel {
 	/// <summary>

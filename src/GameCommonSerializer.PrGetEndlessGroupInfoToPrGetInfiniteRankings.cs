@@ -4,7 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 /// <summary>
-/// Write/Read for the responses, knownTypes 251 to 263, that no other piece holds.
+/// Write/Read for the responses, knownTypes 251 to 263.
 /// </summary>
 public sealed partial class GameCommonSerializer : TypeModel {
 	/// <summary>

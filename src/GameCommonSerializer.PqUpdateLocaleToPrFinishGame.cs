@@ -4,7 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 /// <summary>
-/// Write/Read for the requests and responses, knownTypes 215 to 245, that no other piece holds.
+/// Write/Read for the requests and responses, knownTypes 215 to 245.
 /// </summary>
 public sealed partial class GameCommonSerializer : TypeModel {
 	/// <summary>

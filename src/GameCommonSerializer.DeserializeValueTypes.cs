@@ -1,5 +1,5 @@
 /// <summary>
-/// The numbered helpers that Deserialize (GameCommonSerializer.57.cs) calls for the value types
+/// The numbered helpers that Deserialize (GameCommonSerializer.Deserialize.cs) calls for the value types
 /// among the known types: the Change entries of the dictionary tracker surrogates, the enums and
 /// the KeyValuePair entries. Deserialize hands value on uncast; a null value, as for a field with
 /// nothing to merge into, reads into default(T), and any other value must be a boxed T or the
