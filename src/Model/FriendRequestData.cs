@@ -27,8 +27,8 @@ namespace GameCommon.Model
             [ProtoMember(2)]
             public int RequestId { get; set; }
             /// <summary>
-            /// The serializer writes only the values 20–23 and 52 and throws on any other
-            /// non-default value.
+            /// The serializer writes only GroupRequest to GroupRequestDenied and DeleteGroup and
+            /// throws on any other non-default value.
             /// </summary>
             [ProtoMember(3)]
             public FriendRequestType Type { get; set; }
