@@ -10,10 +10,6 @@ namespace GameCommon.Message
 	[TypeAlias]
 	public class PqFinishEndlessGame : Core.Message.MessageBase
 	{
-		/// <summary>
-		/// PauseTime uses tag 4 but is declared before Distance with tag 3; protobuf-net matches by
-		/// tag, not by order, so the tags must stay as they are.
-		/// </summary>
 		[ProtoMember(1)]
 		public GameResult Result;
 		[ProtoMember(2)]

@@ -11,8 +11,8 @@ namespace GameCommon.Message
 	public class PqRewardInfiniteBestDistance : Core.Message.MessageBase
 	{
 		/// <summary>
-		/// An index into a reward list the server keeps; the shown code gives no range, so the
-		/// server has to check bounds.
+		/// An index into a reward list the server keeps; nothing here bounds it, so the server
+		/// has to check bounds.
 		/// </summary>
 		[ProtoMember(1)]
 		public int RewardIndex;
