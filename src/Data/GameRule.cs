@@ -1247,24 +1247,24 @@ namespace GameCommon.Data
         {
             var stage = Stage.Table[stageId];
             var attackPowerItems = GetAttackPowerItems(leaderSkillItems, items);
-            float puniTotal = 0;
+            float damageTotal = 0;
             for (int i = 0; i < items.Length; ++i)
             {
                 var item = items[i];
                 if (item == null || item.Character == null)
                     continue;
-                float puni = attackPowerItems[i].AttackPower;
+                float damage = attackPowerItems[i].AttackPower;
                 var itemElement = item.Character.Element;
                 // The element advantage applies only when the character has a real element that
                 // controls the stage element. None and Neutral never get it.
                 if (stage != null && itemElement != CharacterElement.None && itemElement != CharacterElement.Neutral && itemElement.GetControllingElement() == stage.Element)
-                    puni *= ElementAdvantageDamage;
+                    damage *= ElementAdvantageDamage;
                 // An AttackPowerMultiplyUp value of 0.2 adds 15% (0.2 × 0.75), and a SkillUp value
                 // of 0.5 adds 1.5% (0.5 × 0.03).
-                puni *= 1f + item.GetAwakeningValue(AwakeningSkillType.AttackPowerMultiplyUp) * 0.75f;
-                puni *= 1f + item.GetAwakeningValue(AwakeningSkillType.SkillUp) * 0.03f;
+                damage *= 1f + item.GetAwakeningValue(AwakeningSkillType.AttackPowerMultiplyUp) * 0.75f;
+                damage *= 1f + item.GetAwakeningValue(AwakeningSkillType.SkillUp) * 0.03f;
 
-                puniTotal += puni;
+                damageTotal += damage;
             }
 
             var coreHp = GetCoreHp(leaderSkillItems, userLevel, tankId, tankLevel);
@@ -1272,14 +1272,14 @@ namespace GameCommon.Data
             // For example, core HP 10000 with a damage-taken multiplier of 1 gives (20 + 1) / 2 =
             // 10.5. A larger multiplier shrinks the rate.
             var preventRate = (coreHp / 500f / tankDamageTakenMultiplier + 1f) / 2f;
-            var preventRatePower = 1f;
+            var activeSkillFactor = 1f;
             foreach (var item in items)
             {
                 if (!(item != null && item.Character != null && item.Character.ActiveSkill != null))
                     continue;
-                preventRatePower += item.Character.ActiveSkill.ContributionFactor;
+                activeSkillFactor += item.Character.ActiveSkill.ContributionFactor;
             }
-            return puniTotal * preventRate * preventRatePower;
+            return damageTotal * preventRate * activeSkillFactor;
         }
 
         public float CalcFriendRaidDamage(int stageId, LeaderSkillItem[] leaderSkillItems, UserItem[] items, int userLevel, int tankId, short tankLevel)
@@ -1295,8 +1295,8 @@ namespace GameCommon.Data
         public float CalcWinRate(int stageId, LeaderSkillItem[] leaderSkillItems, UserItem[] items, int userLevel, int tankId, short tankLevel)
         {
             var stage = Stage.Table[stageId];
-            var puniTotal = CalcTeamAttackDamage(stageId, leaderSkillItems, items, userLevel, tankId, tankLevel);
-            var prob = puniTotal / stage.RecommendedAttackPower * WinRateDeviationFactor - WinRateStandardFactor;
+            var damageTotal = CalcTeamAttackDamage(stageId, leaderSkillItems, items, userLevel, tankId, tankLevel);
+            var prob = damageTotal / stage.RecommendedAttackPower * WinRateDeviationFactor - WinRateStandardFactor;
             return prob.Clamp(0f, 1f);
         }
 
@@ -1307,7 +1307,7 @@ namespace GameCommon.Data
         /// </summary>
         public float CalcPvpWinRate(int stageId, UserPvpMatch pvpmatch, LeaderSkillItem[] leaderSkillItems, UserItem[] items, int userLevel, int tankId, short tankLevel)
         {
-            var puniTotal = CalcTeamAttackDamage(stageId, leaderSkillItems, items, userLevel, tankId, tankLevel);
+            var damageTotal = CalcTeamAttackDamage(stageId, leaderSkillItems, items, userLevel, tankId, tankLevel);
             var enemyMaxRecommendedAttackPower = 0;
             for (var i = 0; i < 4; ++i)
             {
@@ -1320,7 +1320,7 @@ namespace GameCommon.Data
                 if (enemyMaxRecommendedAttackPower < waveRecommendedAttackPower)
                     enemyMaxRecommendedAttackPower = waveRecommendedAttackPower;
             }
-            var prob = puniTotal / enemyMaxRecommendedAttackPower * WinRateDeviationFactor - WinRateStandardFactor;
+            var prob = damageTotal / enemyMaxRecommendedAttackPower * WinRateDeviationFactor - WinRateStandardFactor;
             return prob.Clamp(0f, 1f);
         }
 
@@ -1854,10 +1854,10 @@ namespace GameCommon.Data
         {
             int result = 0;
 
-            // all2 and all3 start true and are only cleared by filled slots, so empty slots never
+            // allRare and allLegend start true and are only cleared by filled slots, so empty slots never
             // lower the grade checks.
-            var all2 = true;
-            var all3 = true;
+            var allRare = true;
+            var allLegend = true;
 
             for (int i = 0; i < CharacterAwakeningSlotMaxCount; ++i)
             {
@@ -1871,16 +1871,16 @@ namespace GameCommon.Data
                 var awakeningDesc = Awakening.Table[awakeningId];
 
                 if (awakeningDesc.Grade < AwakeningGrade.Rare)
-                    all2 = false;
+                    allRare = false;
                 if (awakeningDesc.Grade < AwakeningGrade.Legend)
-                    all3 = false;
+                    allLegend = false;
             }
 
             if (result >= 5)
             {
-                if (all3)
+                if (allLegend)
                     return 5;
-                if (all2)
+                if (allRare)
                     return 4;
                 return 3;
             }

@@ -11,9 +11,9 @@ namespace GameCommon.Data
 	{
 		public override void WriteJson( JsonWriter writer, object value, JsonSerializer serializer )
 		{
-			var tablePair = (Core.Utility.TranslationTable)value;
+			var table = (Core.Utility.TranslationTable)value;
 			writer.WriteStartObject();
-			foreach( var pair in tablePair.Table )
+			foreach( var pair in table.Table )
 			{
 				// Integer keys are written as JSON property names because JSON object keys must be
 				// strings.

@@ -422,9 +422,9 @@ namespace GameCommon.Model
 
 		public static short GetProductBuyCountMonthly(this TrackableUserContext uc, ShopProduct product)
 		{
-			UserPurchase monthlyBuyCount;
-			uc.Purchases.TryGetValue(product.PurchaseId, out monthlyBuyCount);
-			return monthlyBuyCount != null ? monthlyBuyCount.MonthlyCount : (short)0;
+			UserPurchase purchase;
+			uc.Purchases.TryGetValue(product.PurchaseId, out purchase);
+			return purchase != null ? purchase.MonthlyCount : (short)0;
 		}
 
 		public static DateTime GetProductBuyTime(this TrackableUserContext uc, ShopProduct product)
@@ -623,9 +623,9 @@ namespace GameCommon.Model
 					break;
 
 				case ShopProductType.Package:
-					var packageInvValue = uc.CheckGainPackage(product.PackageItems, product.GetValue(uc.User.VipLevel));
-					if (packageInvValue != ResultCode.Ok)
-						return packageInvValue;
+					var packageCheck = uc.CheckGainPackage(product.PackageItems, product.GetValue(uc.User.VipLevel));
+					if (packageCheck != ResultCode.Ok)
+						return packageCheck;
 					break;
 
 				case ShopProductType.GrowPackage:
@@ -707,8 +707,8 @@ namespace GameCommon.Model
 					break;
 
 				case ShopProductType.BuyWaveCard:
-					var waveCardUid = parameter;
-					if (uc.IsHaveWaveCard(waveCardUid))
+					var waveCardId = parameter;
+					if (uc.IsHaveWaveCard(waveCardId))
 						return ResultCode.BuyNotWaveCard;
 					break;
 
@@ -1073,11 +1073,9 @@ namespace GameCommon.Model
 			}
 		}
 
-		public static ResultCode CheckGainGoods(this TrackableUserContext uc, Goods goods, bool ignoreInventorySize = false)
+		public static ResultCode CheckGainGoods(this TrackableUserContext uc, Goods goods, bool useInventorySizeMax = false)
 		{
-			// The name ignoreInventorySize is misleading: when true the full maximum is used, and
-			// when false the user's current size is used.
-			var inventorySize = ignoreInventorySize ? uc.GetInventorySizeMax() : uc.User.GetInventorySize();
+			var inventorySize = useInventorySizeMax ? uc.GetInventorySizeMax() : uc.User.GetInventorySize();
 
 			switch (goods.Type)
 			{
@@ -1362,7 +1360,7 @@ namespace GameCommon.Model
 			return (group & mask) != 0;
 		}
 
-		public static void SetBaseCardMaxTranscended(this TrackableUserContext uc, int baseCardId, bool yes)
+		public static void SetBaseCardMaxTranscended(this TrackableUserContext uc, int baseCardId, bool transcended)
 		{
 			if (baseCardId <= 0)
 				return;
@@ -1376,7 +1374,7 @@ namespace GameCommon.Model
 			var bitIndex = zeroBased % BaseCardPerGroup;
 			var shiftedValue = 1L << bitIndex;
 
-			var newGroup = yes ? group | shiftedValue : group & ~shiftedValue;
+			var newGroup = transcended ? group | shiftedValue : group & ~shiftedValue;
 			if (newGroup != group)
 				uc.BaseCards[groupId] = newGroup;
 		}
@@ -1440,11 +1438,11 @@ namespace GameCommon.Model
 			return Character.Table.Values.Select(c => c.CardId).Where(cardId => uc.GetCardState(cardId) != UserCardState.NeverCollected);
 		}
 
-		public static bool IsHaveWaveCard(this TrackableUserContext uc, int uid)
+		public static bool IsHaveWaveCard(this TrackableUserContext uc, int waveCardId)
 		{
 			foreach (var waveCard in uc.WaveCards.Values)
 			{
-				if (waveCard.WaveCardId == uid)
+				if (waveCard.WaveCardId == waveCardId)
 					return true;
 			}
 
@@ -1568,8 +1566,8 @@ namespace GameCommon.Model
 
 		public static byte GetRemainingRegionDiscountCount(this TrackableUserContext uc, int regionId)
 		{
-			short playCount = uc.GetRegionDiscountCount(regionId);
-			return (byte)Math.Max(GameRule.Data.RegionDiscountCountMax - playCount, 0);
+			short discountCount = uc.GetRegionDiscountCount(regionId);
+			return (byte)Math.Max(GameRule.Data.RegionDiscountCountMax - discountCount, 0);
 		}
 
 		public static void IncreaseRegionDiscountCount(this TrackableUserContext uc, int regionId)
@@ -1799,15 +1797,15 @@ namespace GameCommon.Model
 			return uc.Teams.Where(t => GameRule.Data.IsEndlessTeam(t.Key));
 		}
 
-        public static void GainJackpotKey(this TrackableUserContext uc, int key)
+        public static void GainJackpotKey(this TrackableUserContext uc, int amount)
         {
-            var nextJackpotKey = uc.User.JackpotKey + key;
+            var nextJackpotKey = uc.User.JackpotKey + amount;
             uc.User.JackpotKey = nextJackpotKey.Clamp(0, GameRule.Data.JackpotKeyMax);
         }
 
-        public static void SpendJackpotKey(this TrackableUserContext uc, int key)
+        public static void SpendJackpotKey(this TrackableUserContext uc, int amount)
 		{
-			var nextJackpotKey = uc.User.JackpotKey - key;
+			var nextJackpotKey = uc.User.JackpotKey - amount;
 			uc.User.JackpotKey = nextJackpotKey.Clamp(0, GameRule.Data.JackpotKeyMax);
 		}
 
