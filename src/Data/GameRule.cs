@@ -665,8 +665,7 @@ namespace GameCommon.Data
         {
             get
             {
-                var result = Character.Table.Values.Where(c => c.Class >= CharacterClass.Attack && c.Class <= CharacterClass.Recovery).ToArray();
-			    return result;
+                return Character.Table.Values.Where(c => c.Class >= CharacterClass.Attack && c.Class <= CharacterClass.Recovery).ToArray();
             }
         }
 
@@ -702,9 +701,8 @@ namespace GameCommon.Data
         {
             var elementBonus = characterDescriptor.Element != CharacterElement.None
                 && characterDescriptor.Element == materialDescriptor.Element;
-            var gain = (int)((materialDescriptor.RaiseBaseExp + materialAccumExp * CharacterRaiseExpFactor)
+            return (int)((materialDescriptor.RaiseBaseExp + materialAccumExp * CharacterRaiseExpFactor)
                 * (elementBonus ? CharacterRaiseElementBonusFactor : 1f));
-            return gain;
         }
 
         /// <summary>
@@ -1122,15 +1120,13 @@ namespace GameCommon.Data
             byte count = region.MaxDailyPlayCount;
             if (region.Type == RegionType.Guerrilla && uc.User.VipLevel >= 2)
                 count *= 2;
-            count += FestivalManager.Instance.IncreaseRegionPlayCountContext.GetRegionPlayCountIncrement(uc, Region.Table[regionId].Type);
+            count += FestivalManager.Instance.IncreaseRegionPlayCountContext.GetRegionPlayCountIncrement(uc, region.Type);
             return count;
         }
 
         public byte GetStageDailyMaxPlayCount(TrackableUserContext uc, int stageId)
         {
-            var stage = Stage.Table[stageId];
-            byte count = stage.MaxDailyPlayCount;
-            return count;
+            return Stage.Table[stageId].MaxDailyPlayCount;
         }
 
         /// <summary>
@@ -1233,9 +1229,7 @@ namespace GameCommon.Data
             var userLevelId = EidHelper.MakeUserLevelId(userLevel);
             var userLevelBonus = userLevel > 0 ? UserLevel.Table[userLevelId].HpBonus : 0;
 
-            var hp = (BaseTankHp + userLevelBonus);
-
-            return (int)hp;
+            return BaseTankHp + userLevelBonus;
         }
 
         /// <summary>
@@ -1734,9 +1728,7 @@ namespace GameCommon.Data
             if (data == 0)
                 return 0;
 
-            data = EidHelper.MakeId(EidHelper.Category.Awakening, data);
-
-            return data;
+            return EidHelper.MakeId(EidHelper.Category.Awakening, data);
         }
 
         /// <summary>

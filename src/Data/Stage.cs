@@ -364,7 +364,7 @@ namespace GameCommon.Data
 		public RegionType Type
 		{
 			// Without a parent region the type is the enum's zero value.
-			get { return (RegionType)( ParentRegion != null ? ParentRegion.Type : 0 ); }
+			get { return ParentRegion != null ? ParentRegion.Type : 0; }
 		}
 
 		/// <summary>
@@ -373,7 +373,7 @@ namespace GameCommon.Data
 		[JsonIgnore]
 		public RegionSubType SubType
 		{
-			get { return (RegionSubType)( ParentRegion != null ? ParentRegion.SubType : 0 ); }
+			get { return ParentRegion != null ? ParentRegion.SubType : 0; }
 		}
 
 		/// <summary>

@@ -74,17 +74,17 @@ namespace GameCommon.Model {
         /// </summary>
         ITracker ITrackable.Tracker {
             get { return this.Tracker; }
-            set { var tracker = (TrackableUserContextTracker)value; this.Tracker = tracker; }
+            set { this.Tracker = (TrackableUserContextTracker)value; }
         }
 
         ITracker<IUserContext> ITrackable<IUserContext>.Tracker {
             get { return this.Tracker; }
-            set { var tracker = (TrackableUserContextTracker)value; this.Tracker = tracker; }
+            set { this.Tracker = (TrackableUserContextTracker)value; }
         }
 
         IContainerTracker<IUserContext> ITrackableContainer<IUserContext>.Tracker {
             get { return this.Tracker; }
-            set { var tracker = (TrackableUserContextTracker)value; this.Tracker = tracker; }
+            set { this.Tracker = (TrackableUserContextTracker)value; }
         }
 
         /// <summary>

@@ -254,38 +254,36 @@ namespace GameCommon.Model
         }
 
         /// <summary>
-        /// Each part's changes are written into the matching collection of the profile. The casts
-        /// require the profile's collections to implement these exact dictionary types, or the call
-        /// throws partway through, leaving earlier parts already applied and later ones not. A null
+        /// Each part's changes are written into the matching collection of the profile. A null
         /// tracker leaves its part of the profile untouched.
         /// </summary>
         public void ApplyTo(IUserContext trackable)
         {
-            UserTracker?.ApplyTo((IUserData)trackable.User);
-            ItemsTracker?.ApplyTo((IDictionary<int, UserItem>)trackable.Items);
-            TeamsTracker?.ApplyTo((IDictionary<byte, UserTeam>)trackable.Teams);
-            TeamEndlessTracker?.ApplyTo((IDictionary<byte, UserTeamEndless>)trackable.TeamEndless);
-            TanksTracker?.ApplyTo((IDictionary<int, UserTank>)trackable.Tanks);
-            SoulStonesTracker?.ApplyTo((IDictionary<int, UserSoulStone>)trackable.SoulStones);
-            CardsTracker?.ApplyTo((IDictionary<byte, long>)trackable.Cards);
-            BaseCardsTracker?.ApplyTo((IDictionary<byte, long>)trackable.BaseCards);
-            FriendsTracker?.ApplyTo((IDictionary<int, UserFriend>)trackable.Friends);
-            MissionsTracker?.ApplyTo((IDictionary<int, UserMission>)trackable.Missions);
-            StageGradesTracker?.ApplyTo((IDictionary<byte, long>)trackable.StageGrades);
-            RegionMaxScoresTracker?.ApplyTo((IDictionary<int, int>)trackable.RegionMaxScores);
-            PostsTracker?.ApplyTo((IDictionary<int, UserPost>)trackable.Posts);
-            PurchasesTracker?.ApplyTo((IDictionary<byte, UserPurchase>)trackable.Purchases);
-            WaveCardsTracker?.ApplyTo((IDictionary<int, UserWaveCard>)trackable.WaveCards);
-            TeamWaveCardTracker?.ApplyTo((IDictionary<byte, UserTeamWaveCard>)trackable.TeamWaveCard);
-            ShopItemsTracker?.ApplyTo((IDictionary<byte, UserShopItem>)trackable.ShopItems);
-            RegionPlayCountsTracker?.ApplyTo((IDictionary<int, short>)trackable.RegionPlayCounts);
-            ShopProductBuyCountsTracker?.ApplyTo((IDictionary<short, short>)trackable.ShopProductBuyCounts);
-            ShopProductBuyTimesTracker?.ApplyTo((IDictionary<short, DateTime>)trackable.ShopProductBuyTimes);
-            GuildCoplayCountTracker?.ApplyTo((IDictionary<byte, short>)trackable.GuildCoplayCount);
-            GuildFreeContributionCountTracker?.ApplyTo((IDictionary<byte, short>)trackable.GuildFreeContributionCount);
-            RegionDiscountCountsTracker?.ApplyTo((IDictionary<int, short>)trackable.RegionDiscountCounts);
-            StagePlayCountsTracker?.ApplyTo((IDictionary<int, short>)trackable.StagePlayCounts);
-            UserPvpMatchsTracker?.ApplyTo((IDictionary<byte, UserPvpMatch>)trackable.UserPvpMatchs);
+            UserTracker?.ApplyTo(trackable.User);
+            ItemsTracker?.ApplyTo(trackable.Items);
+            TeamsTracker?.ApplyTo(trackable.Teams);
+            TeamEndlessTracker?.ApplyTo(trackable.TeamEndless);
+            TanksTracker?.ApplyTo(trackable.Tanks);
+            SoulStonesTracker?.ApplyTo(trackable.SoulStones);
+            CardsTracker?.ApplyTo(trackable.Cards);
+            BaseCardsTracker?.ApplyTo(trackable.BaseCards);
+            FriendsTracker?.ApplyTo(trackable.Friends);
+            MissionsTracker?.ApplyTo(trackable.Missions);
+            StageGradesTracker?.ApplyTo(trackable.StageGrades);
+            RegionMaxScoresTracker?.ApplyTo(trackable.RegionMaxScores);
+            PostsTracker?.ApplyTo(trackable.Posts);
+            PurchasesTracker?.ApplyTo(trackable.Purchases);
+            WaveCardsTracker?.ApplyTo(trackable.WaveCards);
+            TeamWaveCardTracker?.ApplyTo(trackable.TeamWaveCard);
+            ShopItemsTracker?.ApplyTo(trackable.ShopItems);
+            RegionPlayCountsTracker?.ApplyTo(trackable.RegionPlayCounts);
+            ShopProductBuyCountsTracker?.ApplyTo(trackable.ShopProductBuyCounts);
+            ShopProductBuyTimesTracker?.ApplyTo(trackable.ShopProductBuyTimes);
+            GuildCoplayCountTracker?.ApplyTo(trackable.GuildCoplayCount);
+            GuildFreeContributionCountTracker?.ApplyTo(trackable.GuildFreeContributionCount);
+            RegionDiscountCountsTracker?.ApplyTo(trackable.RegionDiscountCounts);
+            StagePlayCountsTracker?.ApplyTo(trackable.StagePlayCounts);
+            UserPvpMatchsTracker?.ApplyTo(trackable.UserPvpMatchs);
         }
 
         /// <summary>
@@ -348,36 +346,35 @@ namespace GameCommon.Model
         /// <summary>
         /// Undoes each part's recorded changes on the profile, so it should be called on a profile
         /// these changes were applied to; on any other profile the restored values may not match
-        /// what was there before. A failed cast stops partway, leaving earlier parts already rolled
-        /// back and later ones not.
+        /// what was there before.
         /// </summary>
         public void RollbackTo(IUserContext trackable)
         {
-            UserTracker?.RollbackTo((IUserData)trackable.User);
-            ItemsTracker?.RollbackTo((IDictionary<int, UserItem>)trackable.Items);
-            TeamsTracker?.RollbackTo((IDictionary<byte, UserTeam>)trackable.Teams);
-            TeamEndlessTracker?.RollbackTo((IDictionary<byte, UserTeamEndless>)trackable.TeamEndless);
-            TanksTracker?.RollbackTo((IDictionary<int, UserTank>)trackable.Tanks);
-            SoulStonesTracker?.RollbackTo((IDictionary<int, UserSoulStone>)trackable.SoulStones);
-            CardsTracker?.RollbackTo((IDictionary<byte, long>)trackable.Cards);
-            BaseCardsTracker?.RollbackTo((IDictionary<byte, long>)trackable.BaseCards);
-            FriendsTracker?.RollbackTo((IDictionary<int, UserFriend>)trackable.Friends);
-            MissionsTracker?.RollbackTo((IDictionary<int, UserMission>)trackable.Missions);
-            StageGradesTracker?.RollbackTo((IDictionary<byte, long>)trackable.StageGrades);
-            RegionMaxScoresTracker?.RollbackTo((IDictionary<int, int>)trackable.RegionMaxScores);
-            PostsTracker?.RollbackTo((IDictionary<int, UserPost>)trackable.Posts);
-            PurchasesTracker?.RollbackTo((IDictionary<byte, UserPurchase>)trackable.Purchases);
-            WaveCardsTracker?.RollbackTo((IDictionary<int, UserWaveCard>)trackable.WaveCards);
-            TeamWaveCardTracker?.RollbackTo((IDictionary<byte, UserTeamWaveCard>)trackable.TeamWaveCard);
-            ShopItemsTracker?.RollbackTo((IDictionary<byte, UserShopItem>)trackable.ShopItems);
-            RegionPlayCountsTracker?.RollbackTo((IDictionary<int, short>)trackable.RegionPlayCounts);
-            ShopProductBuyCountsTracker?.RollbackTo((IDictionary<short, short>)trackable.ShopProductBuyCounts);
-            ShopProductBuyTimesTracker?.RollbackTo((IDictionary<short, DateTime>)trackable.ShopProductBuyTimes);
-            GuildCoplayCountTracker?.RollbackTo((IDictionary<byte, short>)trackable.GuildCoplayCount);
-            GuildFreeContributionCountTracker?.RollbackTo((IDictionary<byte, short>)trackable.GuildFreeContributionCount);
-            RegionDiscountCountsTracker?.RollbackTo((IDictionary<int, short>)trackable.RegionDiscountCounts);
-            StagePlayCountsTracker?.RollbackTo((IDictionary<int, short>)trackable.StagePlayCounts);
-            UserPvpMatchsTracker?.RollbackTo((IDictionary<byte, UserPvpMatch>)trackable.UserPvpMatchs);
+            UserTracker?.RollbackTo(trackable.User);
+            ItemsTracker?.RollbackTo(trackable.Items);
+            TeamsTracker?.RollbackTo(trackable.Teams);
+            TeamEndlessTracker?.RollbackTo(trackable.TeamEndless);
+            TanksTracker?.RollbackTo(trackable.Tanks);
+            SoulStonesTracker?.RollbackTo(trackable.SoulStones);
+            CardsTracker?.RollbackTo(trackable.Cards);
+            BaseCardsTracker?.RollbackTo(trackable.BaseCards);
+            FriendsTracker?.RollbackTo(trackable.Friends);
+            MissionsTracker?.RollbackTo(trackable.Missions);
+            StageGradesTracker?.RollbackTo(trackable.StageGrades);
+            RegionMaxScoresTracker?.RollbackTo(trackable.RegionMaxScores);
+            PostsTracker?.RollbackTo(trackable.Posts);
+            PurchasesTracker?.RollbackTo(trackable.Purchases);
+            WaveCardsTracker?.RollbackTo(trackable.WaveCards);
+            TeamWaveCardTracker?.RollbackTo(trackable.TeamWaveCard);
+            ShopItemsTracker?.RollbackTo(trackable.ShopItems);
+            RegionPlayCountsTracker?.RollbackTo(trackable.RegionPlayCounts);
+            ShopProductBuyCountsTracker?.RollbackTo(trackable.ShopProductBuyCounts);
+            ShopProductBuyTimesTracker?.RollbackTo(trackable.ShopProductBuyTimes);
+            GuildCoplayCountTracker?.RollbackTo(trackable.GuildCoplayCount);
+            GuildFreeContributionCountTracker?.RollbackTo(trackable.GuildFreeContributionCount);
+            RegionDiscountCountsTracker?.RollbackTo(trackable.RegionDiscountCounts);
+            StagePlayCountsTracker?.RollbackTo(trackable.StagePlayCounts);
+            UserPvpMatchsTracker?.RollbackTo(trackable.UserPvpMatchs);
         }
 
         /// <summary>

@@ -54,8 +54,7 @@ namespace GameCommon.Model
 				var infos = Mission.Table.Values.Where(m => m.RequiredRank <= rank && m.Period == periodType && !EidHelper.IsTestMission(m.Id));
 				foreach (var i in infos)
 				{
-					var mission = new UserMission(i.InitState, 0);
-					uc.Missions[i.Id] = mission;
+					uc.Missions[i.Id] = new UserMission(i.InitState, 0);
 				}
 			}
 			else
@@ -70,8 +69,7 @@ namespace GameCommon.Model
 					// survive the refresh.
 					if (!uc.Missions.ContainsKey(i.Id))
 					{
-						var mission = new UserMission(i.InitState, 0);
-						uc.Missions[i.Id] = mission;
+						uc.Missions[i.Id] = new UserMission(i.InitState, 0);
 					}
 				}
 			}
@@ -403,8 +401,7 @@ namespace GameCommon.Model
 					break;
 
 				case ShopProductType.BuyWaveCard:
-					var wavecardGoods = new Goods(GoodsType.WaveCard, extraValue, 0);
-					uc.GainGoods(wavecardGoods);
+					uc.GainGoods(new Goods(GoodsType.WaveCard, extraValue, 0));
 					break;
 			}
 		}
@@ -468,8 +465,7 @@ namespace GameCommon.Model
 			var discountRate = FestivalManager.Instance.ShopProductContext.GetDiscountRate(uc, product.Id);
 			// The discount rate is a fraction. Example: a price of 100 with a rate of 0.15 gives
 			// 85, and the cast truncates rather than rounds.
-			price = (int)(price * (1.0 - discountRate));
-			return price;
+			return (int)(price * (1.0 - discountRate));
 		}
 
 		public static bool HasEventFreeProduct(this TrackableUserContext uc, ShopProduct product)
@@ -1004,7 +1000,7 @@ namespace GameCommon.Model
 				case GoodsType.Character:
 					// Characters from goods always arrive at level 1, and ValueExtra becomes the
 					// power level.
-					var item = uc.GainItem(goods.Value, 1, (short)goods.ValueExtra);
+					uc.GainItem(goods.Value, 1, (short)goods.ValueExtra);
 					break;
 
 				case GoodsType.SoulStone:
@@ -1504,7 +1500,7 @@ namespace GameCommon.Model
 		{
 			// The entry is created at 0 before it is incremented, so the first play counts as 1.
 			if (!uc.RegionPlayCounts.ContainsKey(regionId))
-				uc.RegionPlayCounts.Add(regionId, (short)0);
+				uc.RegionPlayCounts.Add(regionId, 0);
 
 			uc.RegionPlayCounts[regionId]++;
 		}
@@ -1540,7 +1536,7 @@ namespace GameCommon.Model
 		public static void IncreaseStageDailyPlayCount(this TrackableUserContext uc, int stageId)
 		{
 			if (!uc.StagePlayCounts.ContainsKey(stageId))
-				uc.StagePlayCounts.Add(stageId, (short)0);
+				uc.StagePlayCounts.Add(stageId, 0);
 
 			uc.StagePlayCounts[stageId]++;
 		}
