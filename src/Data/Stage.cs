@@ -409,7 +409,7 @@ namespace GameCommon.Data
 				{
 					// The region checked here is also gated by weekday element and festival in
 					// IsEnterable.
-					if ( ParentRegion.Id == 208700 ) // 겁쟁이리자드 지역
+					if ( ParentRegion.Id == EidTable.Region.Goddess ) // 겁쟁이리자드 지역
 						return false;
 					// 불량배위치는 COT 타입이라 예외처리.
 					if ( ParentRegion.SubType == RegionSubType.CaveOfTraining )
@@ -465,7 +465,7 @@ namespace GameCommon.Data
 
 				// This region opens only when the current weekday matches the stage element or a
 				// festival opens it; both conditions must fail to block entry.
-				if ( ParentRegion.Id == 208700 // 겁쟁이리자드 지역
+				if ( ParentRegion.Id == EidTable.Region.Goddess // 겁쟁이리자드 지역
 					 && !GameRule.Data.IsGoddessRegionOpen( Clock.ServiceNow.DayOfWeek, Element )	// 요일 속성이 다름
 					 && !FestivalManager.Instance.RegionOpenContext.IsRegionOpen( uc, ParentRegion.Id ) )			// 축제로 열지 않음
 					return false;
@@ -490,7 +490,7 @@ namespace GameCommon.Data
 				// The first superior stage is always open. Otherwise the user must have cleared
 				// some superior stage and either be at or past Id - 1 or have this stage as the
 				// next one after their max, which covers region boundaries where ids jump.
-				if ( Id != 206001 &&
+				if ( Id != EidTable.Stage.FirstSuperiorStage &&
 					 ( userMaxSuperiorStage == 0 ||
 					   ( userMaxSuperiorStage < Id - 1 && Table[userMaxSuperiorStage].NextStage != this ) ) )
 					return false;
@@ -500,7 +500,7 @@ namespace GameCommon.Data
 			{
 				// Same progression rule as superior stages, keyed on the user's normal max stage
 				// with 200101 as the entry stage.
-				if ( Id != 200101 &&
+				if ( Id != EidTable.Stage.FirstStage &&
 					 ( userMaxStage == 0 ||
 					   ( userMaxStage < Id - 1 && Table[userMaxStage].NextStage != this ) ) )
 					return false;
@@ -840,7 +840,7 @@ namespace GameCommon.Data
 		public static bool ClearFirstRegion( int maxStage )
 		{
 			// Throws if no stage belongs to region 200100.
-			var firstRegionStageEnd = Table.Values.Where( s => EidHelper.GetRegionId( s.Id ) == 200100 ).OrderBy( s => s.Id ).Last();
+			var firstRegionStageEnd = Table.Values.Where( s => EidHelper.GetRegionId( s.Id ) == EidTable.Region.FirstRegion ).OrderBy( s => s.Id ).Last();
 
 			return maxStage >= firstRegionStageEnd.Id;
 		}

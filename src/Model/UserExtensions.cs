@@ -487,11 +487,11 @@ namespace GameCommon.Model
 		{
 			switch (product.Id)
 			{
-				case 300201: // StaminaRefill
+				case EidTable.ShopProduct.RefillStamina:
 					uc.User.UserFlag |= UserFlag.FirstFreeStaminaRefill;
 					break;
 
-				case 300403: // ContinueGame
+				case EidTable.ShopProduct.ContinueGame:
 					uc.User.UserFlag |= UserFlag.FirstFreeContinue;
 					break;
 
@@ -753,19 +753,19 @@ namespace GameCommon.Model
 		{
 			// These counts divide by the current price; a product that is free at the moment is
 			// not limited by its currency.
-			var price = uc.GetProductPrice(ShopProduct.Table[300301]);
+			var price = uc.GetProductPrice(ShopProduct.Table[EidTable.ShopProduct.RubyGacha]);
 			return price > 0 ? uc.User.GetRuby() / price : int.MaxValue;
 		}
 
 		public static int GetRemainingFameGachaCount(this TrackableUserContext uc)
 		{
-			var price = uc.GetProductPrice(ShopProduct.Table[300303]);
+			var price = uc.GetProductPrice(ShopProduct.Table[EidTable.ShopProduct.FameGachaMultiple]);
 			return price > 0 ? uc.User.Fame / price : int.MaxValue;
 		}
 
 		public static int GetRemainingMedalGachaCount(this TrackableUserContext uc)
 		{
-			var price = uc.GetProductPrice(ShopProduct.Table[300325]);
+			var price = uc.GetProductPrice(ShopProduct.Table[EidTable.ShopProduct.MedalGachaMultiple]);
 			return price > 0 ? uc.User.Medal / price : int.MaxValue;
 		}
 

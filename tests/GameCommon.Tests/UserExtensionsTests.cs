@@ -9,8 +9,6 @@ namespace GameCommon.Tests
     [Collection("StaticTables")]
     public class UserExtensionsTests
     {
-        const int GoldProductId = 300206;
-
         /// <summary>
         /// Loads small rules and tables into the static slots, then gives a level-1, rank-1 user.
         /// </summary>
@@ -62,7 +60,7 @@ namespace GameCommon.Tests
         {
             var uc = NewUser();
             uc.User.RubyCash = 50;
-            var product = ShopProduct.Table[GoldProductId];
+            var product = ShopProduct.Table[EidTable.ShopProduct.Gold];
 
             Assert.Equal(ResultCode.Ok, uc.CheckBuyCondition(product));
             Assert.Equal(30, uc.GetProductPrice(product));
@@ -77,7 +75,7 @@ namespace GameCommon.Tests
             Assert.Equal(ResultCode.NotEnoughMonthlyQuota, uc.CheckBuyCondition(product));
 
             uc.User.VipLevel = 1;
-            uc.GainShopProduct(ShopProduct.Table[300205]);
+            uc.GainShopProduct(ShopProduct.Table[EidTable.ShopProduct.RechargeQuickPlayCount]);
             Assert.Equal(5, uc.User.RemainingQuickPlayCount);
         }
 
@@ -117,7 +115,7 @@ namespace GameCommon.Tests
                 (new Goods(GoodsType.PvpSoul, 14, 0), uc => uc.User.PvpSoul, 14),
                 (new Goods(GoodsType.JackpotKey, 3, 0), uc => uc.User.JackpotKey, 3),
                 (new Goods(GoodsType.QuickPlayTicket, 4, 0), uc => uc.User.RemainingQuickPlayCount, 4),
-                (new Goods(GoodsType.ShopProduct, GoldProductId, 0), uc => uc.User.Gold, 100),
+                (new Goods(GoodsType.ShopProduct, EidTable.ShopProduct.Gold, 0), uc => uc.User.Gold, 100),
                 (new Goods(GoodsType.Gacha, 300301, 0), uc => uc.Posts.Values.Single().Value, 300301),
                 (new Goods(GoodsType.WaveCard, 230001, 0), uc => uc.WaveCards.Values.Single().WaveCardId, 230001),
             };
