@@ -28,7 +28,7 @@ static class Program
 
     static void Main()
     {
-        GameRule.Load("{\"GoldMax\":100000,\"RubyMax\":10000,\"InventoryBaseSize\":50}");
+        GameRule.Load("{\"GoldMax\":100000,\"RubyMax\":10000,\"InventoryBaseSizes\":[50]}");
         Character.Table = new CharacterTable();
         Character.Table.Load("[{\"Id\":10011011,\"MaxLevel\":30,\"DamageBase\":100}]");
         Mission.Table = new MissionTable();

@@ -1840,14 +1840,14 @@ namespace GameCommon.Data
         /// <summary>
         /// Maps the packed awakening slots to a level from 0 to 5. With 1-2 filled slots the level
         /// is 1, and with 3-4 it is 2. With 5 or more it is 3, rising to 4 when every filled slot
-        /// is at least Third grade, and to 5 when every one is at least Fourth grade.
+        /// is at least Rare grade, and to 5 when every one is at least Legend grade.
         /// </summary>
         public int GetAwakeningLevel(int awakeningData)
         {
             int result = 0;
 
-            // allRare and allLegend start true and are only cleared by filled slots, so empty slots never
-            // lower the grade checks.
+            // allRare and allLegend start true and are only cleared by filled slots, so empty slots
+            // never lower the grade checks.
             var allRare = true;
             var allLegend = true;
 

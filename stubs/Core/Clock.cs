@@ -1,5 +1,5 @@
 // Stand-in for the maker's Core library: the service clock, Core.Utility.Clock.ServiceNow. It sits
-// in namespace GameCommon, where its callers (Data/Stage.cs, Model/UserExtensions.cs) find it as
+// in namespace GameCommon, where its callers (src/Data/Stage.cs, src/Model/UserExtensions.cs) find it as
 // Clock.ServiceNow, because Core.Utility.Clock is already the namespace of SyncData (Session.cs
 // imports it) and one compilation cannot hold a class and a namespace of the same name.
 using System;
