@@ -9,12 +9,12 @@ namespace GameCommon.Message
     [ProtoBuf.ProtoContract]
     public struct DynDataDigest
     {
-        [ProtoBuf.ProtoMember(1)]
-        public GameCommon.Data.DynDataId DataId;
         /// <summary>
         /// DataId is written as the enum's integer value, so DynDataId values must stay fixed once
         /// sent.
         /// </summary>
+        [ProtoBuf.ProtoMember(1)]
+        public GameCommon.Data.DynDataId DataId;
         [ProtoBuf.ProtoMember(2)]
         public int Hash;
     }

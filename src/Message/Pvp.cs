@@ -46,13 +46,13 @@ namespace GameCommon.Message
     }
 
     // 랭킹점수
+    /// <summary>
+    /// Shares IRankingScore with PvpRankingPlay.BasicInfo, so ranking code can handle either
+    /// one.
+    /// </summary>
     [ProtoContract]
     public class RankingScore : IRankingScore
     {
-        /// <summary>
-        /// Shares IRankingScore with PvpRankingPlay.BasicInfo, so ranking code can handle either
-        /// one.
-        /// </summary>
         [ProtoMember(1)]
         public Int32 Uid { get; set; }
         [ProtoMember(2)]

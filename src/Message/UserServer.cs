@@ -223,10 +223,6 @@ namespace GameCommon.Message
         [ProtoContract]
         public class TakePostError
         {
-            /// <summary>
-            /// Lists only the posts that failed; the rewards of those that worked are summed up in
-            /// Rewards.
-            /// </summary>
             [ProtoMember(1)]
             public Int32 PostId;
 
@@ -237,6 +233,10 @@ namespace GameCommon.Message
         [ProtoMember(1)]
         public List<Goods> Rewards;
 
+        /// <summary>
+        /// Lists only the posts that failed; the rewards of those that worked are summed up in
+        /// Rewards.
+        /// </summary>
         [ProtoMember(2)]
         public List<TakePostError> Errors;
     }
