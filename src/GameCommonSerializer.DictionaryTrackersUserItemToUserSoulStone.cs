@@ -26,7 +26,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
 // and hands back a surrogate whose ChangeList is null.
 if (c.ChangeList != null)
 			{
-				List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change> d = (List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change>)c.ChangeList;
+				List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change> d = c.ChangeList;
 				foreach (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change e in d)
 				{
 // Each change is written as its own length-delimited field 1 and is never packed. Three changes
@@ -58,7 +58,7 @@ if (c == null)
 						c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>();
 						ProtoReader.NoteObject(c, b);
 					}
-					List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change> j = (List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change>)(c.ChangeList);
+					List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change> j = c.ChangeList;
 					// g keeps the list that was already present. Later it shows whether the
 					// changes were added to an existing list or to a new one.
 					List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change> g = j;
@@ -71,7 +71,7 @@ if (c == null)
 int l = b.FieldNumber;
 do
 					{
-						List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change> m = (List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change>)(j);
+						List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change> m = j;
 						// Each change starts from its default value and is filled by the nested
 						// Read. Fields absent from the wire keep that default.
 						TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change h = default(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change);
@@ -83,7 +83,7 @@ do
 					// When the existing list was appended to in place, no reassignment is needed.
 					// Only a newly created list is stored back. For example, an existing list of 2
 					// changes followed by 3 read changes leaves one list of 5.
-					g = ((object)g == (object)j) ? null : j;
+					g = (g == j) ? null : j;
 					if (g != null) c.ChangeList = g;
 break;
 				default:
@@ -115,7 +115,7 @@ break;
 // A null or empty list writes no bytes, as with UserItem.
 if (c.ChangeList != null)
 			{
-				List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change> d = (List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change>)c.ChangeList;
+				List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change> d = c.ChangeList;
 				foreach (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change e in d)
 				{
 // Each change is its own length-delimited field-1 entry.
@@ -141,7 +141,7 @@ if (c == null)
 						c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>();
 						ProtoReader.NoteObject(c, b);
 					}
-					List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change> j = (List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change>)(c.ChangeList);
+					List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change> j = c.ChangeList;
 					List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change> g = j;
 					if (j == null)
 					{
@@ -150,7 +150,7 @@ if (c == null)
 int l = b.FieldNumber;
 do
 					{
-						List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change> m = (List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change>)(j);
+						List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change> m = j;
 						TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change h = default(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change);
 					SubItemToken i = ProtoReader.StartSubItem(b);
 					h = Read(h, b);
@@ -159,7 +159,7 @@ do
 					} while (b.TryReadFieldHeader(l));
 					// Only a newly created list is assigned. An existing list has already received
 					// the changes in place.
-					g = ((object)g == (object)j) ? null : j;
+					g = (g == j) ? null : j;
 					if (g != null) c.ChangeList = g;
 break;
 				// Unknown fields are skipped, and the surrogate is still created.
@@ -185,7 +185,7 @@ break;
 		if (c.GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>)) TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>), c.GetType());
 if (c.ChangeList != null)
 			{
-				List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change> d = (List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change>)c.ChangeList;
+				List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change> d = c.ChangeList;
 				foreach (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change e in d)
 				{
 // This is the same wire layout as the other trackers: one length-delimited field 1 per change.
@@ -210,7 +210,7 @@ if (c == null)
 						c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>();
 						ProtoReader.NoteObject(c, b);
 					}
-					List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change> j = (List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change>)(c.ChangeList);
+					List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change> j = c.ChangeList;
 					List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change> g = j;
 					if (j == null)
 					{
@@ -219,7 +219,7 @@ if (c == null)
 int l = b.FieldNumber;
 do
 					{
-						List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change> m = (List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change>)(j);
+						List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change> m = j;
 						TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change h = default(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change);
 					SubItemToken i = ProtoReader.StartSubItem(b);
 					h = Read(h, b);
@@ -227,7 +227,7 @@ do
 					m.Add(h);
 					} while (b.TryReadFieldHeader(l));
 					// The existing list is kept or the new one is stored, as in the readers above.
-					g = ((object)g == (object)j) ? null : j;
+					g = (g == j) ? null : j;
 					if (g != null) c.ChangeList = g;
 break;
 				default:
@@ -252,7 +252,7 @@ break;
         if (c.GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>)) TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>), c.GetType());
         if (c.ChangeList != null)
         {
-            List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change> d = (List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change>)c.ChangeList;
+            List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change> d = c.ChangeList;
             foreach (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change e in d)
             {
                 // Each change is its own field-1 entry, in list order.
@@ -277,7 +277,7 @@ break;
                         c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>();
                         ProtoReader.NoteObject(c, b);
                     }
-                    List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change> j = (List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change>)(c.ChangeList);
+                    List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change> j = c.ChangeList;
                     List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change> g = j;
                     if (j == null)
                     {
@@ -286,7 +286,7 @@ break;
                     int l = b.FieldNumber;
                     do
                     {
-                        List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change> m = (List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change>)(j);
+                        List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change> m = j;
                         TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change h = default(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change);
                         SubItemToken i = ProtoReader.StartSubItem(b);
                         h = Read(h, b);
@@ -294,7 +294,7 @@ break;
                         m.Add(h);
                     } while (b.TryReadFieldHeader(l));
                     // Only a newly created list is assigned back.
-                    g = ((object)g == (object)j) ? null : j;
+                    g = (g == j) ? null : j;
                     if (g != null) c.ChangeList = g;
                     break;
                 default:
@@ -319,7 +319,7 @@ break;
         if (c.GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>)) TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>), c.GetType());
         if (c.ChangeList != null)
         {
-            List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>.Change> d = (List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>.Change>)c.ChangeList;
+            List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>.Change> d = c.ChangeList;
             foreach (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>.Change e in d)
             {
                 // Each change is its own field-1 entry.
@@ -344,7 +344,7 @@ break;
                         c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>();
                         ProtoReader.NoteObject(c, b);
                     }
-                    List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>.Change> j = (List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>.Change>)(c.ChangeList);
+                    List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>.Change> j = c.ChangeList;
                     List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>.Change> g = j;
                     if (j == null)
                     {
@@ -353,7 +353,7 @@ break;
                     int l = b.FieldNumber;
                     do
                     {
-                        List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>.Change> m = (List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>.Change>)(j);
+                        List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>.Change> m = j;
                         TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>.Change h = default(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>.Change);
                         SubItemToken i = ProtoReader.StartSubItem(b);
                         h = Read(h, b);
@@ -362,7 +362,7 @@ break;
                     } while (b.TryReadFieldHeader(l));
                     // Changes are appended in place to an existing list, and only a new list is
                     // assigned.
-                    g = ((object)g == (object)j) ? null : j;
+                    g = (g == j) ? null : j;
                     if (g != null) c.ChangeList = g;
                     break;
                 default:
@@ -388,7 +388,7 @@ break;
         // A null or empty change list writes nothing.
         if (c.ChangeList != null)
         {
-            List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserSoulStone>.Change> d = (List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserSoulStone>.Change>)c.ChangeList;
+            List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserSoulStone>.Change> d = c.ChangeList;
             foreach (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserSoulStone>.Change e in d)
             {
                 // Each change is its own length-delimited field-1 entry.

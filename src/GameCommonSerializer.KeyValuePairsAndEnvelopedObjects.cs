@@ -618,19 +618,19 @@ using TrackableData;
             // writing it throws.
             switch (a) {
                case UserPermission.Unknown:
-                  ProtoWriter.WriteInt32(((int)(0)), w);
+                  ProtoWriter.WriteInt32(0, w);
                   break;
                case UserPermission.Admin:
-                  ProtoWriter.WriteInt32(((int)(2)), w);
+                  ProtoWriter.WriteInt32(2, w);
                   break;
                case UserPermission.Developer:
-                  ProtoWriter.WriteInt32(((int)(3)), w);
+                  ProtoWriter.WriteInt32(3, w);
                   break;
                case UserPermission.Debug:
-                  ProtoWriter.WriteInt32(((int)(4)), w);
+                  ProtoWriter.WriteInt32(4, w);
                   break;
                case UserPermission.Banned:
-                  ProtoWriter.WriteInt32(((int)(5)), w);
+                  ProtoWriter.WriteInt32(5, w);
                   break;
                default:
                   // A value with no case, such as a combined or cast-in number, throws rather than
@@ -648,11 +648,11 @@ using TrackableData;
             // or 5 throws instead of yielding an undefined member.
             var raw = r.ReadInt32();
             switch (raw) {
-               case ((int)(0)): a = UserPermission.Unknown; break;
-               case ((int)(2)): a = UserPermission.Admin; break;
-               case ((int)(3)): a = UserPermission.Developer; break;
-               case ((int)(4)): a = UserPermission.Debug; break;
-               case ((int)(5)): a = UserPermission.Banned; break;
+               case 0: a = UserPermission.Unknown; break;
+               case 2: a = UserPermission.Admin; break;
+               case 3: a = UserPermission.Developer; break;
+               case 4: a = UserPermission.Debug; break;
+               case 5: a = UserPermission.Banned; break;
                default: r.ThrowEnumException(typeof(UserPermission), raw); break;
             }
             return a;
@@ -748,19 +748,19 @@ using TrackableData;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
                 switch (value) {
                    case UserPermission.Unknown:
-                      ProtoWriter.WriteInt32(((int)(0)), w);
+                      ProtoWriter.WriteInt32(0, w);
                       break;
                    case UserPermission.Admin:
-                      ProtoWriter.WriteInt32(((int)(2)), w);
+                      ProtoWriter.WriteInt32(2, w);
                       break;
                    case UserPermission.Developer:
-                      ProtoWriter.WriteInt32(((int)(3)), w);
+                      ProtoWriter.WriteInt32(3, w);
                       break;
                    case UserPermission.Debug:
-                      ProtoWriter.WriteInt32(((int)(4)), w);
+                      ProtoWriter.WriteInt32(4, w);
                       break;
                    case UserPermission.Banned:
-                      ProtoWriter.WriteInt32(((int)(5)), w);
+                      ProtoWriter.WriteInt32(5, w);
                       break;
                    default:
                       ProtoWriter.ThrowEnumException(w, value);
@@ -786,11 +786,11 @@ using TrackableData;
                         }
                         var raw = r.ReadInt32();
                         switch (raw) {
-                           case ((int)(0)): value = UserPermission.Unknown; break;
-                           case ((int)(2)): value = UserPermission.Admin; break;
-                           case ((int)(3)): value = UserPermission.Developer; break;
-                           case ((int)(4)): value = UserPermission.Debug; break;
-                           case ((int)(5)): value = UserPermission.Banned; break;
+                           case 0: value = UserPermission.Unknown; break;
+                           case 2: value = UserPermission.Admin; break;
+                           case 3: value = UserPermission.Developer; break;
+                           case 4: value = UserPermission.Debug; break;
+                           case 5: value = UserPermission.Banned; break;
                            default: r.ThrowEnumException(typeof(UserPermission), raw); break;
                         }
                         // Assigned only after the mapping succeeds; an unknown number throws

@@ -10,7 +10,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
     private static void Write(PqBuyJackpotBox a, ProtoWriter b) {
         // Only the exact type is accepted. The fields of a subclass would not be written here, so
         // a derived instance throws instead of losing data.
-        if ((object)a.GetType() != typeof(PqBuyJackpotBox)) {
+        if (a.GetType() != typeof(PqBuyJackpotBox)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(PqBuyJackpotBox), a.GetType());
         }
         var productId = a.ProductId;
@@ -82,7 +82,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
         return a;
     }
     private static void Write(PqBuyRewardMore a, ProtoWriter b) {
-        if ((object)a.GetType() != typeof(PqBuyRewardMore)) {
+        if (a.GetType() != typeof(PqBuyRewardMore)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(PqBuyRewardMore), a.GetType());
         }
         var shopProductId = a.ShopProductId;
@@ -121,7 +121,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
         return a;
     }
     private static void Write(PqBuyShopProduct a, ProtoWriter b) {
-        if ((object)a.GetType() != typeof(PqBuyShopProduct)) {
+        if (a.GetType() != typeof(PqBuyShopProduct)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(PqBuyShopProduct), a.GetType());
         }
         var productId = a.ProductId;
@@ -177,7 +177,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
         return a;
     }
     private static void Write(PqBuyTank a, ProtoWriter b) {
-        if ((object)a.GetType() != typeof(PqBuyTank)) {
+        if (a.GetType() != typeof(PqBuyTank)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(PqBuyTank), a.GetType());
         }
         var tankId = a.TankId;
@@ -216,7 +216,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
         return a;
     }
     private static void Write(PqCancelGuildJoinRequest a, ProtoWriter b) {
-        if ((object)a.GetType() != typeof(PqCancelGuildJoinRequest)) {
+        if (a.GetType() != typeof(PqCancelGuildJoinRequest)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(PqCancelGuildJoinRequest), a.GetType());
         }
         var guildId = a.GuildId;
@@ -255,7 +255,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
         return a;
     }
     private static void Write(PqChangeChatChannel a, ProtoWriter b) {
-        if ((object)a.GetType() != typeof(PqChangeChatChannel)) {
+        if (a.GetType() != typeof(PqChangeChatChannel)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(PqChangeChatChannel), a.GetType());
         }
         var joiningChannel = a.JoiningChannel;
@@ -296,7 +296,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
         return a;
     }
     private static void Write(PqCheckAuth a, ProtoWriter b) {
-        if ((object)a.GetType() != typeof(PqCheckAuth)) {
+        if (a.GetType() != typeof(PqCheckAuth)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(PqCheckAuth), a.GetType());
         }
         var authMap = a.AuthMap;
@@ -370,7 +370,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
         return a;
     }
     private static void Write(PqCheckCreateGuildName a, ProtoWriter b) {
-        if ((object)a.GetType() != typeof(PqCheckCreateGuildName)) {
+        if (a.GetType() != typeof(PqCheckCreateGuildName)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(PqCheckCreateGuildName), a.GetType());
         }
         string name = a.Name;
@@ -413,7 +413,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
         return a;
     }
     private static void Write(PqCheckCreateUserName a, ProtoWriter b) {
-        if ((object)a.GetType() != typeof(PqCheckCreateUserName)) {
+        if (a.GetType() != typeof(PqCheckCreateUserName)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(PqCheckCreateUserName), a.GetType());
         }
         string name = a.Name;
@@ -454,7 +454,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
         return a;
     }
     private static void Write(PqConfirmFriendRequest a, ProtoWriter b) {
-        if ((object)a.GetType() != typeof(PqConfirmFriendRequest)) {
+        if (a.GetType() != typeof(PqConfirmFriendRequest)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(PqConfirmFriendRequest), a.GetType());
         }
         var friendUid = a.FriendUid;
@@ -601,7 +601,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
         return a;
     }
     private static void Write(PqConfirmGuildMemberRequest a, ProtoWriter b) {
-        if ((object)a.GetType() != typeof(PqConfirmGuildMemberRequest)) {
+        if (a.GetType() != typeof(PqConfirmGuildMemberRequest)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(PqConfirmGuildMemberRequest), a.GetType());
         }
         var uid = a.Uid;
@@ -658,7 +658,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
         return a;
     }
     private static void Write(PqConfirmPrivateChatRequest a, ProtoWriter b) {
-        if ((object)a.GetType() != typeof(PqConfirmPrivateChatRequest)) {
+        if (a.GetType() != typeof(PqConfirmPrivateChatRequest)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(PqConfirmPrivateChatRequest), a.GetType());
         }
         var requestId = a.RequestId;
@@ -716,7 +716,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
         return a;
     }
     private static void Write(PqContinueGame a, ProtoWriter b) {
-        if ((object)a.GetType() != typeof(PqContinueGame)) {
+        if (a.GetType() != typeof(PqContinueGame)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(PqContinueGame), a.GetType());
         }
         var shopProductId = a.ShopProductId;
@@ -755,7 +755,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
         return a;
     }
     private static void Write(PqContributeToGuild a, ProtoWriter b) {
-        if ((object)a.GetType() != typeof(PqContributeToGuild)) {
+        if (a.GetType() != typeof(PqContributeToGuild)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(PqContributeToGuild), a.GetType());
         }
         Goods goods = a.Goods;

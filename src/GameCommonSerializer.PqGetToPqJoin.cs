@@ -107,7 +107,7 @@ public sealed partial class GameCommonSerializer : TypeModel
       default:
         // Any product missing from the table, including an enum member added later, fails
         // serialization instead of sending an undefined code.
-        ProtoWriter.ThrowEnumException(b, (object) shopProductType);
+        ProtoWriter.ThrowEnumException(b, shopProductType);
         return;
     }
   }
@@ -129,7 +129,7 @@ public sealed partial class GameCommonSerializer : TypeModel
           a = new PqGetJackpotBoxInfo();
           // NoteObject registers the new instance with the reader, which protobuf-net's reference
           // tracking needs in order to resolve back-references to it.
-          ProtoReader.NoteObject((object) a, b);
+          ProtoReader.NoteObject(a, b);
         }
         int value = b.ReadInt32();
         // This is the inverse of the table in Write. An unknown code throws rather than falling
@@ -227,7 +227,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         if (a == null)
         {
           a = new PqGetJackpotBoxInfo();
-          ProtoReader.NoteObject((object) a, b);
+          ProtoReader.NoteObject(a, b);
         }
         b.SkipField();
       }
@@ -236,7 +236,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     if (a == null)
     {
       a = new PqGetJackpotBoxInfo();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -263,14 +263,14 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (a == null)
       {
         a = new PqGetLastWeekEndlessGuildInfo();
-        ProtoReader.NoteObject((object) a, b);
+        ProtoReader.NoteObject(a, b);
       }
       b.SkipField();
     }
     if (a == null)
     {
       a = new PqGetLastWeekEndlessGuildInfo();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -295,14 +295,14 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (a == null)
       {
         a = new PqGetLastWeekEndlessInfo();
-        ProtoReader.NoteObject((object) a, b);
+        ProtoReader.NoteObject(a, b);
       }
       b.SkipField();
     }
     if (a == null)
     {
       a = new PqGetLastWeekEndlessInfo();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -324,14 +324,14 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (a == null)
       {
         a = new PqGetMyPvpRankingInfo();
-        ProtoReader.NoteObject((object) a, b);
+        ProtoReader.NoteObject(a, b);
       }
       b.SkipField();
     }
     if (a == null)
     {
       a = new PqGetMyPvpRankingInfo();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -353,14 +353,14 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (a == null)
       {
         a = new PqGetPrivateChatRequests();
-        ProtoReader.NoteObject((object) a, b);
+        ProtoReader.NoteObject(a, b);
       }
       b.SkipField();
     }
     if (a == null)
     {
       a = new PqGetPrivateChatRequests();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -382,14 +382,14 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (a == null)
       {
         a = new PqGetPvpRankingInfo();
-        ProtoReader.NoteObject((object) a, b);
+        ProtoReader.NoteObject(a, b);
       }
       b.SkipField();
     }
     if (a == null)
     {
       a = new PqGetPvpRankingInfo();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -411,14 +411,14 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (a == null)
       {
         a = new PqGetPvpRecord();
-        ProtoReader.NoteObject((object) a, b);
+        ProtoReader.NoteObject(a, b);
       }
       b.SkipField();
     }
     if (a == null)
     {
       a = new PqGetPvpRecord();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -440,14 +440,14 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (a == null)
       {
         a = new PqGetRecommendedGuild();
-        ProtoReader.NoteObject((object) a, b);
+        ProtoReader.NoteObject(a, b);
       }
       b.SkipField();
     }
     if (a == null)
     {
       a = new PqGetRecommendedGuild();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -483,7 +483,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         if (a == null)
         {
           a = new PqGetUserDigests();
-          ProtoReader.NoteObject((object) a, b);
+          ProtoReader.NoteObject(a, b);
         }
         // Elements are appended to any list already on the instance, so reading into an existing
         // object merges rather than replaces. A second field-1 run later in the stream also
@@ -525,7 +525,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         if (a == null)
         {
           a = new PqGetUserDigests();
-          ProtoReader.NoteObject((object) a, b);
+          ProtoReader.NoteObject(a, b);
         }
         b.SkipField();
       }
@@ -533,7 +533,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     if (a == null)
     {
       a = new PqGetUserDigests();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -561,7 +561,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         if (a == null)
         {
           a = new PqGetUserVisitData();
-          ProtoReader.NoteObject((object) a, b);
+          ProtoReader.NoteObject(a, b);
         }
         // If field 1 repeats, the last value wins.
         int int32 = b.ReadInt32();
@@ -572,7 +572,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         if (a == null)
         {
           a = new PqGetUserVisitData();
-          ProtoReader.NoteObject((object) a, b);
+          ProtoReader.NoteObject(a, b);
         }
         b.SkipField();
       }
@@ -580,7 +580,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     if (a == null)
     {
       a = new PqGetUserVisitData();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -602,14 +602,14 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (a == null)
       {
         a = new PqGetWaveCardInfo();
-        ProtoReader.NoteObject((object) a, b);
+        ProtoReader.NoteObject(a, b);
       }
       b.SkipField();
     }
     if (a == null)
     {
       a = new PqGetWaveCardInfo();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -632,14 +632,14 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (a == null)
       {
         a = new PqGuildReputationHallOfFame();
-        ProtoReader.NoteObject((object) a, b);
+        ProtoReader.NoteObject(a, b);
       }
       b.SkipField();
     }
     if (a == null)
     {
       a = new PqGuildReputationHallOfFame();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -658,14 +658,14 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (a == null)
       {
         a = new PqHordeDailyHallOfFame();
-        ProtoReader.NoteObject((object) a, b);
+        ProtoReader.NoteObject(a, b);
       }
       b.SkipField();
     }
     if (a == null)
     {
       a = new PqHordeDailyHallOfFame();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -684,14 +684,14 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (a == null)
       {
         a = new PqHordeWeeklyHallOfFame();
-        ProtoReader.NoteObject((object) a, b);
+        ProtoReader.NoteObject(a, b);
       }
       b.SkipField();
     }
     if (a == null)
     {
       a = new PqHordeWeeklyHallOfFame();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -710,14 +710,14 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (a == null)
       {
         a = new PqInfiniteWeeklyHallOfFame();
-        ProtoReader.NoteObject((object) a, b);
+        ProtoReader.NoteObject(a, b);
       }
       b.SkipField();
     }
     if (a == null)
     {
       a = new PqInfiniteWeeklyHallOfFame();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -739,14 +739,14 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (a == null)
       {
         a = new PqJoinChatChannel();
-        ProtoReader.NoteObject((object) a, b);
+        ProtoReader.NoteObject(a, b);
       }
       b.SkipField();
     }
     if (a == null)
     {
       a = new PqJoinChatChannel();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -774,7 +774,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         if (a == null)
         {
           a = new PqJoinGuild();
-          ProtoReader.NoteObject((object) a, b);
+          ProtoReader.NoteObject(a, b);
         }
         // If field 1 repeats, the last value wins.
         int int32 = b.ReadInt32();
@@ -785,7 +785,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         if (a == null)
         {
           a = new PqJoinGuild();
-          ProtoReader.NoteObject((object) a, b);
+          ProtoReader.NoteObject(a, b);
         }
         b.SkipField();
       }
@@ -793,7 +793,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     if (a == null)
     {
       a = new PqJoinGuild();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }

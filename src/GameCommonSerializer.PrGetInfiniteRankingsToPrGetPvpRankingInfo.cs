@@ -24,7 +24,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetInfiniteRankings prGetInfiniteRankings = new global::GameCommon.Message.PrGetInfiniteRankings();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetInfiniteRankings, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetInfiniteRankings, source);
                         x = prGetInfiniteRankings;
                     }
                     // Any value on the wire, including 0, gives MyRank a value; only an absent
@@ -37,7 +37,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetInfiniteRankings prGetInfiniteRankings = new global::GameCommon.Message.PrGetInfiniteRankings();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetInfiniteRankings, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetInfiniteRankings, source);
                         x = prGetInfiniteRankings;
                     }
                     // A plain int of 0 is omitted on write, so an absent field and 0 read back the
@@ -49,7 +49,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetInfiniteRankings prGetInfiniteRankings = new global::GameCommon.Message.PrGetInfiniteRankings();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetInfiniteRankings, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetInfiniteRankings, source);
                         x = prGetInfiniteRankings;
                     }
                     // _r keeps the list as found, so after the loop the code can tell whether a
@@ -93,7 +93,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetInfiniteRankings prGetInfiniteRankings = new global::GameCommon.Message.PrGetInfiniteRankings();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetInfiniteRankings, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetInfiniteRankings, source);
                         x = prGetInfiniteRankings;
                     }
                     // Same list handling as field 3. FriendScores keeps its own list even though
@@ -124,7 +124,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetInfiniteRankings prGetInfiniteRankings = new global::GameCommon.Message.PrGetInfiniteRankings();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetInfiniteRankings, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetInfiniteRankings, source);
                         x = prGetInfiniteRankings;
                     }
                     // As with MyRank, 0 on the wire still produces a value.
@@ -135,7 +135,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetInfiniteRankings prGetInfiniteRankings = new global::GameCommon.Message.PrGetInfiniteRankings();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetInfiniteRankings, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetInfiniteRankings, source);
                         x = prGetInfiniteRankings;
                     }
                     // As with TotalRankingCount, an absent field and 0 are the same.
@@ -146,7 +146,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetInfiniteRankings prGetInfiniteRankings = new global::GameCommon.Message.PrGetInfiniteRankings();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetInfiniteRankings, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetInfiniteRankings, source);
                         x = prGetInfiniteRankings;
                     }
                     // Same list handling as field 3, into WeeklyRankings.
@@ -176,7 +176,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetInfiniteRankings prGetInfiniteRankings = new global::GameCommon.Message.PrGetInfiniteRankings();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetInfiniteRankings, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetInfiniteRankings, source);
                         x = prGetInfiniteRankings;
                     }
                     // Same list handling as field 3, into WeeklyFriendScores.
@@ -206,7 +206,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetInfiniteRankings prGetInfiniteRankings = new global::GameCommon.Message.PrGetInfiniteRankings();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetInfiniteRankings, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetInfiniteRankings, source);
                         x = prGetInfiniteRankings;
                     }
 
@@ -222,7 +222,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         if (x == null)
         {
             global::GameCommon.Message.PrGetInfiniteRankings prGetInfiniteRankings = new global::GameCommon.Message.PrGetInfiniteRankings();
-            global::ProtoBuf.ProtoReader.NoteObject((object)prGetInfiniteRankings, source);
+            global::ProtoBuf.ProtoReader.NoteObject(prGetInfiniteRankings, source);
             x = prGetInfiniteRankings;
         }
 
@@ -237,9 +237,9 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     {
         // Only the exact type is accepted; a subclass throws here rather than being written as
         // this type.
-        if ((object)((object)x).GetType() != (object)typeof(global::GameCommon.Message.PrGetJackpotBoxInfo))
+        if (x.GetType() != typeof(global::GameCommon.Message.PrGetJackpotBoxInfo))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetJackpotBoxInfo), ((object)x).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetJackpotBoxInfo), x.GetType());
         }
 
         var jackpotBoxInfos = x.JackpotBoxInfos;
@@ -265,7 +265,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             }
             finally
             {
-                ((global::System.IDisposable)__enum).Dispose();
+                __enum.Dispose();
             }
         }
     }
@@ -285,7 +285,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetJackpotBoxInfo prGetJackpotBoxInfo = new global::GameCommon.Message.PrGetJackpotBoxInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetJackpotBoxInfo, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetJackpotBoxInfo, source);
                         x = prGetJackpotBoxInfo;
                     }
                     var _jackpotBoxInfos = x.JackpotBoxInfos;
@@ -314,7 +314,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetJackpotBoxInfo prGetJackpotBoxInfo = new global::GameCommon.Message.PrGetJackpotBoxInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetJackpotBoxInfo, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetJackpotBoxInfo, source);
                         x = prGetJackpotBoxInfo;
                     }
 
@@ -326,7 +326,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         if (x == null)
         {
             global::GameCommon.Message.PrGetJackpotBoxInfo prGetJackpotBoxInfo = new global::GameCommon.Message.PrGetJackpotBoxInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object)prGetJackpotBoxInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(prGetJackpotBoxInfo, source);
             x = prGetJackpotBoxInfo;
         }
 
@@ -339,9 +339,9 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// </summary>
     private static void Write(global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo x, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)((object)x).GetType() != (object)typeof(global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo))
+        if (x.GetType() != typeof(global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo), ((object)x).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo), x.GetType());
         }
 
         var currentWeekLeague = x.CurrentWeekLeague;
@@ -377,7 +377,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     break;
                 // A value outside the listed members throws instead of writing an unmapped number.
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)val);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
                     break;
             }
         }
@@ -436,7 +436,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo prGetLastWeekEndlessGuildInfo = new global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetLastWeekEndlessGuildInfo, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessGuildInfo, source);
                         x = prGetLastWeekEndlessGuildInfo;
                     }
                     int _val = source.ReadInt32();
@@ -476,7 +476,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo prGetLastWeekEndlessGuildInfo = new global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetLastWeekEndlessGuildInfo, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessGuildInfo, source);
                         x = prGetLastWeekEndlessGuildInfo;
                     }
                     int lastWeekGuildRecord = source.ReadInt32();
@@ -486,7 +486,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo prGetLastWeekEndlessGuildInfo = new global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetLastWeekEndlessGuildInfo, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessGuildInfo, source);
                         x = prGetLastWeekEndlessGuildInfo;
                     }
                     // Present on the wire means it has a value, even 0. Absent leaves whatever the
@@ -498,7 +498,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo prGetLastWeekEndlessGuildInfo = new global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetLastWeekEndlessGuildInfo, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessGuildInfo, source);
                         x = prGetLastWeekEndlessGuildInfo;
                     }
                     int lastWeekMyRecord = source.ReadInt32();
@@ -508,7 +508,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo prGetLastWeekEndlessGuildInfo = new global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetLastWeekEndlessGuildInfo, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessGuildInfo, source);
                         x = prGetLastWeekEndlessGuildInfo;
                     }
                     int? lastWeekMyRank = new int?(source.ReadInt32());
@@ -518,7 +518,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo prGetLastWeekEndlessGuildInfo = new global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetLastWeekEndlessGuildInfo, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessGuildInfo, source);
                         x = prGetLastWeekEndlessGuildInfo;
                     }
 
@@ -530,7 +530,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         if (x == null)
         {
             global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo prGetLastWeekEndlessGuildInfo = new global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object)prGetLastWeekEndlessGuildInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessGuildInfo, source);
             x = prGetLastWeekEndlessGuildInfo;
         }
 
@@ -543,9 +543,9 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// </summary>
     private static void Write(global::GameCommon.Message.PrGetLastWeekEndlessInfo x, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)((object)x).GetType() != (object)typeof(global::GameCommon.Message.PrGetLastWeekEndlessInfo))
+        if (x.GetType() != typeof(global::GameCommon.Message.PrGetLastWeekEndlessInfo))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetLastWeekEndlessInfo), ((object)x).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetLastWeekEndlessInfo), x.GetType());
         }
 
         var currentWeekLeague = x.CurrentWeekLeague;
@@ -591,7 +591,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)val);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
                     break;
             }
         }
@@ -633,7 +633,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetLastWeekEndlessInfo prGetLastWeekEndlessInfo = new global::GameCommon.Message.PrGetLastWeekEndlessInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetLastWeekEndlessInfo, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessInfo, source);
                         x = prGetLastWeekEndlessInfo;
                     }
                     int _val = source.ReadInt32();
@@ -683,7 +683,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetLastWeekEndlessInfo prGetLastWeekEndlessInfo = new global::GameCommon.Message.PrGetLastWeekEndlessInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetLastWeekEndlessInfo, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessInfo, source);
                         x = prGetLastWeekEndlessInfo;
                     }
                     int lastWeekRecord = source.ReadInt32();
@@ -693,7 +693,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetLastWeekEndlessInfo prGetLastWeekEndlessInfo = new global::GameCommon.Message.PrGetLastWeekEndlessInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetLastWeekEndlessInfo, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessInfo, source);
                         x = prGetLastWeekEndlessInfo;
                     }
                     int? lastWeekRank = new int?(source.ReadInt32());
@@ -703,7 +703,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetLastWeekEndlessInfo prGetLastWeekEndlessInfo = new global::GameCommon.Message.PrGetLastWeekEndlessInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetLastWeekEndlessInfo, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessInfo, source);
                         x = prGetLastWeekEndlessInfo;
                     }
 
@@ -715,7 +715,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         if (x == null)
         {
             global::GameCommon.Message.PrGetLastWeekEndlessInfo prGetLastWeekEndlessInfo = new global::GameCommon.Message.PrGetLastWeekEndlessInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object)prGetLastWeekEndlessInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessInfo, source);
             x = prGetLastWeekEndlessInfo;
         }
 
@@ -728,9 +728,9 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// </summary>
     private static void Write(global::GameCommon.Message.PrGetMyPvpRankingInfo x, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)((object)x).GetType() != (object)typeof(global::GameCommon.Message.PrGetMyPvpRankingInfo))
+        if (x.GetType() != typeof(global::GameCommon.Message.PrGetMyPvpRankingInfo))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetMyPvpRankingInfo), ((object)x).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetMyPvpRankingInfo), x.GetType());
         }
 
         int ranking = x.Ranking;
@@ -758,7 +758,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetMyPvpRankingInfo prGetMyPvpRankingInfo = new global::GameCommon.Message.PrGetMyPvpRankingInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetMyPvpRankingInfo, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetMyPvpRankingInfo, source);
                         x = prGetMyPvpRankingInfo;
                     }
                     int ranking = source.ReadInt32();
@@ -768,7 +768,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetMyPvpRankingInfo prGetMyPvpRankingInfo = new global::GameCommon.Message.PrGetMyPvpRankingInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetMyPvpRankingInfo, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetMyPvpRankingInfo, source);
                         x = prGetMyPvpRankingInfo;
                     }
 
@@ -780,7 +780,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         if (x == null)
         {
             global::GameCommon.Message.PrGetMyPvpRankingInfo prGetMyPvpRankingInfo = new global::GameCommon.Message.PrGetMyPvpRankingInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object)prGetMyPvpRankingInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(prGetMyPvpRankingInfo, source);
             x = prGetMyPvpRankingInfo;
         }
 
@@ -793,9 +793,9 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// </summary>
     private static void Write(global::GameCommon.Message.PrGetPrivateChatRequests x, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)((object)x).GetType() != (object)typeof(global::GameCommon.Message.PrGetPrivateChatRequests))
+        if (x.GetType() != typeof(global::GameCommon.Message.PrGetPrivateChatRequests))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetPrivateChatRequests), ((object)x).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetPrivateChatRequests), x.GetType());
         }
 
         var requests = x.Requests;
@@ -815,7 +815,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             }
             finally
             {
-                ((global::System.IDisposable)__enum).Dispose();
+                __enum.Dispose();
             }
         }
     }
@@ -835,7 +835,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetPrivateChatRequests prGetPrivateChatRequests = new global::GameCommon.Message.PrGetPrivateChatRequests();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetPrivateChatRequests, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetPrivateChatRequests, source);
                         x = prGetPrivateChatRequests;
                     }
                     var _requests = x.Requests;
@@ -864,7 +864,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     if (x == null)
                     {
                         global::GameCommon.Message.PrGetPrivateChatRequests prGetPrivateChatRequests = new global::GameCommon.Message.PrGetPrivateChatRequests();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)prGetPrivateChatRequests, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(prGetPrivateChatRequests, source);
                         x = prGetPrivateChatRequests;
                     }
 
@@ -876,7 +876,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         if (x == null)
         {
             global::GameCommon.Message.PrGetPrivateChatRequests prGetPrivateChatRequests = new global::GameCommon.Message.PrGetPrivateChatRequests();
-            global::ProtoBuf.ProtoReader.NoteObject((object)prGetPrivateChatRequests, source);
+            global::ProtoBuf.ProtoReader.NoteObject(prGetPrivateChatRequests, source);
             x = prGetPrivateChatRequests;
         }
 
@@ -889,9 +889,9 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// </summary>
     private static void Write(global::GameCommon.Message.PrGetPvpRankingInfo x, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)((object)x).GetType() != (object)typeof(global::GameCommon.Message.PrGetPvpRankingInfo))
+        if (x.GetType() != typeof(global::GameCommon.Message.PrGetPvpRankingInfo))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetPvpRankingInfo), ((object)x).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetPvpRankingInfo), x.GetType());
         }
 
         var rankers = x.Rankers;
@@ -911,7 +911,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             }
             finally
             {
-                ((global::System.IDisposable)__enum).Dispose();
+                __enum.Dispose();
             }
         }
 
@@ -933,7 +933,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             }
             finally
             {
-                ((global::System.IDisposable)__enum).Dispose();
+                __enum.Dispose();
             }
         }
     }
