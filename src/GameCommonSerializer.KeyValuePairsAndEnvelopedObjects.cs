@@ -743,7 +743,7 @@ using TrackableData;
             UserPermission value = a.Value;
             // A zero value writes no field at all, so an empty envelope reads back as the default;
             // the Unknown case below is therefore never reached from this branch.
-            if(value != 0)
+            if(value != UserPermission.Unknown)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
                 switch (value) {

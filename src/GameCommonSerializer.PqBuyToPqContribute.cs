@@ -475,22 +475,22 @@ public sealed partial class GameCommonSerializer : TypeModel {
             // A new enum member must be added here and in the matching switch in Read, with the
             // same number in both places, or one side will reject it.
             switch (type_) {
-                case (FriendRequestType)0:
+                case FriendRequestType.None:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case (FriendRequestType)20:
+                case FriendRequestType.GroupRequest:
                     ProtoWriter.WriteInt32(20, b);
                     break;
-                case (FriendRequestType)21:
+                case FriendRequestType.GroupRequested:
                     ProtoWriter.WriteInt32(21, b);
                     break;
-                case (FriendRequestType)22:
+                case FriendRequestType.GroupRequestAccepted:
                     ProtoWriter.WriteInt32(22, b);
                     break;
-                case (FriendRequestType)23:
+                case FriendRequestType.GroupRequestDenied:
                     ProtoWriter.WriteInt32(23, b);
                     break;
-                case (FriendRequestType)52:
+                case FriendRequestType.DeleteGroup:
                     ProtoWriter.WriteInt32(52, b);
                     break;
                 default:
@@ -542,22 +542,22 @@ public sealed partial class GameCommonSerializer : TypeModel {
                 // number from a newer peer throws instead of being kept or skipped.
                 switch (num3) {
                     case 0:
-                        value_default = (FriendRequestType)0;
+                        value_default = FriendRequestType.None;
                         break;
                     case 20:
-                        value_default = (FriendRequestType)20;
+                        value_default = FriendRequestType.GroupRequest;
                         break;
                     case 21:
-                        value_default = (FriendRequestType)21;
+                        value_default = FriendRequestType.GroupRequested;
                         break;
                     case 22:
-                        value_default = (FriendRequestType)22;
+                        value_default = FriendRequestType.GroupRequestAccepted;
                         break;
                     case 23:
-                        value_default = (FriendRequestType)23;
+                        value_default = FriendRequestType.GroupRequestDenied;
                         break;
                     case 52:
-                        value_default = (FriendRequestType)52;
+                        value_default = FriendRequestType.DeleteGroup;
                         break;
                     default:
                         b.ThrowEnumException(typeof(FriendRequestType), num3);
