@@ -22,8 +22,8 @@ public sealed partial class GameCommonSerializer : TypeModel {
 		// Only the exact surrogate type is accepted. A derived type would have fields this method
 		// does not write, so it throws instead of losing them silently.
 		if (c.GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>)) TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>), c.GetType());
-// A null ChangeList and an empty one both write nothing at all. The reader cannot tell them apart,
-// and hands back a surrogate whose ChangeList is null.
+// A null ChangeList and an empty one both write nothing at all. The reader cannot tell them apart:
+// the surrogate it creates starts with an empty ChangeList, never a null one.
 if (c.ChangeList != null)
 			{
 				List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change> d = c.ChangeList;

@@ -21,8 +21,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
         if (productId == 0) {
             // do nothing
         } else {
-            // The field number and wire type must match the peer's reader exactly. Field 2 uses
-            // the header byte 0x10.
+            // The field number and wire type must match the peer's reader exactly.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             // A negative Int32 is sign-extended to ten varint bytes, so ids are expected to be
             // non-negative to stay short.
@@ -32,6 +31,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
         if (jackpotBoxId == 0) {
             // do nothing
         } else {
+            // Field 2 uses the header byte 0x10.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(jackpotBoxId, b);
         }
