@@ -14,11 +14,11 @@ public sealed partial class GameCommonSerializer : TypeModel {
 	
 
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1810:InitializeReferenceTypeStaticFieldsInline", Justification="False positive in generated code;"), global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1502: AvoidExcessiveComplexity", Justification="Generated serializer")]
-	private static void Write(TrackableData.TrackableDictionaryTracker<int, GameCommon.Model.UserItem> a, ProtoWriter b)
+	private static void Write(TrackableData.TrackableDictionaryTracker<int, GameCommon.Model.UserItem> obj, ProtoWriter writer)
 	{
 		// The tracker is cast to its surrogate, and only the surrogate's ChangeList is written.
 		// The tracker's own fields never reach the wire directly.
-		TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>)(a);
+		TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>)(obj);
 		// Only the exact surrogate type is accepted. A derived type would have fields this method
 		// does not write, so it throws instead of losing them silently.
 		if (c.GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>)) TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>), c.GetType());
@@ -31,23 +31,23 @@ if (c.ChangeList != null)
 				{
 // Each change is written as its own length-delimited field 1 and is never packed. Three changes
 // give three field-1 entries in list order, and the reader keeps that order.
-ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 					// StartSubItem and EndSubItem must stay paired around the nested write.
 					// EndSubItem fills in the length prefix that StartSubItem reserved, so the two
 					// calls give the change its byte boundary.
-					SubItemToken g = ProtoWriter.StartSubItem(null, b);
-			Write(e, b);
-			ProtoWriter.EndSubItem(g, b);
+					SubItemToken g = ProtoWriter.StartSubItem(null, writer);
+			Write(e, writer);
+			ProtoWriter.EndSubItem(g, writer);
 				}
 			}
 	}
-	private static TrackableData.TrackableDictionaryTracker<int, GameCommon.Model.UserItem> Read(TrackableData.TrackableDictionaryTracker<int, GameCommon.Model.UserItem> a, ProtoReader b)
+	private static TrackableData.TrackableDictionaryTracker<int, GameCommon.Model.UserItem> Read(TrackableData.TrackableDictionaryTracker<int, GameCommon.Model.UserItem> obj, ProtoReader reader)
 	{
-		TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>)(a);
+		TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>)(obj);
 		int f;
 		// The loop ends when ReadFieldHeader returns 0, which marks the end of the current message
 		// or sub-item. Fields may arrive in any order and any number of times.
-		while ((f = b.ReadFieldHeader()) > 0)
+		while ((f = reader.ReadFieldHeader()) > 0)
 			switch (f)
 			{
 				case 1:
@@ -56,7 +56,7 @@ ProtoWriter.WriteFieldHeader(1, WireType.String, b);
 if (c == null)
 					{
 						c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>();
-						ProtoReader.NoteObject(c, b);
+						ProtoReader.NoteObject(c, reader);
 					}
 					List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change> j = c.ChangeList;
 					// g keeps the list that was already present. Later it shows whether the
@@ -68,18 +68,18 @@ if (c == null)
 					}
 // Remembering the field number lets the loop below take in consecutive field-1 entries without
 // going back to the switch.
-int l = b.FieldNumber;
+int l = reader.FieldNumber;
 do
 					{
 						List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change> m = j;
 						// Each change starts from its default value and is filled by the nested
 						// Read. Fields absent from the wire keep that default.
 						TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change h = default(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change);
-					SubItemToken i = ProtoReader.StartSubItem(b);
-					h = Read(h, b);
-					ProtoReader.EndSubItem(i, b);
+					SubItemToken i = ProtoReader.StartSubItem(reader);
+					h = Read(h, reader);
+					ProtoReader.EndSubItem(i, reader);
 					m.Add(h);
-					} while (b.TryReadFieldHeader(l));
+					} while (reader.TryReadFieldHeader(l));
 					// When the existing list was appended to in place, no reassignment is needed.
 					// Only a newly created list is stored back. For example, an existing list of 2
 					// changes followed by 3 read changes leaves one list of 5.
@@ -93,22 +93,22 @@ break;
 					if (c == null)
 					{
 						c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>();
-						ProtoReader.NoteObject(c, b);
+						ProtoReader.NoteObject(c, reader);
 					}
-					b.SkipField();
+					reader.SkipField();
 					break;
 			}
 		// An empty message, with no fields at all, still returns a new surrogate rather than null.
-		if (c == null) { c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>(); ProtoReader.NoteObject(c, b); }
+		if (c == null) { c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>(); ProtoReader.NoteObject(c, reader); }
 		// The surrogate is returned through the tracker-typed parameter, so callers receive the
 		// tracker type.
-		a = c;
-		return a;
+		obj = c;
+		return obj;
 	}
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1810:InitializeReferenceTypeStaticFieldsInline", Justification="False positive in generated code;"), global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1502: AvoidExcessiveComplexity", Justification="Generated serializer")]
-	private static void Write(TrackableData.TrackableDictionaryTracker<byte, GameCommon.Model.UserTeam> a, ProtoWriter b)
+	private static void Write(TrackableData.TrackableDictionaryTracker<byte, GameCommon.Model.UserTeam> obj, ProtoWriter writer)
 	{
-		TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>)(a);
+		TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>)(obj);
 		// The same exact-type check applies as for the UserItem tracker. This tracker is keyed by
 		// byte, so the keys are 0 to 255.
 		if (c.GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>)) TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>), c.GetType());
@@ -119,18 +119,18 @@ if (c.ChangeList != null)
 				foreach (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change e in d)
 				{
 // Each change is its own length-delimited field-1 entry.
-ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-					SubItemToken g = ProtoWriter.StartSubItem(null, b);
-			Write(e, b);
-			ProtoWriter.EndSubItem(g, b);
+ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+					SubItemToken g = ProtoWriter.StartSubItem(null, writer);
+			Write(e, writer);
+			ProtoWriter.EndSubItem(g, writer);
 				}
 			}
 	}
-	private static TrackableData.TrackableDictionaryTracker<byte, GameCommon.Model.UserTeam> Read(TrackableData.TrackableDictionaryTracker<byte, GameCommon.Model.UserTeam> a, ProtoReader b)
+	private static TrackableData.TrackableDictionaryTracker<byte, GameCommon.Model.UserTeam> Read(TrackableData.TrackableDictionaryTracker<byte, GameCommon.Model.UserTeam> obj, ProtoReader reader)
 	{
-		TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>)(a);
+		TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>)(obj);
 		int f;
-		while ((f = b.ReadFieldHeader()) > 0)
+		while ((f = reader.ReadFieldHeader()) > 0)
 			switch (f)
 			{
 				case 1:
@@ -139,7 +139,7 @@ ProtoWriter.WriteFieldHeader(1, WireType.String, b);
 if (c == null)
 					{
 						c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>();
-						ProtoReader.NoteObject(c, b);
+						ProtoReader.NoteObject(c, reader);
 					}
 					List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change> j = c.ChangeList;
 					List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change> g = j;
@@ -147,16 +147,16 @@ if (c == null)
 					{
 						j = new List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change>();
 					}
-int l = b.FieldNumber;
+int l = reader.FieldNumber;
 do
 					{
 						List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change> m = j;
 						TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change h = default(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change);
-					SubItemToken i = ProtoReader.StartSubItem(b);
-					h = Read(h, b);
-					ProtoReader.EndSubItem(i, b);
+					SubItemToken i = ProtoReader.StartSubItem(reader);
+					h = Read(h, reader);
+					ProtoReader.EndSubItem(i, reader);
 					m.Add(h);
-					} while (b.TryReadFieldHeader(l));
+					} while (reader.TryReadFieldHeader(l));
 					// Only a newly created list is assigned. An existing list has already received
 					// the changes in place.
 					g = (g == j) ? null : j;
@@ -167,20 +167,20 @@ break;
 					if (c == null)
 					{
 						c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>();
-						ProtoReader.NoteObject(c, b);
+						ProtoReader.NoteObject(c, reader);
 					}
-					b.SkipField();
+					reader.SkipField();
 					break;
 			}
 		// An empty message still returns a non-null surrogate.
-		if (c == null) { c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>(); ProtoReader.NoteObject(c, b); }
-		a = c;
-		return a;
+		if (c == null) { c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>(); ProtoReader.NoteObject(c, reader); }
+		obj = c;
+		return obj;
 	}
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1810:InitializeReferenceTypeStaticFieldsInline", Justification="False positive in generated code;"), global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1502: AvoidExcessiveComplexity", Justification="Generated serializer")]
-	private static void Write(TrackableData.TrackableDictionaryTracker<byte, GameCommon.Model.UserTeamEndless> a, ProtoWriter b)
+	private static void Write(TrackableData.TrackableDictionaryTracker<byte, GameCommon.Model.UserTeamEndless> obj, ProtoWriter writer)
 	{
-		TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>)(a);
+		TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>)(obj);
 		// Exact-type check. A subtype throws rather than being written partly.
 		if (c.GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>)) TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>), c.GetType());
 if (c.ChangeList != null)
@@ -189,18 +189,18 @@ if (c.ChangeList != null)
 				foreach (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change e in d)
 				{
 // This is the same wire layout as the other trackers: one length-delimited field 1 per change.
-ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-					SubItemToken g = ProtoWriter.StartSubItem(null, b);
-			Write(e, b);
-			ProtoWriter.EndSubItem(g, b);
+ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+					SubItemToken g = ProtoWriter.StartSubItem(null, writer);
+			Write(e, writer);
+			ProtoWriter.EndSubItem(g, writer);
 				}
 			}
 	}
-	private static TrackableData.TrackableDictionaryTracker<byte, GameCommon.Model.UserTeamEndless> Read(TrackableData.TrackableDictionaryTracker<byte, GameCommon.Model.UserTeamEndless> a, ProtoReader b)
+	private static TrackableData.TrackableDictionaryTracker<byte, GameCommon.Model.UserTeamEndless> Read(TrackableData.TrackableDictionaryTracker<byte, GameCommon.Model.UserTeamEndless> obj, ProtoReader reader)
 	{
-		TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>)(a);
+		TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>)(obj);
 		int f;
-		while ((f = b.ReadFieldHeader()) > 0)
+		while ((f = reader.ReadFieldHeader()) > 0)
 			switch (f)
 			{
 				case 1:
@@ -208,7 +208,7 @@ ProtoWriter.WriteFieldHeader(1, WireType.String, b);
 if (c == null)
 					{
 						c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>();
-						ProtoReader.NoteObject(c, b);
+						ProtoReader.NoteObject(c, reader);
 					}
 					List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change> j = c.ChangeList;
 					List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change> g = j;
@@ -216,16 +216,16 @@ if (c == null)
 					{
 						j = new List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change>();
 					}
-int l = b.FieldNumber;
+int l = reader.FieldNumber;
 do
 					{
 						List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change> m = j;
 						TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change h = default(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change);
-					SubItemToken i = ProtoReader.StartSubItem(b);
-					h = Read(h, b);
-					ProtoReader.EndSubItem(i, b);
+					SubItemToken i = ProtoReader.StartSubItem(reader);
+					h = Read(h, reader);
+					ProtoReader.EndSubItem(i, reader);
 					m.Add(h);
-					} while (b.TryReadFieldHeader(l));
+					} while (reader.TryReadFieldHeader(l));
 					// The existing list is kept or the new one is stored, as in the readers above.
 					g = (g == j) ? null : j;
 					if (g != null) c.ChangeList = g;
@@ -234,20 +234,20 @@ break;
 					if (c == null)
 					{
 						c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>();
-						ProtoReader.NoteObject(c, b);
+						ProtoReader.NoteObject(c, reader);
 					}
-					b.SkipField();
+					reader.SkipField();
 					break;
 			}
 		// An empty input yields an empty surrogate, not null.
-		if (c == null) { c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>(); ProtoReader.NoteObject(c, b); }
-		a = c;
-		return a;
+		if (c == null) { c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>(); ProtoReader.NoteObject(c, reader); }
+		obj = c;
+		return obj;
 	}
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1810:InitializeReferenceTypeStaticFieldsInline", Justification="False positive in generated code;"), global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1502: AvoidExcessiveComplexity", Justification="Generated serializer")]
-    private static void Write(TrackableData.TrackableDictionaryTracker<byte, GameCommon.Model.UserTeamWaveCard> a, ProtoWriter b)
+    private static void Write(TrackableData.TrackableDictionaryTracker<byte, GameCommon.Model.UserTeamWaveCard> obj, ProtoWriter writer)
     {
-        TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>)(a);
+        TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>)(obj);
         // Exact-type check for the wave-card tracker.
         if (c.GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>)) TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>), c.GetType());
         if (c.ChangeList != null)
@@ -256,18 +256,18 @@ break;
             foreach (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change e in d)
             {
                 // Each change is its own field-1 entry, in list order.
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                SubItemToken g = ProtoWriter.StartSubItem(null, b);
-                Write(e, b);
-                ProtoWriter.EndSubItem(g, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                SubItemToken g = ProtoWriter.StartSubItem(null, writer);
+                Write(e, writer);
+                ProtoWriter.EndSubItem(g, writer);
             }
         }
     }
-    private static TrackableData.TrackableDictionaryTracker<byte, GameCommon.Model.UserTeamWaveCard> Read(TrackableData.TrackableDictionaryTracker<byte, GameCommon.Model.UserTeamWaveCard> a, ProtoReader b)
+    private static TrackableData.TrackableDictionaryTracker<byte, GameCommon.Model.UserTeamWaveCard> Read(TrackableData.TrackableDictionaryTracker<byte, GameCommon.Model.UserTeamWaveCard> obj, ProtoReader reader)
     {
-        TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>)(a);
+        TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>)(obj);
         int f;
-        while ((f = b.ReadFieldHeader()) > 0)
+        while ((f = reader.ReadFieldHeader()) > 0)
             switch (f)
             {
                 case 1:
@@ -275,7 +275,7 @@ break;
                     if (c == null)
                     {
                         c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>();
-                        ProtoReader.NoteObject(c, b);
+                        ProtoReader.NoteObject(c, reader);
                     }
                     List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change> j = c.ChangeList;
                     List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change> g = j;
@@ -283,16 +283,16 @@ break;
                     {
                         j = new List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change>();
                     }
-                    int l = b.FieldNumber;
+                    int l = reader.FieldNumber;
                     do
                     {
                         List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change> m = j;
                         TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change h = default(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change);
-                        SubItemToken i = ProtoReader.StartSubItem(b);
-                        h = Read(h, b);
-                        ProtoReader.EndSubItem(i, b);
+                        SubItemToken i = ProtoReader.StartSubItem(reader);
+                        h = Read(h, reader);
+                        ProtoReader.EndSubItem(i, reader);
                         m.Add(h);
-                    } while (b.TryReadFieldHeader(l));
+                    } while (reader.TryReadFieldHeader(l));
                     // Only a newly created list is assigned back.
                     g = (g == j) ? null : j;
                     if (g != null) c.ChangeList = g;
@@ -301,20 +301,20 @@ break;
                     if (c == null)
                     {
                         c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>();
-                        ProtoReader.NoteObject(c, b);
+                        ProtoReader.NoteObject(c, reader);
                     }
-                    b.SkipField();
+                    reader.SkipField();
                     break;
             }
         // An empty message still returns a surrogate.
-        if (c == null) { c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>(); ProtoReader.NoteObject(c, b); }
-        a = c;
-        return a;
+        if (c == null) { c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>(); ProtoReader.NoteObject(c, reader); }
+        obj = c;
+        return obj;
     }
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1810:InitializeReferenceTypeStaticFieldsInline", Justification="False positive in generated code;"), global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1502: AvoidExcessiveComplexity", Justification="Generated serializer")]
-    private static void Write(TrackableData.TrackableDictionaryTracker<int, GameCommon.Model.UserTank> a, ProtoWriter b)
+    private static void Write(TrackableData.TrackableDictionaryTracker<int, GameCommon.Model.UserTank> obj, ProtoWriter writer)
     {
-        TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>)(a);
+        TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>)(obj);
         // Exact-type check for the tank tracker.
         if (c.GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>)) TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>), c.GetType());
         if (c.ChangeList != null)
@@ -323,18 +323,18 @@ break;
             foreach (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>.Change e in d)
             {
                 // Each change is its own field-1 entry.
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                SubItemToken g = ProtoWriter.StartSubItem(null, b);
-                Write(e, b);
-                ProtoWriter.EndSubItem(g, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                SubItemToken g = ProtoWriter.StartSubItem(null, writer);
+                Write(e, writer);
+                ProtoWriter.EndSubItem(g, writer);
             }
         }
     }
-    private static TrackableData.TrackableDictionaryTracker<int, GameCommon.Model.UserTank> Read(TrackableData.TrackableDictionaryTracker<int, GameCommon.Model.UserTank> a, ProtoReader b)
+    private static TrackableData.TrackableDictionaryTracker<int, GameCommon.Model.UserTank> Read(TrackableData.TrackableDictionaryTracker<int, GameCommon.Model.UserTank> obj, ProtoReader reader)
     {
-        TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>)(a);
+        TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>)(obj);
         int f;
-        while ((f = b.ReadFieldHeader()) > 0)
+        while ((f = reader.ReadFieldHeader()) > 0)
             switch (f)
             {
                 case 1:
@@ -342,7 +342,7 @@ break;
                     if (c == null)
                     {
                         c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>();
-                        ProtoReader.NoteObject(c, b);
+                        ProtoReader.NoteObject(c, reader);
                     }
                     List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>.Change> j = c.ChangeList;
                     List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>.Change> g = j;
@@ -350,16 +350,16 @@ break;
                     {
                         j = new List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>.Change>();
                     }
-                    int l = b.FieldNumber;
+                    int l = reader.FieldNumber;
                     do
                     {
                         List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>.Change> m = j;
                         TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>.Change h = default(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>.Change);
-                        SubItemToken i = ProtoReader.StartSubItem(b);
-                        h = Read(h, b);
-                        ProtoReader.EndSubItem(i, b);
+                        SubItemToken i = ProtoReader.StartSubItem(reader);
+                        h = Read(h, reader);
+                        ProtoReader.EndSubItem(i, reader);
                         m.Add(h);
-                    } while (b.TryReadFieldHeader(l));
+                    } while (reader.TryReadFieldHeader(l));
                     // Changes are appended in place to an existing list, and only a new list is
                     // assigned.
                     g = (g == j) ? null : j;
@@ -369,20 +369,20 @@ break;
                     if (c == null)
                     {
                         c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>();
-                        ProtoReader.NoteObject(c, b);
+                        ProtoReader.NoteObject(c, reader);
                     }
-                    b.SkipField();
+                    reader.SkipField();
                     break;
             }
         // An empty message still returns a surrogate.
-        if (c == null) { c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>(); ProtoReader.NoteObject(c, b); }
-        a = c;
-        return a;
+        if (c == null) { c = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserTank>(); ProtoReader.NoteObject(c, reader); }
+        obj = c;
+        return obj;
     }
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1810:InitializeReferenceTypeStaticFieldsInline", Justification="False positive in generated code;"), global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1502: AvoidExcessiveComplexity", Justification="Generated serializer")]
-    private static void Write(TrackableData.TrackableDictionaryTracker<int, GameCommon.Model.UserSoulStone> a, ProtoWriter b)
+    private static void Write(TrackableData.TrackableDictionaryTracker<int, GameCommon.Model.UserSoulStone> obj, ProtoWriter writer)
     {
-        TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserSoulStone> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserSoulStone>)(a);
+        TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserSoulStone> c = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserSoulStone>)(obj);
         // Exact-type check for the soul-stone tracker.
         if (c.GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserSoulStone>)) TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserSoulStone>), c.GetType());
         // A null or empty change list writes nothing.
@@ -392,10 +392,10 @@ break;
             foreach (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserSoulStone>.Change e in d)
             {
                 // Each change is its own length-delimited field-1 entry.
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                SubItemToken g = ProtoWriter.StartSubItem(null, b);
-                Write(e, b);
-                ProtoWriter.EndSubItem(g, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                SubItemToken g = ProtoWriter.StartSubItem(null, writer);
+                Write(e, writer);
+                ProtoWriter.EndSubItem(g, writer);
             }
         }
     }

@@ -7,112 +7,112 @@ using System.Collections.Generic;
 
 public sealed partial class GameCommonSerializer : TypeModel
 {
-  private static void Write(PqGetJackpotBoxInfo a, ProtoWriter b)
+  private static void Write(PqGetJackpotBoxInfo obj, ProtoWriter writer)
   {
     // Only the exact type is accepted. A subclass could carry members this method does not write,
     // so it is rejected rather than sent truncated.
-    if (a.GetType() != typeof (PqGetJackpotBoxInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetJackpotBoxInfo), a.GetType());
-    ShopProductType shopProductType = a.ShopProductType;
+    if (obj.GetType() != typeof (PqGetJackpotBoxInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetJackpotBoxInfo), obj.GetType());
+    ShopProductType shopProductType = obj.ShopProductType;
     // default(ShopProductType) is never written. When field 1 is absent, Read leaves
     // ShopProductType as the instance already holds it.
     if (shopProductType == default (ShopProductType))
       return;
     // The header is written before the value is chosen. An unmapped product therefore throws with
     // a header already in the buffer, and that output must not be used.
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     // Wire codes come from this fixed table, not from casting the enum. For example,
     // RefillStamina goes out as 400 and ResetPvPRemainingPlayCount as 803. Each pair here must match the case in Read
     // exactly, or a value written by one side is rejected or mistranslated by the other.
     switch (shopProductType)
     {
       case ShopProductType.Ruby:
-        ProtoWriter.WriteInt32(100, b);
+        ProtoWriter.WriteInt32(100, writer);
         return;
       case ShopProductType.JackpotKey:
-        ProtoWriter.WriteInt32(120, b);
+        ProtoWriter.WriteInt32(120, writer);
         return;
       case ShopProductType.RubySubscription:
-        ProtoWriter.WriteInt32(200, b);
+        ProtoWriter.WriteInt32(200, writer);
         return;
       case ShopProductType.NpcUpgrade:
-        ProtoWriter.WriteInt32(201, b);
+        ProtoWriter.WriteInt32(201, writer);
         return;
       case ShopProductType.QuickPlayBonus:
-        ProtoWriter.WriteInt32(202, b);
+        ProtoWriter.WriteInt32(202, writer);
         return;
       case ShopProductType.Package:
-        ProtoWriter.WriteInt32(300, b);
+        ProtoWriter.WriteInt32(300, writer);
         return;
       case ShopProductType.GrowPackage:
-        ProtoWriter.WriteInt32(301, b);
+        ProtoWriter.WriteInt32(301, writer);
         return;
       case ShopProductType.RefillStamina:
-        ProtoWriter.WriteInt32(400, b);
+        ProtoWriter.WriteInt32(400, writer);
         return;
       case ShopProductType.InventorySize:
-        ProtoWriter.WriteInt32(401, b);
+        ProtoWriter.WriteInt32(401, writer);
         return;
       case ShopProductType.Gold:
-        ProtoWriter.WriteInt32(402, b);
+        ProtoWriter.WriteInt32(402, writer);
         return;
       case ShopProductType.ResetFriendsCoolTime:
-        ProtoWriter.WriteInt32(403, b);
+        ProtoWriter.WriteInt32(403, writer);
         return;
       case ShopProductType.ResetRegionPlayCount:
-        ProtoWriter.WriteInt32(404, b);
+        ProtoWriter.WriteInt32(404, writer);
         return;
       case ShopProductType.RechargeQuickPlayCount:
-        ProtoWriter.WriteInt32(405, b);
+        ProtoWriter.WriteInt32(405, writer);
         return;
       case ShopProductType.NameTicket:
-        ProtoWriter.WriteInt32(406, b);
+        ProtoWriter.WriteInt32(406, writer);
         return;
       case ShopProductType.MedalCharacter:
-        ProtoWriter.WriteInt32(407, b);
+        ProtoWriter.WriteInt32(407, writer);
         return;
       case ShopProductType.ResetStagePlayCount:
-        ProtoWriter.WriteInt32(408, b);
+        ProtoWriter.WriteInt32(408, writer);
         return;
       case ShopProductType.RubyGacha:
-        ProtoWriter.WriteInt32(500, b);
+        ProtoWriter.WriteInt32(500, writer);
         return;
       case ShopProductType.FameGacha:
-        ProtoWriter.WriteInt32(501, b);
+        ProtoWriter.WriteInt32(501, writer);
         return;
       case ShopProductType.AdsGacha:
-        ProtoWriter.WriteInt32(502, b);
+        ProtoWriter.WriteInt32(502, writer);
         return;
       case ShopProductType.ContinueGame:
-        ProtoWriter.WriteInt32(602, b);
+        ProtoWriter.WriteInt32(602, writer);
         return;
       case ShopProductType.RewardAdditional:
-        ProtoWriter.WriteInt32(603, b);
+        ProtoWriter.WriteInt32(603, writer);
         return;
       case ShopProductType.JackpotBox:
-        ProtoWriter.WriteInt32(700, b);
+        ProtoWriter.WriteInt32(700, writer);
         return;
       case ShopProductType.ResetWaveCard:
-        ProtoWriter.WriteInt32(800, b);
+        ProtoWriter.WriteInt32(800, writer);
         return;
       case ShopProductType.BuyWaveCard:
-        ProtoWriter.WriteInt32(801, b);
+        ProtoWriter.WriteInt32(801, writer);
         return;
       case ShopProductType.ResetPvpFreeRefresh:
-        ProtoWriter.WriteInt32(802, b);
+        ProtoWriter.WriteInt32(802, writer);
         return;
       case ShopProductType.ResetPvPRemainingPlayCount:
-        ProtoWriter.WriteInt32(803, b);
+        ProtoWriter.WriteInt32(803, writer);
         return;
       default:
         // Any product missing from the table, including an enum member added later, fails
         // serialization instead of sending an undefined code.
-        ProtoWriter.ThrowEnumException(b, shopProductType);
+        ProtoWriter.ThrowEnumException(writer, shopProductType);
         return;
     }
   }
 
-  private static PqGetJackpotBoxInfo Read(PqGetJackpotBoxInfo a, ProtoReader b)
+  private static PqGetJackpotBoxInfo Read(PqGetJackpotBoxInfo obj, ProtoReader reader)
   {
     // Every case either assigns or throws before the value is stored, so this default never
     // reaches the property.
@@ -120,18 +120,18 @@ public sealed partial class GameCommonSerializer : TypeModel
     int num;
     // The instance is created on the first field of any number, before its contents are read. This
     // means NoteObject registers it while it is still being filled.
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
       if (num == 1)
       {
-        if (a == null)
+        if (obj == null)
         {
-          a = new PqGetJackpotBoxInfo();
+          obj = new PqGetJackpotBoxInfo();
           // NoteObject registers the new instance with the reader, which protobuf-net's reference
           // tracking needs in order to resolve back-references to it.
-          ProtoReader.NoteObject(a, b);
+          ProtoReader.NoteObject(obj, reader);
         }
-        int value = b.ReadInt32();
+        int value = reader.ReadInt32();
         // This is the inverse of the table in Write. An unknown code throws rather than falling
         // back to a default, so a stream carrying a product missing from this table cannot be
         // read.
@@ -216,247 +216,247 @@ public sealed partial class GameCommonSerializer : TypeModel
             shopProductType = ShopProductType.ResetPvPRemainingPlayCount;
             break;
           default:
-            b.ThrowEnumException(typeof (ShopProductType), value);
+            reader.ThrowEnumException(typeof (ShopProductType), value);
             break;
         }
         // If field 1 repeats, each occurrence overwrites the previous one, so the last value wins.
-        a.ShopProductType = shopProductType;
+        obj.ShopProductType = shopProductType;
       }
       else
       {
-        if (a == null)
+        if (obj == null)
         {
-          a = new PqGetJackpotBoxInfo();
-          ProtoReader.NoteObject(a, b);
+          obj = new PqGetJackpotBoxInfo();
+          ProtoReader.NoteObject(obj, reader);
         }
-        b.SkipField();
+        reader.SkipField();
       }
     }
     // An empty message still produces a fresh instance, so Read never returns null.
-    if (a == null)
+    if (obj == null)
     {
-      a = new PqGetJackpotBoxInfo();
-      ProtoReader.NoteObject(a, b);
+      obj = new PqGetJackpotBoxInfo();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return a;
+    return obj;
   }
 
   /// <summary>
   /// This message has no fields. Only the type check runs and nothing is written, so the message is
   /// empty on the wire.
   /// </summary>
-  private static void Write(PqGetLastWeekEndlessGuildInfo a, ProtoWriter b)
+  private static void Write(PqGetLastWeekEndlessGuildInfo obj, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (PqGetLastWeekEndlessGuildInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetLastWeekEndlessGuildInfo), a.GetType());
+    if (obj.GetType() != typeof (PqGetLastWeekEndlessGuildInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetLastWeekEndlessGuildInfo), obj.GetType());
   }
 
   /// <summary>
   /// Every field is skipped. A message carrying fields this side does not know still reads as a
   /// plain instance.
   /// </summary>
-  private static PqGetLastWeekEndlessGuildInfo Read(PqGetLastWeekEndlessGuildInfo a, ProtoReader b)
+  private static PqGetLastWeekEndlessGuildInfo Read(PqGetLastWeekEndlessGuildInfo obj, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
-      if (a == null)
+      if (obj == null)
       {
-        a = new PqGetLastWeekEndlessGuildInfo();
-        ProtoReader.NoteObject(a, b);
+        obj = new PqGetLastWeekEndlessGuildInfo();
+        ProtoReader.NoteObject(obj, reader);
       }
-      b.SkipField();
+      reader.SkipField();
     }
-    if (a == null)
+    if (obj == null)
     {
-      a = new PqGetLastWeekEndlessGuildInfo();
-      ProtoReader.NoteObject(a, b);
+      obj = new PqGetLastWeekEndlessGuildInfo();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return a;
+    return obj;
   }
 
   /// <summary>
   /// Field-less message: only the exact-type check runs and nothing is written.
   /// </summary>
-  private static void Write(PqGetLastWeekEndlessInfo a, ProtoWriter b)
+  private static void Write(PqGetLastWeekEndlessInfo obj, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (PqGetLastWeekEndlessInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetLastWeekEndlessInfo), a.GetType());
+    if (obj.GetType() != typeof (PqGetLastWeekEndlessInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetLastWeekEndlessInfo), obj.GetType());
   }
 
   /// <summary>
   /// All fields are skipped; an empty stream still yields an instance.
   /// </summary>
-  private static PqGetLastWeekEndlessInfo Read(PqGetLastWeekEndlessInfo a, ProtoReader b)
+  private static PqGetLastWeekEndlessInfo Read(PqGetLastWeekEndlessInfo obj, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
-      if (a == null)
+      if (obj == null)
       {
-        a = new PqGetLastWeekEndlessInfo();
-        ProtoReader.NoteObject(a, b);
+        obj = new PqGetLastWeekEndlessInfo();
+        ProtoReader.NoteObject(obj, reader);
       }
-      b.SkipField();
+      reader.SkipField();
     }
-    if (a == null)
+    if (obj == null)
     {
-      a = new PqGetLastWeekEndlessInfo();
-      ProtoReader.NoteObject(a, b);
+      obj = new PqGetLastWeekEndlessInfo();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return a;
+    return obj;
   }
 
   /// <summary>
   /// Field-less message: only the exact-type check runs.
   /// </summary>
-  private static void Write(PqGetMyPvpRankingInfo a, ProtoWriter b)
+  private static void Write(PqGetMyPvpRankingInfo obj, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (PqGetMyPvpRankingInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetMyPvpRankingInfo), a.GetType());
+    if (obj.GetType() != typeof (PqGetMyPvpRankingInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetMyPvpRankingInfo), obj.GetType());
   }
 
-  private static PqGetMyPvpRankingInfo Read(PqGetMyPvpRankingInfo a, ProtoReader b)
+  private static PqGetMyPvpRankingInfo Read(PqGetMyPvpRankingInfo obj, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
-      if (a == null)
+      if (obj == null)
       {
-        a = new PqGetMyPvpRankingInfo();
-        ProtoReader.NoteObject(a, b);
+        obj = new PqGetMyPvpRankingInfo();
+        ProtoReader.NoteObject(obj, reader);
       }
-      b.SkipField();
+      reader.SkipField();
     }
-    if (a == null)
+    if (obj == null)
     {
-      a = new PqGetMyPvpRankingInfo();
-      ProtoReader.NoteObject(a, b);
+      obj = new PqGetMyPvpRankingInfo();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return a;
+    return obj;
   }
 
   /// <summary>
   /// Field-less message: only the exact-type check runs.
   /// </summary>
-  private static void Write(PqGetPrivateChatRequests a, ProtoWriter b)
+  private static void Write(PqGetPrivateChatRequests obj, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (PqGetPrivateChatRequests))
-      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetPrivateChatRequests), a.GetType());
+    if (obj.GetType() != typeof (PqGetPrivateChatRequests))
+      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetPrivateChatRequests), obj.GetType());
   }
 
-  private static PqGetPrivateChatRequests Read(PqGetPrivateChatRequests a, ProtoReader b)
+  private static PqGetPrivateChatRequests Read(PqGetPrivateChatRequests obj, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
-      if (a == null)
+      if (obj == null)
       {
-        a = new PqGetPrivateChatRequests();
-        ProtoReader.NoteObject(a, b);
+        obj = new PqGetPrivateChatRequests();
+        ProtoReader.NoteObject(obj, reader);
       }
-      b.SkipField();
+      reader.SkipField();
     }
-    if (a == null)
+    if (obj == null)
     {
-      a = new PqGetPrivateChatRequests();
-      ProtoReader.NoteObject(a, b);
+      obj = new PqGetPrivateChatRequests();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return a;
+    return obj;
   }
 
   /// <summary>
   /// Field-less message: only the exact-type check runs.
   /// </summary>
-  private static void Write(PqGetPvpRankingInfo a, ProtoWriter b)
+  private static void Write(PqGetPvpRankingInfo obj, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (PqGetPvpRankingInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetPvpRankingInfo), a.GetType());
+    if (obj.GetType() != typeof (PqGetPvpRankingInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetPvpRankingInfo), obj.GetType());
   }
 
-  private static PqGetPvpRankingInfo Read(PqGetPvpRankingInfo a, ProtoReader b)
+  private static PqGetPvpRankingInfo Read(PqGetPvpRankingInfo obj, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
-      if (a == null)
+      if (obj == null)
       {
-        a = new PqGetPvpRankingInfo();
-        ProtoReader.NoteObject(a, b);
+        obj = new PqGetPvpRankingInfo();
+        ProtoReader.NoteObject(obj, reader);
       }
-      b.SkipField();
+      reader.SkipField();
     }
-    if (a == null)
+    if (obj == null)
     {
-      a = new PqGetPvpRankingInfo();
-      ProtoReader.NoteObject(a, b);
+      obj = new PqGetPvpRankingInfo();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return a;
+    return obj;
   }
 
   /// <summary>
   /// Field-less message: only the exact-type check runs.
   /// </summary>
-  private static void Write(PqGetPvpRecord a, ProtoWriter b)
+  private static void Write(PqGetPvpRecord obj, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (PqGetPvpRecord))
-      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetPvpRecord), a.GetType());
+    if (obj.GetType() != typeof (PqGetPvpRecord))
+      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetPvpRecord), obj.GetType());
   }
 
-  private static PqGetPvpRecord Read(PqGetPvpRecord a, ProtoReader b)
+  private static PqGetPvpRecord Read(PqGetPvpRecord obj, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
-      if (a == null)
+      if (obj == null)
       {
-        a = new PqGetPvpRecord();
-        ProtoReader.NoteObject(a, b);
+        obj = new PqGetPvpRecord();
+        ProtoReader.NoteObject(obj, reader);
       }
-      b.SkipField();
+      reader.SkipField();
     }
-    if (a == null)
+    if (obj == null)
     {
-      a = new PqGetPvpRecord();
-      ProtoReader.NoteObject(a, b);
+      obj = new PqGetPvpRecord();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return a;
+    return obj;
   }
 
   /// <summary>
   /// Field-less message: only the exact-type check runs.
   /// </summary>
-  private static void Write(PqGetRecommendedGuild a, ProtoWriter b)
+  private static void Write(PqGetRecommendedGuild obj, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (PqGetRecommendedGuild))
-      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetRecommendedGuild), a.GetType());
+    if (obj.GetType() != typeof (PqGetRecommendedGuild))
+      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetRecommendedGuild), obj.GetType());
   }
 
-  private static PqGetRecommendedGuild Read(PqGetRecommendedGuild a, ProtoReader b)
+  private static PqGetRecommendedGuild Read(PqGetRecommendedGuild obj, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
-      if (a == null)
+      if (obj == null)
       {
-        a = new PqGetRecommendedGuild();
-        ProtoReader.NoteObject(a, b);
+        obj = new PqGetRecommendedGuild();
+        ProtoReader.NoteObject(obj, reader);
       }
-      b.SkipField();
+      reader.SkipField();
     }
-    if (a == null)
+    if (obj == null)
     {
-      a = new PqGetRecommendedGuild();
-      ProtoReader.NoteObject(a, b);
+      obj = new PqGetRecommendedGuild();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return a;
+    return obj;
   }
 
-  private static void Write(PqGetUserDigests a, ProtoWriter b)
+  private static void Write(PqGetUserDigests obj, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (PqGetUserDigests))
-      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetUserDigests), a.GetType());
-    List<int> uids = a.Uids;
+    if (obj.GetType() != typeof (PqGetUserDigests))
+      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetUserDigests), obj.GetType());
+    List<int> uids = obj.Uids;
     if (uids == null)
       return;
     // Unpacked form: each id gets its own field header. For example, Uids [5, 7] is written as
@@ -467,347 +467,347 @@ public sealed partial class GameCommonSerializer : TypeModel
       while (enumerator.MoveNext())
       {
         int current = enumerator.Current;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(current, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(current, writer);
       }
     }
   }
 
-  private static PqGetUserDigests Read(PqGetUserDigests a, ProtoReader b)
+  private static PqGetUserDigests Read(PqGetUserDigests obj, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
       if (num == 1)
       {
-        if (a == null)
+        if (obj == null)
         {
-          a = new PqGetUserDigests();
-          ProtoReader.NoteObject(a, b);
+          obj = new PqGetUserDigests();
+          ProtoReader.NoteObject(obj, reader);
         }
         // Elements are appended to any list already on the instance, so reading into an existing
         // object merges rather than replaces. A second field-1 run later in the stream also
         // appends.
-        List<int> uids1 = a.Uids;
+        List<int> uids1 = obj.Uids;
         List<int> uids2 = uids1;
         if (uids1 == null)
           uids1 = new List<int>();
         // Both encodings of the list are accepted: unpacked (one Variant field per element, which
         // is what Write emits) and packed (a single length-delimited block of varints). Peers
         // writing either form therefore read back the same list.
-        if (b.WireType != WireType.String)
+        if (reader.WireType != WireType.String)
         {
-          int fieldNumber = b.FieldNumber;
+          int fieldNumber = reader.FieldNumber;
           // TryReadFieldHeader consumes the next header only when it repeats this field number, so
           // a run of unpacked elements is read in one pass. Any other field ends the run and goes
           // back to the outer loop.
           do
           {
-            uids1.Add(b.ReadInt32());
+            uids1.Add(reader.ReadInt32());
           }
-          while (b.TryReadFieldHeader(fieldNumber));
+          while (reader.TryReadFieldHeader(fieldNumber));
         }
         else
         {
-          SubItemToken token = ProtoReader.StartSubItem(b);
-          while (ProtoReader.HasSubValue(WireType.Variant, b))
-            uids1.Add(b.ReadInt32());
-          ProtoReader.EndSubItem(token, b);
+          SubItemToken token = ProtoReader.StartSubItem(reader);
+          while (ProtoReader.HasSubValue(WireType.Variant, reader))
+            uids1.Add(reader.ReadInt32());
+          ProtoReader.EndSubItem(token, reader);
         }
         // The setter is called only when a new list had to be created here; an existing list was
         // filled in place and is left assigned.
         uids2 = uids2 == uids1 ? null : uids1;
         if (uids2 != null)
-          a.Uids = uids2;
+          obj.Uids = uids2;
       }
       else
       {
-        if (a == null)
+        if (obj == null)
         {
-          a = new PqGetUserDigests();
-          ProtoReader.NoteObject(a, b);
+          obj = new PqGetUserDigests();
+          ProtoReader.NoteObject(obj, reader);
         }
-        b.SkipField();
+        reader.SkipField();
       }
     }
-    if (a == null)
+    if (obj == null)
     {
-      a = new PqGetUserDigests();
-      ProtoReader.NoteObject(a, b);
+      obj = new PqGetUserDigests();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return a;
+    return obj;
   }
 
-  private static void Write(PqGetUserVisitData a, ProtoWriter b)
+  private static void Write(PqGetUserVisitData obj, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (PqGetUserVisitData))
-      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetUserVisitData), a.GetType());
-    int uid = a.Uid;
+    if (obj.GetType() != typeof (PqGetUserVisitData))
+      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetUserVisitData), obj.GetType());
+    int uid = obj.Uid;
     // Zero is omitted. On read, an absent field leaves Uid as the instance already holds it, so 0
     // and "not sent" look the same.
     if (uid == 0)
       return;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(uid, b);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(uid, writer);
   }
 
-  private static PqGetUserVisitData Read(PqGetUserVisitData a, ProtoReader b)
+  private static PqGetUserVisitData Read(PqGetUserVisitData obj, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
       if (num == 1)
       {
-        if (a == null)
+        if (obj == null)
         {
-          a = new PqGetUserVisitData();
-          ProtoReader.NoteObject(a, b);
+          obj = new PqGetUserVisitData();
+          ProtoReader.NoteObject(obj, reader);
         }
         // If field 1 repeats, the last value wins.
-        int int32 = b.ReadInt32();
-        a.Uid = int32;
+        int int32 = reader.ReadInt32();
+        obj.Uid = int32;
       }
       else
       {
-        if (a == null)
+        if (obj == null)
         {
-          a = new PqGetUserVisitData();
-          ProtoReader.NoteObject(a, b);
+          obj = new PqGetUserVisitData();
+          ProtoReader.NoteObject(obj, reader);
         }
-        b.SkipField();
+        reader.SkipField();
       }
     }
-    if (a == null)
+    if (obj == null)
     {
-      a = new PqGetUserVisitData();
-      ProtoReader.NoteObject(a, b);
+      obj = new PqGetUserVisitData();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return a;
+    return obj;
   }
 
   /// <summary>
   /// Field-less message: only the exact-type check runs.
   /// </summary>
-  private static void Write(PqGetWaveCardInfo a, ProtoWriter b)
+  private static void Write(PqGetWaveCardInfo obj, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (PqGetWaveCardInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetWaveCardInfo), a.GetType());
+    if (obj.GetType() != typeof (PqGetWaveCardInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (PqGetWaveCardInfo), obj.GetType());
   }
 
-  private static PqGetWaveCardInfo Read(PqGetWaveCardInfo a, ProtoReader b)
+  private static PqGetWaveCardInfo Read(PqGetWaveCardInfo obj, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
-      if (a == null)
+      if (obj == null)
       {
-        a = new PqGetWaveCardInfo();
-        ProtoReader.NoteObject(a, b);
+        obj = new PqGetWaveCardInfo();
+        ProtoReader.NoteObject(obj, reader);
       }
-      b.SkipField();
+      reader.SkipField();
     }
-    if (a == null)
+    if (obj == null)
     {
-      a = new PqGetWaveCardInfo();
-      ProtoReader.NoteObject(a, b);
+      obj = new PqGetWaveCardInfo();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return a;
+    return obj;
   }
 
   /// <summary>
   /// Field-less message, like the other hall-of-fame requests below: only the exact-type check
   /// runs.
   /// </summary>
-  private static void Write(PqGuildReputationHallOfFame a, ProtoWriter b)
+  private static void Write(PqGuildReputationHallOfFame obj, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (PqGuildReputationHallOfFame))
-      TypeModel.ThrowUnexpectedSubtype(typeof (PqGuildReputationHallOfFame), a.GetType());
+    if (obj.GetType() != typeof (PqGuildReputationHallOfFame))
+      TypeModel.ThrowUnexpectedSubtype(typeof (PqGuildReputationHallOfFame), obj.GetType());
   }
 
-  private static PqGuildReputationHallOfFame Read(PqGuildReputationHallOfFame a, ProtoReader b)
+  private static PqGuildReputationHallOfFame Read(PqGuildReputationHallOfFame obj, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
-      if (a == null)
+      if (obj == null)
       {
-        a = new PqGuildReputationHallOfFame();
-        ProtoReader.NoteObject(a, b);
+        obj = new PqGuildReputationHallOfFame();
+        ProtoReader.NoteObject(obj, reader);
       }
-      b.SkipField();
+      reader.SkipField();
     }
-    if (a == null)
+    if (obj == null)
     {
-      a = new PqGuildReputationHallOfFame();
-      ProtoReader.NoteObject(a, b);
+      obj = new PqGuildReputationHallOfFame();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return a;
+    return obj;
   }
 
-  private static void Write(PqHordeDailyHallOfFame a, ProtoWriter b)
+  private static void Write(PqHordeDailyHallOfFame obj, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (PqHordeDailyHallOfFame))
-      TypeModel.ThrowUnexpectedSubtype(typeof (PqHordeDailyHallOfFame), a.GetType());
+    if (obj.GetType() != typeof (PqHordeDailyHallOfFame))
+      TypeModel.ThrowUnexpectedSubtype(typeof (PqHordeDailyHallOfFame), obj.GetType());
   }
 
-  private static PqHordeDailyHallOfFame Read(PqHordeDailyHallOfFame a, ProtoReader b)
+  private static PqHordeDailyHallOfFame Read(PqHordeDailyHallOfFame obj, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
-      if (a == null)
+      if (obj == null)
       {
-        a = new PqHordeDailyHallOfFame();
-        ProtoReader.NoteObject(a, b);
+        obj = new PqHordeDailyHallOfFame();
+        ProtoReader.NoteObject(obj, reader);
       }
-      b.SkipField();
+      reader.SkipField();
     }
-    if (a == null)
+    if (obj == null)
     {
-      a = new PqHordeDailyHallOfFame();
-      ProtoReader.NoteObject(a, b);
+      obj = new PqHordeDailyHallOfFame();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return a;
+    return obj;
   }
 
-  private static void Write(PqHordeWeeklyHallOfFame a, ProtoWriter b)
+  private static void Write(PqHordeWeeklyHallOfFame obj, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (PqHordeWeeklyHallOfFame))
-      TypeModel.ThrowUnexpectedSubtype(typeof (PqHordeWeeklyHallOfFame), a.GetType());
+    if (obj.GetType() != typeof (PqHordeWeeklyHallOfFame))
+      TypeModel.ThrowUnexpectedSubtype(typeof (PqHordeWeeklyHallOfFame), obj.GetType());
   }
 
-  private static PqHordeWeeklyHallOfFame Read(PqHordeWeeklyHallOfFame a, ProtoReader b)
+  private static PqHordeWeeklyHallOfFame Read(PqHordeWeeklyHallOfFame obj, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
-      if (a == null)
+      if (obj == null)
       {
-        a = new PqHordeWeeklyHallOfFame();
-        ProtoReader.NoteObject(a, b);
+        obj = new PqHordeWeeklyHallOfFame();
+        ProtoReader.NoteObject(obj, reader);
       }
-      b.SkipField();
+      reader.SkipField();
     }
-    if (a == null)
+    if (obj == null)
     {
-      a = new PqHordeWeeklyHallOfFame();
-      ProtoReader.NoteObject(a, b);
+      obj = new PqHordeWeeklyHallOfFame();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return a;
+    return obj;
   }
 
-  private static void Write(PqInfiniteWeeklyHallOfFame a, ProtoWriter b)
+  private static void Write(PqInfiniteWeeklyHallOfFame obj, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (PqInfiniteWeeklyHallOfFame))
-      TypeModel.ThrowUnexpectedSubtype(typeof (PqInfiniteWeeklyHallOfFame), a.GetType());
+    if (obj.GetType() != typeof (PqInfiniteWeeklyHallOfFame))
+      TypeModel.ThrowUnexpectedSubtype(typeof (PqInfiniteWeeklyHallOfFame), obj.GetType());
   }
 
-  private static PqInfiniteWeeklyHallOfFame Read(PqInfiniteWeeklyHallOfFame a, ProtoReader b)
+  private static PqInfiniteWeeklyHallOfFame Read(PqInfiniteWeeklyHallOfFame obj, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
-      if (a == null)
+      if (obj == null)
       {
-        a = new PqInfiniteWeeklyHallOfFame();
-        ProtoReader.NoteObject(a, b);
+        obj = new PqInfiniteWeeklyHallOfFame();
+        ProtoReader.NoteObject(obj, reader);
       }
-      b.SkipField();
+      reader.SkipField();
     }
-    if (a == null)
+    if (obj == null)
     {
-      a = new PqInfiniteWeeklyHallOfFame();
-      ProtoReader.NoteObject(a, b);
+      obj = new PqInfiniteWeeklyHallOfFame();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return a;
+    return obj;
   }
 
   /// <summary>
   /// Field-less message: only the exact-type check runs.
   /// </summary>
-  private static void Write(PqJoinChatChannel a, ProtoWriter b)
+  private static void Write(PqJoinChatChannel obj, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (PqJoinChatChannel))
-      TypeModel.ThrowUnexpectedSubtype(typeof (PqJoinChatChannel), a.GetType());
+    if (obj.GetType() != typeof (PqJoinChatChannel))
+      TypeModel.ThrowUnexpectedSubtype(typeof (PqJoinChatChannel), obj.GetType());
   }
 
-  private static PqJoinChatChannel Read(PqJoinChatChannel a, ProtoReader b)
+  private static PqJoinChatChannel Read(PqJoinChatChannel obj, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
-      if (a == null)
+      if (obj == null)
       {
-        a = new PqJoinChatChannel();
-        ProtoReader.NoteObject(a, b);
+        obj = new PqJoinChatChannel();
+        ProtoReader.NoteObject(obj, reader);
       }
-      b.SkipField();
+      reader.SkipField();
     }
-    if (a == null)
+    if (obj == null)
     {
-      a = new PqJoinChatChannel();
-      ProtoReader.NoteObject(a, b);
+      obj = new PqJoinChatChannel();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return a;
+    return obj;
   }
 
-  private static void Write(PqJoinGuild a, ProtoWriter b)
+  private static void Write(PqJoinGuild obj, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (PqJoinGuild))
-      TypeModel.ThrowUnexpectedSubtype(typeof (PqJoinGuild), a.GetType());
-    int guildId = a.GuildId;
+    if (obj.GetType() != typeof (PqJoinGuild))
+      TypeModel.ThrowUnexpectedSubtype(typeof (PqJoinGuild), obj.GetType());
+    int guildId = obj.GuildId;
     // Zero is omitted. On read, an absent field leaves GuildId as the instance already holds it,
     // so 0 and "not sent" look the same.
     if (guildId == 0)
       return;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(guildId, b);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(guildId, writer);
   }
 
-  private static PqJoinGuild Read(PqJoinGuild a, ProtoReader b)
+  private static PqJoinGuild Read(PqJoinGuild obj, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
       if (num == 1)
       {
-        if (a == null)
+        if (obj == null)
         {
-          a = new PqJoinGuild();
-          ProtoReader.NoteObject(a, b);
+          obj = new PqJoinGuild();
+          ProtoReader.NoteObject(obj, reader);
         }
         // If field 1 repeats, the last value wins.
-        int int32 = b.ReadInt32();
-        a.GuildId = int32;
+        int int32 = reader.ReadInt32();
+        obj.GuildId = int32;
       }
       else
       {
-        if (a == null)
+        if (obj == null)
         {
-          a = new PqJoinGuild();
-          ProtoReader.NoteObject(a, b);
+          obj = new PqJoinGuild();
+          ProtoReader.NoteObject(obj, reader);
         }
-        b.SkipField();
+        reader.SkipField();
       }
     }
-    if (a == null)
+    if (obj == null)
     {
-      a = new PqJoinGuild();
-      ProtoReader.NoteObject(a, b);
+      obj = new PqJoinGuild();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return a;
+    return obj;
   }
 
-  private static void Write(PqJoinPrivateChatChannel a, ProtoWriter b)
+  private static void Write(PqJoinPrivateChatChannel obj, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (PqJoinPrivateChatChannel))
-      TypeModel.ThrowUnexpectedSubtype(typeof (PqJoinPrivateChatChannel), a.GetType());
-    long channel = a.Channel;
+    if (obj.GetType() != typeof (PqJoinPrivateChatChannel))
+      TypeModel.ThrowUnexpectedSubtype(typeof (PqJoinPrivateChatChannel), obj.GetType());
+    long channel = obj.Channel;
     // Zero is omitted. Channel is 64-bit and written with WriteInt64, so the reading side must
     // also read Int64 for values beyond the 32-bit range to round-trip.
     if (channel == 0L)
       return;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt64(channel, b);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    ProtoWriter.WriteInt64(channel, writer);
   }
 }

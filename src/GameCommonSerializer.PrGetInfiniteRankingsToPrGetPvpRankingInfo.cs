@@ -3,12 +3,12 @@
 public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
-    /// Reads one PrGetInfiniteRankings from the current message or sub-item. x may be null: the
+    /// Reads one PrGetInfiniteRankings from the current message or sub-item. obj may be null: the
     /// instance is created on the first field seen, or after the loop if there were none, so the
-    /// result is never null. When x is passed in, fields present in the data overwrite it and list
+    /// result is never null. When obj is passed in, fields present in the data overwrite it and list
     /// fields are appended to.
     /// </summary>
-    private static global::GameCommon.Message.PrGetInfiniteRankings Read(global::GameCommon.Message.PrGetInfiniteRankings x, global::ProtoBuf.ProtoReader source)
+    private static global::GameCommon.Message.PrGetInfiniteRankings Read(global::GameCommon.Message.PrGetInfiniteRankings obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         // ReadFieldHeader yields 0 at the end of the message or enclosing sub-item, which ends the
@@ -21,40 +21,40 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     // Every case repeats this lazy creation because any field may come first.
                     // NoteObject registers the new instance with the reader before any nested
                     // read.
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetInfiniteRankings prGetInfiniteRankings = new global::GameCommon.Message.PrGetInfiniteRankings();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetInfiniteRankings, source);
-                        x = prGetInfiniteRankings;
+                        obj = prGetInfiniteRankings;
                     }
                     // Any value on the wire, including 0, gives MyRank a value; only an absent
                     // field leaves it as constructed. This keeps a rank of 0 apart from no rank at
                     // all.
                     int? myRank = new int?(source.ReadInt32());
-                    x.MyRank = myRank;
+                    obj.MyRank = myRank;
                     break;
                 case 2:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetInfiniteRankings prGetInfiniteRankings = new global::GameCommon.Message.PrGetInfiniteRankings();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetInfiniteRankings, source);
-                        x = prGetInfiniteRankings;
+                        obj = prGetInfiniteRankings;
                     }
                     // A plain int of 0 is omitted on write, so an absent field and 0 read back the
                     // same.
                     int totalRankingCount = source.ReadInt32();
-                    x.TotalRankingCount = totalRankingCount;
+                    obj.TotalRankingCount = totalRankingCount;
                     break;
                 case 3:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetInfiniteRankings prGetInfiniteRankings = new global::GameCommon.Message.PrGetInfiniteRankings();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetInfiniteRankings, source);
-                        x = prGetInfiniteRankings;
+                        obj = prGetInfiniteRankings;
                     }
                     // _r keeps the list as found, so after the loop the code can tell whether a
                     // new list had to be made.
-                    var _rankings = x.Rankings;
+                    var _rankings = obj.Rankings;
                     var _r = _rankings;
                     if (_rankings == null)
                     {
@@ -85,20 +85,20 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     _r = _r != _rankings ? _rankings : null;
                     if (_r != null)
                     {
-                        x.Rankings = _r;
+                        obj.Rankings = _r;
                     }
 
                     break;
                 case 4:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetInfiniteRankings prGetInfiniteRankings = new global::GameCommon.Message.PrGetInfiniteRankings();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetInfiniteRankings, source);
-                        x = prGetInfiniteRankings;
+                        obj = prGetInfiniteRankings;
                     }
                     // Same list handling as field 3. FriendScores keeps its own list even though
                     // the element type is the same.
-                    var _friendScores = x.FriendScores;
+                    var _friendScores = obj.FriendScores;
                     var _r1 = _friendScores;
                     if (_friendScores == null)
                     {
@@ -116,41 +116,41 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     _r1 = _r1 != _friendScores ? _friendScores : null;
                     if (_r1 != null)
                     {
-                        x.FriendScores = _r1;
+                        obj.FriendScores = _r1;
                     }
 
                     break;
                 case 5:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetInfiniteRankings prGetInfiniteRankings = new global::GameCommon.Message.PrGetInfiniteRankings();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetInfiniteRankings, source);
-                        x = prGetInfiniteRankings;
+                        obj = prGetInfiniteRankings;
                     }
                     // As with MyRank, 0 on the wire still produces a value.
                     int? weeklyMyRank = new int?(source.ReadInt32());
-                    x.WeeklyMyRank = weeklyMyRank;
+                    obj.WeeklyMyRank = weeklyMyRank;
                     break;
                 case 6:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetInfiniteRankings prGetInfiniteRankings = new global::GameCommon.Message.PrGetInfiniteRankings();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetInfiniteRankings, source);
-                        x = prGetInfiniteRankings;
+                        obj = prGetInfiniteRankings;
                     }
                     // As with TotalRankingCount, an absent field and 0 are the same.
                     int weeklyTotalRankingCount = source.ReadInt32();
-                    x.WeeklyTotalRankingCount = weeklyTotalRankingCount;
+                    obj.WeeklyTotalRankingCount = weeklyTotalRankingCount;
                     break;
                 case 7:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetInfiniteRankings prGetInfiniteRankings = new global::GameCommon.Message.PrGetInfiniteRankings();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetInfiniteRankings, source);
-                        x = prGetInfiniteRankings;
+                        obj = prGetInfiniteRankings;
                     }
                     // Same list handling as field 3, into WeeklyRankings.
-                    var _weeklyRankings = x.WeeklyRankings;
+                    var _weeklyRankings = obj.WeeklyRankings;
                     var _r2 = _weeklyRankings;
                     if (_weeklyRankings == null)
                     {
@@ -168,19 +168,19 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     _r2 = _r2 != _weeklyRankings ? _weeklyRankings : null;
                     if (_r2 != null)
                     {
-                        x.WeeklyRankings = _r2;
+                        obj.WeeklyRankings = _r2;
                     }
 
                     break;
                 case 8:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetInfiniteRankings prGetInfiniteRankings = new global::GameCommon.Message.PrGetInfiniteRankings();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetInfiniteRankings, source);
-                        x = prGetInfiniteRankings;
+                        obj = prGetInfiniteRankings;
                     }
                     // Same list handling as field 3, into WeeklyFriendScores.
-                    var _weeklyFriendScores = x.WeeklyFriendScores;
+                    var _weeklyFriendScores = obj.WeeklyFriendScores;
                     var _r3 = _weeklyFriendScores;
                     if (_weeklyFriendScores == null)
                     {
@@ -198,16 +198,16 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     _r3 = _r3 != _weeklyFriendScores ? _weeklyFriendScores : null;
                     if (_r3 != null)
                     {
-                        x.WeeklyFriendScores = _r3;
+                        obj.WeeklyFriendScores = _r3;
                     }
 
                     break;
                 default:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetInfiniteRankings prGetInfiniteRankings = new global::GameCommon.Message.PrGetInfiniteRankings();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetInfiniteRankings, source);
-                        x = prGetInfiniteRankings;
+                        obj = prGetInfiniteRankings;
                     }
 
                     // Unknown field numbers are skipped, so data carrying extra fields still
@@ -219,30 +219,30 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
 
         // A message with no fields at all, such as a zero-length sub-item, still yields an empty
         // instance here.
-        if (x == null)
+        if (obj == null)
         {
             global::GameCommon.Message.PrGetInfiniteRankings prGetInfiniteRankings = new global::GameCommon.Message.PrGetInfiniteRankings();
             global::ProtoBuf.ProtoReader.NoteObject(prGetInfiniteRankings, source);
-            x = prGetInfiniteRankings;
+            obj = prGetInfiniteRankings;
         }
 
-        return x;
+        return obj;
     }
 
     /// <summary>
     /// Writes PrGetJackpotBoxInfo as repeated field 1, one length-delimited sub-item per element,
     /// in list order.
     /// </summary>
-    private static void Write(global::GameCommon.Message.PrGetJackpotBoxInfo x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::GameCommon.Message.PrGetJackpotBoxInfo obj, global::ProtoBuf.ProtoWriter dest)
     {
         // Only the exact type is accepted; a subclass throws here rather than being written as
         // this type.
-        if (x.GetType() != typeof(global::GameCommon.Message.PrGetJackpotBoxInfo))
+        if (obj.GetType() != typeof(global::GameCommon.Message.PrGetJackpotBoxInfo))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetJackpotBoxInfo), x.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetJackpotBoxInfo), obj.GetType());
         }
 
-        var jackpotBoxInfos = x.JackpotBoxInfos;
+        var jackpotBoxInfos = obj.JackpotBoxInfos;
         // A null list and an empty list both write nothing, so either reads back as whatever list
         // the constructor gives.
         if (jackpotBoxInfos != null)
@@ -274,7 +274,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// Reads PrGetJackpotBoxInfo. It never returns null, and field 1 entries are appended to an
     /// existing list or fill a new one.
     /// </summary>
-    private static global::GameCommon.Message.PrGetJackpotBoxInfo Read(global::GameCommon.Message.PrGetJackpotBoxInfo x, global::ProtoBuf.ProtoReader source)
+    private static global::GameCommon.Message.PrGetJackpotBoxInfo Read(global::GameCommon.Message.PrGetJackpotBoxInfo obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -282,13 +282,13 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             switch (num)
             {
                 case 1:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetJackpotBoxInfo prGetJackpotBoxInfo = new global::GameCommon.Message.PrGetJackpotBoxInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetJackpotBoxInfo, source);
-                        x = prGetJackpotBoxInfo;
+                        obj = prGetJackpotBoxInfo;
                     }
-                    var _jackpotBoxInfos = x.JackpotBoxInfos;
+                    var _jackpotBoxInfos = obj.JackpotBoxInfos;
                     var _r = _jackpotBoxInfos;
                     if (_jackpotBoxInfos == null)
                     {
@@ -306,16 +306,16 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     _r = _r != _jackpotBoxInfos ? _jackpotBoxInfos : null;
                     if (_r != null)
                     {
-                        x.JackpotBoxInfos = _r;
+                        obj.JackpotBoxInfos = _r;
                     }
 
                     break;
                 default:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetJackpotBoxInfo prGetJackpotBoxInfo = new global::GameCommon.Message.PrGetJackpotBoxInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetJackpotBoxInfo, source);
-                        x = prGetJackpotBoxInfo;
+                        obj = prGetJackpotBoxInfo;
                     }
 
                     source.SkipField();
@@ -323,28 +323,28 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             }
         }
 
-        if (x == null)
+        if (obj == null)
         {
             global::GameCommon.Message.PrGetJackpotBoxInfo prGetJackpotBoxInfo = new global::GameCommon.Message.PrGetJackpotBoxInfo();
             global::ProtoBuf.ProtoReader.NoteObject(prGetJackpotBoxInfo, source);
-            x = prGetJackpotBoxInfo;
+            obj = prGetJackpotBoxInfo;
         }
 
-        return x;
+        return obj;
     }
 
     /// <summary>
     /// Writes fields 1 to 5 in ascending order. Zero plain ints and the zero league are left out,
     /// while the nullable ranks are written whenever they have a value.
     /// </summary>
-    private static void Write(global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if (x.GetType() != typeof(global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo))
+        if (obj.GetType() != typeof(global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo), x.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo), obj.GetType());
         }
 
-        var currentWeekLeague = x.CurrentWeekLeague;
+        var currentWeekLeague = obj.CurrentWeekLeague;
         // None is the member written as 0, so it is left out like any other default. This stays
         // lossless only while a newly constructed message starts at None, because the reader
         // leaves CurrentWeekLeague untouched when field 1 is missing.
@@ -385,7 +385,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         {
         }
 
-        int lastWeekGuildRecord = x.LastWeekGuildRecord;
+        int lastWeekGuildRecord = obj.LastWeekGuildRecord;
         if (lastWeekGuildRecord != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -397,14 +397,14 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
 
         // A rank of 0 is still written because only null is skipped. A negative int32 takes ten
         // bytes as a varint.
-        int? lastWeekGuildRank = x.LastWeekGuildRank;
+        int? lastWeekGuildRank = obj.LastWeekGuildRank;
         if (lastWeekGuildRank != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(lastWeekGuildRank.GetValueOrDefault(), dest);
         }
 
-        var lastWeekMyRecord = x.LastWeekMyRecord;
+        var lastWeekMyRecord = obj.LastWeekMyRecord;
         if (lastWeekMyRecord != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
@@ -414,7 +414,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         {
         }
 
-        int? lastWeekMyRank = x.LastWeekMyRank;
+        int? lastWeekMyRank = obj.LastWeekMyRank;
         if (lastWeekMyRank != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
@@ -425,7 +425,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// <summary>
     /// Reads PrGetLastWeekEndlessGuildInfo. It never returns null, and unknown fields are skipped.
     /// </summary>
-    private static global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo Read(global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo x, global::ProtoBuf.ProtoReader source)
+    private static global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo Read(global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -433,11 +433,11 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             switch (num)
             {
                 case 1:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo prGetLastWeekEndlessGuildInfo = new global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessGuildInfo, source);
-                        x = prGetLastWeekEndlessGuildInfo;
+                        obj = prGetLastWeekEndlessGuildInfo;
                     }
                     int _val = source.ReadInt32();
                     global::GameCommon.Data.EndlessGuildLeagueType _v = default(global::GameCommon.Data.EndlessGuildLeagueType);
@@ -470,56 +470,56 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
 
                     // Assigned only when field 1 is present; otherwise CurrentWeekLeague keeps the
                     // constructor's value.
-                    x.CurrentWeekLeague = _v;
+                    obj.CurrentWeekLeague = _v;
                     break;
                 case 2:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo prGetLastWeekEndlessGuildInfo = new global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessGuildInfo, source);
-                        x = prGetLastWeekEndlessGuildInfo;
+                        obj = prGetLastWeekEndlessGuildInfo;
                     }
                     int lastWeekGuildRecord = source.ReadInt32();
-                    x.LastWeekGuildRecord = lastWeekGuildRecord;
+                    obj.LastWeekGuildRecord = lastWeekGuildRecord;
                     break;
                 case 3:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo prGetLastWeekEndlessGuildInfo = new global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessGuildInfo, source);
-                        x = prGetLastWeekEndlessGuildInfo;
+                        obj = prGetLastWeekEndlessGuildInfo;
                     }
                     // Present on the wire means it has a value, even 0. Absent leaves whatever the
                     // constructor set.
                     int? lastWeekGuildRank = new int?(source.ReadInt32());
-                    x.LastWeekGuildRank = lastWeekGuildRank;
+                    obj.LastWeekGuildRank = lastWeekGuildRank;
                     break;
                 case 4:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo prGetLastWeekEndlessGuildInfo = new global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessGuildInfo, source);
-                        x = prGetLastWeekEndlessGuildInfo;
+                        obj = prGetLastWeekEndlessGuildInfo;
                     }
                     int lastWeekMyRecord = source.ReadInt32();
-                    x.LastWeekMyRecord = lastWeekMyRecord;
+                    obj.LastWeekMyRecord = lastWeekMyRecord;
                     break;
                 case 5:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo prGetLastWeekEndlessGuildInfo = new global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessGuildInfo, source);
-                        x = prGetLastWeekEndlessGuildInfo;
+                        obj = prGetLastWeekEndlessGuildInfo;
                     }
                     int? lastWeekMyRank = new int?(source.ReadInt32());
-                    x.LastWeekMyRank = lastWeekMyRank;
+                    obj.LastWeekMyRank = lastWeekMyRank;
                     break;
                 default:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo prGetLastWeekEndlessGuildInfo = new global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessGuildInfo, source);
-                        x = prGetLastWeekEndlessGuildInfo;
+                        obj = prGetLastWeekEndlessGuildInfo;
                     }
 
                     source.SkipField();
@@ -527,28 +527,28 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             }
         }
 
-        if (x == null)
+        if (obj == null)
         {
             global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo prGetLastWeekEndlessGuildInfo = new global::GameCommon.Message.PrGetLastWeekEndlessGuildInfo();
             global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessGuildInfo, source);
-            x = prGetLastWeekEndlessGuildInfo;
+            obj = prGetLastWeekEndlessGuildInfo;
         }
 
-        return x;
+        return obj;
     }
 
     /// <summary>
     /// Same default rules as the guild version, but over EndlessLeagueType with ten members
     /// numbered 0 to 9.
     /// </summary>
-    private static void Write(global::GameCommon.Message.PrGetLastWeekEndlessInfo x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::GameCommon.Message.PrGetLastWeekEndlessInfo obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if (x.GetType() != typeof(global::GameCommon.Message.PrGetLastWeekEndlessInfo))
+        if (obj.GetType() != typeof(global::GameCommon.Message.PrGetLastWeekEndlessInfo))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetLastWeekEndlessInfo), x.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetLastWeekEndlessInfo), obj.GetType());
         }
 
-        var currentWeekLeague = x.CurrentWeekLeague;
+        var currentWeekLeague = obj.CurrentWeekLeague;
         // None is the member written as 0 and is left out. The reader then relies on the
         // constructor having set None already.
         if (currentWeekLeague != global::GameCommon.Data.EndlessLeagueType.None)
@@ -599,7 +599,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         {
         }
 
-        int lastWeekRecord = x.LastWeekRecord;
+        int lastWeekRecord = obj.LastWeekRecord;
         if (lastWeekRecord != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -611,7 +611,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
 
         // Written whenever non-null, so a LastWeekRank of 0 survives the round trip, while a
         // LastWeekRecord of 0 is not written at all.
-        int? lastWeekRank = x.LastWeekRank;
+        int? lastWeekRank = obj.LastWeekRank;
         if (lastWeekRank != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
@@ -622,7 +622,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// <summary>
     /// Reads PrGetLastWeekEndlessInfo. It never returns null, and unknown fields are skipped.
     /// </summary>
-    private static global::GameCommon.Message.PrGetLastWeekEndlessInfo Read(global::GameCommon.Message.PrGetLastWeekEndlessInfo x, global::ProtoBuf.ProtoReader source)
+    private static global::GameCommon.Message.PrGetLastWeekEndlessInfo Read(global::GameCommon.Message.PrGetLastWeekEndlessInfo obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -630,11 +630,11 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             switch (num)
             {
                 case 1:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetLastWeekEndlessInfo prGetLastWeekEndlessInfo = new global::GameCommon.Message.PrGetLastWeekEndlessInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessInfo, source);
-                        x = prGetLastWeekEndlessInfo;
+                        obj = prGetLastWeekEndlessInfo;
                     }
                     int _val = source.ReadInt32();
                     global::GameCommon.Data.EndlessLeagueType _v = default(global::GameCommon.Data.EndlessLeagueType);
@@ -677,34 +677,34 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                             break;
                     }
 
-                    x.CurrentWeekLeague = _v;
+                    obj.CurrentWeekLeague = _v;
                     break;
                 case 2:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetLastWeekEndlessInfo prGetLastWeekEndlessInfo = new global::GameCommon.Message.PrGetLastWeekEndlessInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessInfo, source);
-                        x = prGetLastWeekEndlessInfo;
+                        obj = prGetLastWeekEndlessInfo;
                     }
                     int lastWeekRecord = source.ReadInt32();
-                    x.LastWeekRecord = lastWeekRecord;
+                    obj.LastWeekRecord = lastWeekRecord;
                     break;
                 case 3:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetLastWeekEndlessInfo prGetLastWeekEndlessInfo = new global::GameCommon.Message.PrGetLastWeekEndlessInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessInfo, source);
-                        x = prGetLastWeekEndlessInfo;
+                        obj = prGetLastWeekEndlessInfo;
                     }
                     int? lastWeekRank = new int?(source.ReadInt32());
-                    x.LastWeekRank = lastWeekRank;
+                    obj.LastWeekRank = lastWeekRank;
                     break;
                 default:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetLastWeekEndlessInfo prGetLastWeekEndlessInfo = new global::GameCommon.Message.PrGetLastWeekEndlessInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessInfo, source);
-                        x = prGetLastWeekEndlessInfo;
+                        obj = prGetLastWeekEndlessInfo;
                     }
 
                     source.SkipField();
@@ -712,28 +712,28 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             }
         }
 
-        if (x == null)
+        if (obj == null)
         {
             global::GameCommon.Message.PrGetLastWeekEndlessInfo prGetLastWeekEndlessInfo = new global::GameCommon.Message.PrGetLastWeekEndlessInfo();
             global::ProtoBuf.ProtoReader.NoteObject(prGetLastWeekEndlessInfo, source);
-            x = prGetLastWeekEndlessInfo;
+            obj = prGetLastWeekEndlessInfo;
         }
 
-        return x;
+        return obj;
     }
 
     /// <summary>
     /// A Ranking of 0 writes nothing, giving an empty message that reads back as a new instance
     /// with Ranking 0.
     /// </summary>
-    private static void Write(global::GameCommon.Message.PrGetMyPvpRankingInfo x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::GameCommon.Message.PrGetMyPvpRankingInfo obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if (x.GetType() != typeof(global::GameCommon.Message.PrGetMyPvpRankingInfo))
+        if (obj.GetType() != typeof(global::GameCommon.Message.PrGetMyPvpRankingInfo))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetMyPvpRankingInfo), x.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetMyPvpRankingInfo), obj.GetType());
         }
 
-        int ranking = x.Ranking;
+        int ranking = obj.Ranking;
         if (ranking != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -747,7 +747,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// <summary>
     /// Reads PrGetMyPvpRankingInfo. If field 1 is absent, Ranking keeps the constructor's value.
     /// </summary>
-    private static global::GameCommon.Message.PrGetMyPvpRankingInfo Read(global::GameCommon.Message.PrGetMyPvpRankingInfo x, global::ProtoBuf.ProtoReader source)
+    private static global::GameCommon.Message.PrGetMyPvpRankingInfo Read(global::GameCommon.Message.PrGetMyPvpRankingInfo obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -755,21 +755,21 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             switch (num)
             {
                 case 1:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetMyPvpRankingInfo prGetMyPvpRankingInfo = new global::GameCommon.Message.PrGetMyPvpRankingInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetMyPvpRankingInfo, source);
-                        x = prGetMyPvpRankingInfo;
+                        obj = prGetMyPvpRankingInfo;
                     }
                     int ranking = source.ReadInt32();
-                    x.Ranking = ranking;
+                    obj.Ranking = ranking;
                     break;
                 default:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetMyPvpRankingInfo prGetMyPvpRankingInfo = new global::GameCommon.Message.PrGetMyPvpRankingInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetMyPvpRankingInfo, source);
-                        x = prGetMyPvpRankingInfo;
+                        obj = prGetMyPvpRankingInfo;
                     }
 
                     source.SkipField();
@@ -777,28 +777,28 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             }
         }
 
-        if (x == null)
+        if (obj == null)
         {
             global::GameCommon.Message.PrGetMyPvpRankingInfo prGetMyPvpRankingInfo = new global::GameCommon.Message.PrGetMyPvpRankingInfo();
             global::ProtoBuf.ProtoReader.NoteObject(prGetMyPvpRankingInfo, source);
-            x = prGetMyPvpRankingInfo;
+            obj = prGetMyPvpRankingInfo;
         }
 
-        return x;
+        return obj;
     }
 
     /// <summary>
     /// Writes each request as field 1 in list order. A null Requests and an empty one produce the
     /// same bytes.
     /// </summary>
-    private static void Write(global::GameCommon.Message.PrGetPrivateChatRequests x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::GameCommon.Message.PrGetPrivateChatRequests obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if (x.GetType() != typeof(global::GameCommon.Message.PrGetPrivateChatRequests))
+        if (obj.GetType() != typeof(global::GameCommon.Message.PrGetPrivateChatRequests))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetPrivateChatRequests), x.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetPrivateChatRequests), obj.GetType());
         }
 
-        var requests = x.Requests;
+        var requests = obj.Requests;
         if (requests != null)
         {
             global::System.Collections.Generic.List<global::GameCommon.Message.PrivateChatRequest>.Enumerator __enum = requests.GetEnumerator();
@@ -824,7 +824,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// Reads PrGetPrivateChatRequests. A new list is assigned only when Requests was null;
     /// otherwise entries are appended to it.
     /// </summary>
-    private static global::GameCommon.Message.PrGetPrivateChatRequests Read(global::GameCommon.Message.PrGetPrivateChatRequests x, global::ProtoBuf.ProtoReader source)
+    private static global::GameCommon.Message.PrGetPrivateChatRequests Read(global::GameCommon.Message.PrGetPrivateChatRequests obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -832,13 +832,13 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             switch (num)
             {
                 case 1:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetPrivateChatRequests prGetPrivateChatRequests = new global::GameCommon.Message.PrGetPrivateChatRequests();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetPrivateChatRequests, source);
-                        x = prGetPrivateChatRequests;
+                        obj = prGetPrivateChatRequests;
                     }
-                    var _requests = x.Requests;
+                    var _requests = obj.Requests;
                     var _r = _requests;
                     if (_requests == null)
                     {
@@ -856,16 +856,16 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     _r = _r != _requests ? _requests : null;
                     if (_r != null)
                     {
-                        x.Requests = _r;
+                        obj.Requests = _r;
                     }
 
                     break;
                 default:
-                    if (x == null)
+                    if (obj == null)
                     {
                         global::GameCommon.Message.PrGetPrivateChatRequests prGetPrivateChatRequests = new global::GameCommon.Message.PrGetPrivateChatRequests();
                         global::ProtoBuf.ProtoReader.NoteObject(prGetPrivateChatRequests, source);
-                        x = prGetPrivateChatRequests;
+                        obj = prGetPrivateChatRequests;
                     }
 
                     source.SkipField();
@@ -873,28 +873,28 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             }
         }
 
-        if (x == null)
+        if (obj == null)
         {
             global::GameCommon.Message.PrGetPrivateChatRequests prGetPrivateChatRequests = new global::GameCommon.Message.PrGetPrivateChatRequests();
             global::ProtoBuf.ProtoReader.NoteObject(prGetPrivateChatRequests, source);
-            x = prGetPrivateChatRequests;
+            obj = prGetPrivateChatRequests;
         }
 
-        return x;
+        return obj;
     }
 
     /// <summary>
     /// Rankers go out as field 1 and Friends as field 2. Both share the element type, so only the
     /// field number says which list an element belongs to.
     /// </summary>
-    private static void Write(global::GameCommon.Message.PrGetPvpRankingInfo x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::GameCommon.Message.PrGetPvpRankingInfo obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if (x.GetType() != typeof(global::GameCommon.Message.PrGetPvpRankingInfo))
+        if (obj.GetType() != typeof(global::GameCommon.Message.PrGetPvpRankingInfo))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetPvpRankingInfo), x.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PrGetPvpRankingInfo), obj.GetType());
         }
 
-        var rankers = x.Rankers;
+        var rankers = obj.Rankers;
         if (rankers != null)
         {
             global::System.Collections.Generic.List<global::GameCommon.Message.PvpRankingDetail>.Enumerator __enum = rankers.GetEnumerator();
@@ -916,7 +916,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         }
 
         // All Rankers are written before any Friends, each list in its own order.
-        var friends = x.Friends;
+        var friends = obj.Friends;
         if (friends != null)
         {
             global::System.Collections.Generic.List<global::GameCommon.Message.PvpRankingDetail>.Enumerator __enum = friends.GetEnumerator();
