@@ -26,7 +26,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 				// appends the third to the same list.
 				var list_20 = obj.ChangeList ?? new System.Collections.Generic.List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<System.Int32, GameCommon.Model.UserSoulStone>.Change>();
 				// True only when appending in place, in which case no reassignment is needed.
-				var oldList_20 = (object)list_20 == obj.ChangeList;
+				var oldList_20 = list_20 == obj.ChangeList;
 				// The field number of the current run, used below to keep taking adjacent entries.
 				int fieldNumber_20 = source.FieldNumber;
 				do
@@ -110,7 +110,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			case 1:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<System.Byte, System.Int64>(), source);
 				var list_21 = obj.ChangeList ?? new System.Collections.Generic.List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<System.Byte, System.Int64>.Change>();
-				var oldList_21 = (object)list_21 == obj.ChangeList;
+				var oldList_21 = list_21 == obj.ChangeList;
 				int fieldNumber_21 = source.FieldNumber;
 				do
 				{
@@ -174,7 +174,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			case 1:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<System.Int32, GameCommon.Model.UserFriend>(), source);
 				var list_22 = obj.ChangeList ?? new System.Collections.Generic.List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<System.Int32, GameCommon.Model.UserFriend>.Change>();
-				var oldList_22 = (object)list_22 == obj.ChangeList;
+				var oldList_22 = list_22 == obj.ChangeList;
 				int fieldNumber_22 = source.FieldNumber;
 				do
 				{
@@ -240,7 +240,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			case 1:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<System.Int32, GameCommon.Model.UserMission>(), source);
 				var list_23 = obj.ChangeList ?? new System.Collections.Generic.List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<System.Int32, GameCommon.Model.UserMission>.Change>();
-				var oldList_23 = (object)list_23 == obj.ChangeList;
+				var oldList_23 = list_23 == obj.ChangeList;
 				int fieldNumber_23 = source.FieldNumber;
 				do
 				{
@@ -304,7 +304,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			case 1:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<System.Int32, System.Int32>(), source);
 				var list_24 = obj.ChangeList ?? new System.Collections.Generic.List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<System.Int32, System.Int32>.Change>();
-				var oldList_24 = (object)list_24 == obj.ChangeList;
+				var oldList_24 = list_24 == obj.ChangeList;
 				int fieldNumber_24 = source.FieldNumber;
 				do
 				{
@@ -368,7 +368,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			case 1:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<System.Int32, GameCommon.Model.UserPost>(), source);
 				var list_25 = obj.ChangeList ?? new System.Collections.Generic.List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<System.Int32, GameCommon.Model.UserPost>.Change>();
-				var oldList_25 = (object)list_25 == obj.ChangeList;
+				var oldList_25 = list_25 == obj.ChangeList;
 				int fieldNumber_25 = source.FieldNumber;
 				do
 				{

@@ -85,7 +85,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
     if (value.GetType() != typeof(GameCommon.Message.HallOfFameList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.HallOfFameList), value.GetType());
     System.Collections.Generic.Dictionary<int,GameCommon.Message.HallOfFameData> dictItem1 = value.Rankers;
     if (dictItem1 != null) {
-      System.Collections.Generic.Dictionary<int,GameCommon.Message.HallOfFameData> dictItem1_ = (System.Collections.Generic.Dictionary<int,GameCommon.Message.HallOfFameData>)(dictItem1);
+      System.Collections.Generic.Dictionary<int,GameCommon.Message.HallOfFameData> dictItem1_ = dictItem1;
       foreach (System.Collections.Generic.KeyValuePair<int,GameCommon.Message.HallOfFameData> dictItem1_val in dictItem1_) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
         // The pair is a value type, so null is passed in place of an object to track, and no
@@ -356,7 +356,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
     if (value.GetType() != typeof(GameCommon.Message.InfinitePlay.PlayInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.InfinitePlay.PlayInfo), value.GetType());
     System.Collections.Generic.List<GameCommon.Message.InfinitePlay.PlayItem> repeatedVal = value.Items;
     if (repeatedVal != null) {
-      System.Collections.Generic.List<GameCommon.Message.InfinitePlay.PlayItem> repeatedVal_ = (System.Collections.Generic.List<GameCommon.Message.InfinitePlay.PlayItem>)(repeatedVal);
+      System.Collections.Generic.List<GameCommon.Message.InfinitePlay.PlayItem> repeatedVal_ = repeatedVal;
       foreach (GameCommon.Message.InfinitePlay.PlayItem repeatedVal_item in repeatedVal_) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
         ProtoBuf.SubItemToken repeatedVal_item_token = ProtoBuf.ProtoWriter.StartSubItem(repeatedVal_item, writer);
@@ -654,7 +654,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
     if (value.GetType() != typeof(GameCommon.Message.PcAddFriendRaidInstances)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PcAddFriendRaidInstances), value.GetType());
     System.Collections.Generic.List<GameCommon.Message.FriendRaidData> repeatedVal = value.Instances;
     if (repeatedVal != null) {
-      System.Collections.Generic.List<GameCommon.Message.FriendRaidData> repeatedVal_ = (System.Collections.Generic.List<GameCommon.Message.FriendRaidData>)(repeatedVal);
+      System.Collections.Generic.List<GameCommon.Message.FriendRaidData> repeatedVal_ = repeatedVal;
       foreach (GameCommon.Message.FriendRaidData repeatedVal_item in repeatedVal_) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
         ProtoBuf.SubItemToken repeatedVal_item_token = ProtoBuf.ProtoWriter.StartSubItem(repeatedVal_item, writer);

@@ -721,7 +721,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
                     ProtoWriter.EndSubItem(token, writer);
                 }
             } finally {
-                ((IDisposable)enumerator).Dispose();
+                enumerator.Dispose();
             }
         }
     }

@@ -122,9 +122,9 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     {
         // Only the exact type is accepted. A subclass instance throws, because no subtype fields
         // exist for it in this message.
-        if ((object)((object)obj).GetType() != typeof(global::GameCommon.Message.PqBindAuth))
+        if (obj.GetType() != typeof(global::GameCommon.Message.PqBindAuth))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqBindAuth), ((object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqBindAuth), obj.GetType());
         }
         global::GameCommon.Data.AuthType authType = obj.AuthType;
         // A zero enum value counts as unset and is skipped, the same as zero ints and null strings
@@ -448,9 +448,9 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     }
     private static void Write(global::GameCommon.Message.PqBindSession obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != typeof(global::GameCommon.Message.PqBindSession))
+        if (obj.GetType() != typeof(global::GameCommon.Message.PqBindSession))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqBindSession), ((object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqBindSession), obj.GetType());
         }
         // SessionToken is written as a plain varint. A zero token is omitted, so a reader cannot
         // tell zero from a missing token.
@@ -511,9 +511,9 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// </summary>
     private static void Write(global::GameCommon.Message.PqBuyCashProduct obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != typeof(global::GameCommon.Message.PqBuyCashProduct))
+        if (obj.GetType() != typeof(global::GameCommon.Message.PqBuyCashProduct))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqBuyCashProduct), ((object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqBuyCashProduct), obj.GetType());
         }
         // WriteInt32 sends a varint. Negative ids are sign-extended, so a value of -1 takes ten
         // bytes on the wire.
@@ -811,9 +811,9 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// </summary>
     private static void Write(global::GameCommon.Message.PqBuyCashProductPrepare obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != typeof(global::GameCommon.Message.PqBuyCashProductPrepare))
+        if (obj.GetType() != typeof(global::GameCommon.Message.PqBuyCashProductPrepare))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqBuyCashProductPrepare), ((object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqBuyCashProductPrepare), obj.GetType());
         }
         int productId = obj.ProductId;
         if (productId != 0)
@@ -955,9 +955,9 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// </summary>
     private static void Write(global::GameCommon.Message.PqBuyGacha obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != typeof(global::GameCommon.Message.PqBuyGacha))
+        if (obj.GetType() != typeof(global::GameCommon.Message.PqBuyGacha))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqBuyGacha), ((object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqBuyGacha), obj.GetType());
         }
         int productId = obj.ProductId;
         if (productId != 0)

@@ -699,7 +699,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 					}
 					// The setter runs only when a new list was made, which is when GuildIdList was
 					// null. An existing list has already been filled in place.
-					if ((object)curValue != (object)newValue)
+					if (curValue != newValue)
 					{
 						instance.GuildIdList = newValue;
 					}

@@ -43,7 +43,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A derived object would lose any members its subclass
         // adds, so ThrowUnexpectedSubtype rejects it before anything is written.
-        if((object)obj.GetType() != typeof(global::GameCommon.Message.PqKickGuildMember)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqKickGuildMember), obj.GetType());
+        if(obj.GetType() != typeof(global::GameCommon.Message.PqKickGuildMember)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqKickGuildMember), obj.GetType());
         {
             int num = obj.TargetUid;
             // Zero is left out, so a reader cannot tell a zero TargetUid from an absent one. A
@@ -86,7 +86,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
     {
         // This message has no fields, so after the type check nothing is written and the encoded
         // message is zero bytes long.
-        if((object)obj.GetType() != typeof(global::GameCommon.Message.PqLeaveGuild)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqLeaveGuild), obj.GetType());
+        if(obj.GetType() != typeof(global::GameCommon.Message.PqLeaveGuild)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqLeaveGuild), obj.GetType());
     }
     private static global::GameCommon.Message.PqLeaveGuild Read(global::GameCommon.Message.PqLeaveGuild obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -108,7 +108,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::GameCommon.Message.PqLeavePrivateChatChannel obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::GameCommon.Message.PqLeavePrivateChatChannel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqLeavePrivateChatChannel), obj.GetType());
+        if(obj.GetType() != typeof(global::GameCommon.Message.PqLeavePrivateChatChannel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqLeavePrivateChatChannel), obj.GetType());
         {
             long num = obj.Channel;
             // A zero channel is omitted like any default. Channel goes out as a plain int64
@@ -146,7 +146,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
         // Fields are written in ascending order from 1 to 11, each only when it differs from its
         // default; the reader accepts them in any order. The field numbers are the contract with
         // the other side, and renumbering breaks messages already encoded with the old numbers.
-        if((object)obj.GetType() != typeof(global::GameCommon.Message.PqLogin)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqLogin), obj.GetType());
+        if(obj.GetType() != typeof(global::GameCommon.Message.PqLogin)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqLogin), obj.GetType());
         {
             global::GameCommon.Data.AuthType num = obj.AuthType;
             // A value equal to default(AuthType) is never written, so the reader sees it only as
@@ -642,7 +642,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::GameCommon.Message.PqProcessDayChange obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::GameCommon.Message.PqProcessDayChange)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqProcessDayChange), obj.GetType());
+        if(obj.GetType() != typeof(global::GameCommon.Message.PqProcessDayChange)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqProcessDayChange), obj.GetType());
     }
     private static global::GameCommon.Message.PqProcessDayChange Read(global::GameCommon.Message.PqProcessDayChange obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -665,7 +665,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::GameCommon.Message.PqProgressTutorial obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::GameCommon.Message.PqProgressTutorial)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqProgressTutorial), obj.GetType());
+        if(obj.GetType() != typeof(global::GameCommon.Message.PqProgressTutorial)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqProgressTutorial), obj.GetType());
         {
             global::GameCommon.Model.UserTutorial num = obj.Tutorial;
             // Tutorial and TutorialProgress are cast straight to int with no member check. Any
@@ -718,7 +718,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::GameCommon.Message.PqPvpWeeklyHallOfFame obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::GameCommon.Message.PqPvpWeeklyHallOfFame)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqPvpWeeklyHallOfFame), obj.GetType());
+        if(obj.GetType() != typeof(global::GameCommon.Message.PqPvpWeeklyHallOfFame)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqPvpWeeklyHallOfFame), obj.GetType());
     }
     private static global::GameCommon.Message.PqPvpWeeklyHallOfFame Read(global::GameCommon.Message.PqPvpWeeklyHallOfFame obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -737,7 +737,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::GameCommon.Message.PqQueryConnectPoint obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::GameCommon.Message.PqQueryConnectPoint)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqQueryConnectPoint), obj.GetType());
+        if(obj.GetType() != typeof(global::GameCommon.Message.PqQueryConnectPoint)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqQueryConnectPoint), obj.GetType());
     }
     private static global::GameCommon.Message.PqQueryConnectPoint Read(global::GameCommon.Message.PqQueryConnectPoint obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -760,6 +760,6 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::GameCommon.Message.PqQueryConnectPointData obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::GameCommon.Message.PqQueryConnectPointData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqQueryConnectPointData), obj.GetType());
+        if(obj.GetType() != typeof(global::GameCommon.Message.PqQueryConnectPointData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqQueryConnectPointData), obj.GetType());
     }
 }

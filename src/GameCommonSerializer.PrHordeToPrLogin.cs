@@ -791,7 +791,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 					ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
 					// No instance is passed here, so these items take no part in the writer's
 					// check for an object that contains itself.
-					SubItemToken token_DynDataDigests = ProtoWriter.StartSubItem((object)null, dest);
+					SubItemToken token_DynDataDigests = ProtoWriter.StartSubItem(null, dest);
 					GameCommonSerializer.Write(item_DynDataDigests, dest);
 					ProtoWriter.EndSubItem(token_DynDataDigests, dest);
 				}

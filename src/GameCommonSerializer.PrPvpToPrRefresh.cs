@@ -88,7 +88,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     // list, the items were appended to it in place, so reassigning it would be
                     // redundant. Existing items are never cleared, so reading into a populated
                     // object adds to what was there.
-                    original = ((object)original == (object)list) ? null : list;
+                    original = (original == list) ? null : list;
                     if (original != null) obj.WeeklyList = original;
                     continue;
                 }
@@ -455,7 +455,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         target.Add(read);
                     } while (reader.TryReadFieldHeader(fieldNumber));
-                    original = ((object)original == (object)list) ? null : list;
+                    original = (original == list) ? null : list;
                     if (original != null) obj.Rewards = original;
                     continue;
                 }
@@ -487,7 +487,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         target.Add(read);
                     } while (reader.TryReadFieldHeader(fieldNumber));
-                    original = ((object)original == (object)list) ? null : list;
+                    original = (original == list) ? null : list;
                     if (original != null) obj.RewardMores = original;
                     continue;
                 }
@@ -642,7 +642,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         target.Add(read);
                     } while (reader.TryReadFieldHeader(fieldNumber));
-                    original = ((object)original == (object)list) ? null : list;
+                    original = (original == list) ? null : list;
                     if (original != null) obj.Rewards = original;
                     continue;
                 }
@@ -674,7 +674,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         target.Add(read);
                     } while (reader.TryReadFieldHeader(fieldNumber));
-                    original = ((object)original == (object)list) ? null : list;
+                    original = (original == list) ? null : list;
                     if (original != null) obj.RewardMores = original;
                     continue;
                 }
@@ -719,7 +719,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     }
 
-                    original = ((object)original == (object)list) ? null : list;
+                    original = (original == list) ? null : list;
                     if (original != null) obj.FriendRewardIndices = original;
                     continue;
                 }
@@ -956,7 +956,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         target.Add(item);
                     } while (reader.TryReadFieldHeader(fieldNumber));
-                    original = ((object)original == (object)list) ? null : list;
+                    original = (original == list) ? null : list;
                     if (original != null) obj.WaveCardInfos = original;
                     continue;
                 }

@@ -101,7 +101,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 				// Each key/value pair goes out as its own length-delimited sub-message under field
 				// 1. StartSubItem gets null because the pair is a struct with no identity to
 				// track.
-				Write((global::System.Collections.Generic.KeyValuePair<global::GameCommon.Data.AuthType, global::GameCommon.Data.Goods>)pair, dest);
+				Write(pair, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token_pair, dest);
 			}
 		}
@@ -126,25 +126,25 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 				switch(val)
 				{
 					case global::GameCommon.Data.AuthType.Impersonation:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+						global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::GameCommon.Data.AuthType.Bot:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+						global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::GameCommon.Data.AuthType.Simple:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+						global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::GameCommon.Data.AuthType.Guest:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+						global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 						break;
 					case global::GameCommon.Data.AuthType.Google:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+						global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 						break;
 					case global::GameCommon.Data.AuthType.Facebook:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+						global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 						break;
 					case global::GameCommon.Data.AuthType.GameCenter:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+						global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 						break;
 					default:
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
@@ -376,7 +376,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 				global::ProtoBuf.SubItemToken token_pair = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
 				// Same map encoding as FirstSignInBonusList, here with int keys and int values
 				// under field 2.
-				Write((global::System.Collections.Generic.KeyValuePair<int, int>)pair, dest);
+				Write(pair, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token_pair, dest);
 			}
 		}

@@ -828,7 +828,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 				}
 				finally
 				{
-					((IDisposable)enumerator).Dispose();
+					enumerator.Dispose();
 				}
 			}
 		}

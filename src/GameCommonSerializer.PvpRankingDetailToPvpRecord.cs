@@ -11,7 +11,7 @@ private static void Write(GameCommon.Message.PvpRankingDetail obj, ProtoBuf.Prot
 			if (null != tmp)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				var stoken = ProtoBuf.ProtoWriter.StartSubItem((object) tmp, dest);
+				var stoken = ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
 				Write(tmp, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(stoken, dest);
 			}
@@ -19,7 +19,7 @@ private static void Write(GameCommon.Message.PvpRankingDetail obj, ProtoBuf.Prot
 			if (null != tmp0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-				var stoken = ProtoBuf.ProtoWriter.StartSubItem((object) tmp0, dest);
+				var stoken = ProtoBuf.ProtoWriter.StartSubItem(tmp0, dest);
 				Write(tmp0, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(stoken, dest);
 			}
@@ -96,7 +96,7 @@ private static void Write(GameCommon.Message.PvpRankingDetail obj, ProtoBuf.Prot
 			if (null != tmp)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				var stoken = ProtoBuf.ProtoWriter.StartSubItem((object) tmp, dest);
+				var stoken = ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
 				Write(tmp, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(stoken, dest);
 			}
@@ -104,7 +104,7 @@ private static void Write(GameCommon.Message.PvpRankingDetail obj, ProtoBuf.Prot
 			if (null != tmp0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-				var stoken = ProtoBuf.ProtoWriter.StartSubItem((object) tmp0, dest);
+				var stoken = ProtoBuf.ProtoWriter.StartSubItem(tmp0, dest);
 				Write(tmp0, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(stoken, dest);
 			}
@@ -112,7 +112,7 @@ private static void Write(GameCommon.Message.PvpRankingDetail obj, ProtoBuf.Prot
 			if (null != tmp1)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-				var stoken = ProtoBuf.ProtoWriter.StartSubItem((object) tmp1, dest);
+				var stoken = ProtoBuf.ProtoWriter.StartSubItem(tmp1, dest);
 				Write(tmp1, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(stoken, dest);
 			}
@@ -687,7 +687,7 @@ private static void Write(GameCommon.Message.PvpRankingDetail obj, ProtoBuf.Prot
 			if (null != tmp5)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-				var stoken = ProtoBuf.ProtoWriter.StartSubItem((object) tmp5, dest);
+				var stoken = ProtoBuf.ProtoWriter.StartSubItem(tmp5, dest);
 				Write(tmp5, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(stoken, dest);
 			}
@@ -695,7 +695,7 @@ private static void Write(GameCommon.Message.PvpRankingDetail obj, ProtoBuf.Prot
 			if (null != tmp6)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-				var stoken = ProtoBuf.ProtoWriter.StartSubItem((object) tmp6, dest);
+				var stoken = ProtoBuf.ProtoWriter.StartSubItem(tmp6, dest);
 				Write(tmp6, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(stoken, dest);
 			}

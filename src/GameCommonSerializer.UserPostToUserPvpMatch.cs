@@ -227,7 +227,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     /// </summary>
     private static void Write(global::GameCommon.Model.UserPurchase value, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != typeof(global::GameCommon.Model.UserPurchase))
+        if (value.GetType() != typeof(global::GameCommon.Model.UserPurchase))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Model.UserPurchase), value.GetType());
         }
@@ -310,7 +310,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     /// </summary>
     private static void Write(global::GameCommon.Model.UserPvpMatch value, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != typeof(global::GameCommon.Model.UserPvpMatch))
+        if (value.GetType() != typeof(global::GameCommon.Model.UserPvpMatch))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Model.UserPvpMatch), value.GetType());
         }

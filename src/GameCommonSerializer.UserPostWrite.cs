@@ -7,10 +7,10 @@ sealed public partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		// Only an exact UserPost is accepted. A derived type is rejected rather than written,
 		// because only UserPost's own fields would reach the wire and the subtype's extra data
 		// would be silently dropped.
-		if ((object)((object)post).GetType()!=(object)typeof(GameCommon.Model.UserPost)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Model.UserPost),((object)post).GetType());
+		if (post.GetType()!=typeof(GameCommon.Model.UserPost)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Model.UserPost),post.GetType());
 		}
-		int senderUid=((GameCommon.Model.UserPost)post).SenderUid;
+		int senderUid=post.SenderUid;
 		// A zero sender is left out. A reader that finds field 1 absent must treat it as 0 for the
 		// value to round-trip.
 		if(senderUid!=0){
@@ -21,7 +21,7 @@ sealed public partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		else {
 		}
-		GameCommon.Model.PostSendReason sendReason=((GameCommon.Model.UserPost)post).SendReason;
+		GameCommon.Model.PostSendReason sendReason=post.SendReason;
 		// A zero underlying value is omitted entirely, so the reader gets its default for field 2.
 		// A member listed below with a zero underlying value is never written through this branch.
 		if(sendReason!=0){
@@ -206,16 +206,16 @@ sealed public partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		else {
 		}
-		System.DateTime sentTime=((GameCommon.Model.UserPost)post).SentTime;
+		System.DateTime sentTime=post.SentTime;
 		// Both timestamps are always written, even a default DateTime, unlike the zero-skipped
 		// fields. protobuf-net's BclHelpers writes a DateTime as a nested message, which is why
 		// the header uses the length-delimited String wire type rather than Variant.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.String,writer);
 		ProtoBuf.BclHelpers.WriteDateTime(sentTime,writer);
-		System.DateTime expireTime=((GameCommon.Model.UserPost)post).ExpireTime;
+		System.DateTime expireTime=post.ExpireTime;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.String,writer);
 		ProtoBuf.BclHelpers.WriteDateTime(expireTime,writer);
-		byte type=((GameCommon.Model.UserPost)post).Type;
+		byte type=post.Type;
 		// A zero type is omitted. The byte goes out as a varint, so values 128–255 take 2 bytes.
 		if(type!=0){
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Variant,writer);
@@ -223,7 +223,7 @@ sealed public partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		else {
 		}
-		int value=((GameCommon.Model.UserPost)post).Value;
+		int value=post.Value;
 		// Zero amounts are omitted. A reader has to default fields 6 and 7 to 0 rather than treat
 		// them as required.
 		if(value!=0){
@@ -232,14 +232,14 @@ sealed public partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		else {
 		}
-		int valueExtra=((GameCommon.Model.UserPost)post).ValueExtra;
+		int valueExtra=post.ValueExtra;
 		if(valueExtra!=0){
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7,ProtoBuf.WireType.Variant,writer);
 			ProtoBuf.ProtoWriter.WriteInt32(valueExtra,writer);
 		}
 		else {
 		}
-		string comment=((GameCommon.Model.UserPost)post).Comment;
+		string comment=post.Comment;
 		// Only null is skipped. An empty string is still written as field 8 with zero length, so a
 		// reader can tell empty from absent.
 		if(comment!=null){
@@ -248,7 +248,7 @@ sealed public partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		else {
 		}
-		GameCommon.Model.PostCommentType commentType=((GameCommon.Model.UserPost)post).CommentType;
+		GameCommon.Model.PostCommentType commentType=post.CommentType;
 		// Same scheme as the send reason: explicit wire numbers with gaps (20, 53–64). Zero is
 		// omitted, and anything unlisted throws after the field 9 header is written.
 		if(commentType!=0){
@@ -443,7 +443,7 @@ sealed public partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		else {
 		}
-		int commentValue=((GameCommon.Model.UserPost)post).CommentValue;
+		int commentValue=post.CommentValue;
 		// The last field written. A zero value is omitted like the other integer fields.
 		if(commentValue!=0){
 			ProtoBuf.ProtoWriter.WriteFieldHeader(10,ProtoBuf.WireType.Variant,writer);

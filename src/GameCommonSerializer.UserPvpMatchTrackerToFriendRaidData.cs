@@ -49,7 +49,7 @@ public sealed partial class GameCommonSerializer : TypeModel
                 // The list is assigned back to the surrogate only when a new one was created here.
                 // If the surrogate already held a list, the items were appended to it in place, so
                 // the reference test yields null and the setter is not called again.
-                changeList2 = object.ReferenceEquals(changeList2, changeList) ? (global::System.Collections.Generic.List<global::TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, short>.Change>)null : changeList;
+                changeList2 = object.ReferenceEquals(changeList2, changeList) ? null : changeList;
                 if (changeList2 != null) obj.ChangeList = changeList2;
                 break;
               // Unknown fields still force the surrogate to be created, so the object exists even
@@ -80,7 +80,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         // Writing goes through the same surrogate. Only the exact surrogate type is accepted; any
         // subclass throws, because its extra members would not be written.
         global::TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, global::GameCommon.Model.UserPvpMatch> surrogate = (global::TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, global::GameCommon.Model.UserPvpMatch>)data;
-        if (surrogate.GetType() != typeof(global::TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, global::GameCommon.Model.UserPvpMatch>)) ThrowUnexpectedSubtype(typeof(global::TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, global::GameCommon.Model.UserPvpMatch>), ((object)surrogate).GetType());
+        if (surrogate.GetType() != typeof(global::TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, global::GameCommon.Model.UserPvpMatch>)) ThrowUnexpectedSubtype(typeof(global::TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, global::GameCommon.Model.UserPvpMatch>), surrogate.GetType());
         global::System.Collections.Generic.List<global::TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, global::GameCommon.Model.UserPvpMatch>.Change> typedValue;
         // A null change list writes nothing at all. It reads back as a surrogate with no list
         // assigned. An empty list also writes nothing.
@@ -135,7 +135,7 @@ public sealed partial class GameCommonSerializer : TypeModel
                 while (source.TryReadFieldHeader(fieldNumber0));
                 // As above, a list that already existed keeps the items appended in place and is
                 // not reassigned.
-                changeList2 = object.ReferenceEquals(changeList2, changeList) ? (global::System.Collections.Generic.List<global::TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, global::GameCommon.Model.UserPvpMatch>.Change>)null : changeList;
+                changeList2 = object.ReferenceEquals(changeList2, changeList) ? null : changeList;
                 if (changeList2 != null) obj.ChangeList = changeList2;
                 break;
               default:
@@ -332,7 +332,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     {
         // Only the exact EndlessScore type may be written; a subclass throws instead of losing its
         // members.
-        if (data.GetType() != typeof(global::GameCommon.Message.EndlessScore)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.EndlessScore), ((object)data).GetType());
+        if (data.GetType() != typeof(global::GameCommon.Message.EndlessScore)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.EndlessScore), data.GetType());
         int typedValue;
         if ((typedValue = data.Uid) != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(typedValue, dest); }
         int typedValue0;
@@ -373,7 +373,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     /// </summary>
     private static void Write(global::GameCommon.Message.EventRegionPlayData data, global::ProtoBuf.ProtoWriter dest)
     {
-        if (data.GetType() != typeof(global::GameCommon.Message.EventRegionPlayData)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.EventRegionPlayData), ((object)data).GetType());
+        if (data.GetType() != typeof(global::GameCommon.Message.EventRegionPlayData)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.EventRegionPlayData), data.GetType());
         int typedValue;
         if ((typedValue = data.Uid) != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(typedValue, dest); }
         int typedValue0;
@@ -430,7 +430,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     /// </summary>
     private static void Write(global::GameCommon.Message.FestivalRegionPair data, global::ProtoBuf.ProtoWriter dest)
     {
-        if (data.GetType() != typeof(global::GameCommon.Message.FestivalRegionPair)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.FestivalRegionPair), ((object)data).GetType());
+        if (data.GetType() != typeof(global::GameCommon.Message.FestivalRegionPair)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.FestivalRegionPair), data.GetType());
         int typedValue;
         if ((typedValue = data.FestivalId) != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(typedValue, dest); }
         int typedValue0;
@@ -465,7 +465,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     private static void Write(global::GameCommon.Message.FriendRaidData data, global::ProtoBuf.ProtoWriter dest)
     {
         // Only the exact FriendRaidData type is written; a subclass throws.
-        if (data.GetType() != typeof(global::GameCommon.Message.FriendRaidData)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.FriendRaidData), ((object)data).GetType());
+        if (data.GetType() != typeof(global::GameCommon.Message.FriendRaidData)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.FriendRaidData), data.GetType());
         int typedValue;
         if ((typedValue = data.Id) != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(typedValue, dest); }
         int typedValue0;
