@@ -7,8 +7,8 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
   private static GameCommon.Message.HallOfFameData.PlayInfo Read(GameCommon.Message.HallOfFameData.PlayInfo value, ProtoBuf.ProtoReader reader) {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
-      System.Collections.Generic.List<GameCommon.Message.HallOfFameData.Character> oldTail18, newTail18;
-      int newLength18;
+      System.Collections.Generic.List<GameCommon.Message.HallOfFameData.Character> list, original;
+      int repeatedFieldNumber;
       switch (fieldNumber) {
         case 1:
           // The object is created only when the first field arrives. NoteObject registers it with
@@ -18,15 +18,15 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             value = newObj;
           }
-          oldTail18 = value.Characters;
-          newTail18 = oldTail18;
-          if (oldTail18 == null) {
-            oldTail18 = new System.Collections.Generic.List<GameCommon.Message.HallOfFameData.Character>();
+          list = value.Characters;
+          original = list;
+          if (list == null) {
+            list = new System.Collections.Generic.List<GameCommon.Message.HallOfFameData.Character>();
           }
           // This captures the current field number so the loop below can consume every directly
           // consecutive field-1 header in one pass. A field-1 entry that appears later, after
           // another field, re-enters this case and appends to the same list.
-          newLength18 = reader.FieldNumber;
+          repeatedFieldNumber = reader.FieldNumber;
           do {
             GameCommon.Message.HallOfFameData.Character item;
             ProtoBuf.SubItemToken token;
@@ -35,15 +35,15 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
             // shares state with earlier list entries.
             item = GameCommonSerializer.Read(default(GameCommon.Message.HallOfFameData.Character), reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            oldTail18.Add(item);
-          } while (reader.TryReadFieldHeader(newLength18)
+            list.Add(item);
+          } while (reader.TryReadFieldHeader(repeatedFieldNumber)
           );
           // If the target already had a list, the items were appended to it in place, and the
           // property is left alone. Only a list created here is assigned back. Reading into an
           // existing object therefore adds to its characters and does not replace them.
-          newTail18 = ReferenceEquals(newTail18, oldTail18) ? null : oldTail18;
-          if (newTail18 != null) {
-            value.Characters = newTail18;
+          original = ReferenceEquals(original, list) ? null : list;
+          if (original != null) {
+            value.Characters = original;
           }
           continue;
         case 2:
@@ -52,10 +52,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(newObj0, reader);
             value = newObj0;
           }
-          // This reuses the list-length variable only as a temporary for the tank id. It holds no
-          // length here.
-          newLength18 = reader.ReadInt32();
-          value.TankId = newLength18;
+          value.TankId = reader.ReadInt32();
           continue;
         default:
           if (value == null) {
@@ -109,14 +106,14 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             value = newObj;
           }
-          System.Collections.Generic.Dictionary<int,GameCommon.Message.HallOfFameData> oldTail1 = value.Rankers;
-          System.Collections.Generic.Dictionary<int,GameCommon.Message.HallOfFameData> newTail1 = oldTail1;
-          if (oldTail1 == null) {
-            oldTail1 = new System.Collections.Generic.Dictionary<int,GameCommon.Message.HallOfFameData>();
+          System.Collections.Generic.Dictionary<int,GameCommon.Message.HallOfFameData> dictionary = value.Rankers;
+          System.Collections.Generic.Dictionary<int,GameCommon.Message.HallOfFameData> original = dictionary;
+          if (dictionary == null) {
+            dictionary = new System.Collections.Generic.Dictionary<int,GameCommon.Message.HallOfFameData>();
           }
-          int newLength1 = reader.FieldNumber;
+          int repeatedFieldNumber = reader.FieldNumber;
           do {
-            System.Collections.Generic.Dictionary<int,GameCommon.Message.HallOfFameData> dictItem1_ = oldTail1;
+            System.Collections.Generic.Dictionary<int,GameCommon.Message.HallOfFameData> dictItem1_ = dictionary;
             System.Collections.Generic.KeyValuePair<int,GameCommon.Message.HallOfFameData> dictItem1_val = default(System.Collections.Generic.KeyValuePair<int,GameCommon.Message.HallOfFameData>);
             ProtoBuf.SubItemToken dictItem1_sub = ProtoBuf.ProtoReader.StartSubItem(reader);
             dictItem1_val = GameCommonSerializer.Read(default(System.Collections.Generic.KeyValuePair<int,GameCommon.Message.HallOfFameData>), reader);
@@ -125,13 +122,13 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
             // in the stream, and to a key already present in a dictionary being merged into.
             // Either case fails the whole read.
             dictItem1_.Add(dictItem1_val.Key, dictItem1_val.Value);
-          } while (reader.TryReadFieldHeader(newLength1)
+          } while (reader.TryReadFieldHeader(repeatedFieldNumber)
           );
           // As with lists, an existing dictionary is filled in place and only a newly created one
           // is assigned to Rankers.
-          newTail1 = ReferenceEquals(newTail1, oldTail1) ? null : oldTail1;
-          if (newTail1 != null) {
-            value.Rankers = newTail1;
+          original = ReferenceEquals(original, dictionary) ? null : dictionary;
+          if (original != null) {
+            value.Rankers = original;
           }
           continue;
         default:
@@ -378,9 +375,9 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
   private static GameCommon.Message.InfinitePlay.PlayInfo Read(GameCommon.Message.InfinitePlay.PlayInfo value, ProtoBuf.ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
-      System.Collections.Generic.List<GameCommon.Message.InfinitePlay.PlayItem> oldTail;
-      System.Collections.Generic.List<GameCommon.Message.InfinitePlay.PlayItem> newTail;
-      int newLength;
+      System.Collections.Generic.List<GameCommon.Message.InfinitePlay.PlayItem> list;
+      System.Collections.Generic.List<GameCommon.Message.InfinitePlay.PlayItem> original;
+      int repeatedFieldNumber;
       switch (num) {
         case 1:
           if (value == null) {
@@ -388,27 +385,27 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             value = newObj;
           }
-          oldTail = value.Items;
-          newTail = oldTail;
-          if (oldTail == null) {
-            oldTail = new System.Collections.Generic.List<GameCommon.Message.InfinitePlay.PlayItem>();
+          list = value.Items;
+          original = list;
+          if (list == null) {
+            list = new System.Collections.Generic.List<GameCommon.Message.InfinitePlay.PlayItem>();
           }
           // This captures field 1 so that consecutive item headers are drained in one loop.
-          newLength = reader.FieldNumber;
+          repeatedFieldNumber = reader.FieldNumber;
           do {
-            System.Collections.Generic.List<GameCommon.Message.InfinitePlay.PlayItem> repeatedVal_ = oldTail;
+            System.Collections.Generic.List<GameCommon.Message.InfinitePlay.PlayItem> repeatedVal_ = list;
             GameCommon.Message.InfinitePlay.PlayItem repeatedVal = default(GameCommon.Message.InfinitePlay.PlayItem);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             repeatedVal = GameCommonSerializer.Read(repeatedVal, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
             repeatedVal_.Add(repeatedVal);
-          } while (reader.TryReadFieldHeader(newLength)
+          } while (reader.TryReadFieldHeader(repeatedFieldNumber)
           );
           // A list that already existed was extended in place. Only a freshly created list is
           // assigned to Items.
-          newTail = ReferenceEquals(newTail, oldTail) ? null : oldTail;
-          if (newTail != null) {
-            value.Items = newTail;
+          original = ReferenceEquals(original, list) ? null : list;
+          if (original != null) {
+            value.Items = original;
           }
           continue;
         case 2:
@@ -417,8 +414,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(newObj0, reader);
             value = newObj0;
           }
-          newLength = reader.ReadInt32();
-          value.TankId = newLength;
+          value.TankId = reader.ReadInt32();
           continue;
         default:
           if (value == null) {
@@ -677,28 +673,28 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             value = newObj;
           }
-          System.Collections.Generic.List<GameCommon.Message.FriendRaidData> oldTail = value.Instances;
-          System.Collections.Generic.List<GameCommon.Message.FriendRaidData> newTail = oldTail;
-          if (oldTail == null) {
-            oldTail = new System.Collections.Generic.List<GameCommon.Message.FriendRaidData>();
+          System.Collections.Generic.List<GameCommon.Message.FriendRaidData> list = value.Instances;
+          System.Collections.Generic.List<GameCommon.Message.FriendRaidData> original = list;
+          if (list == null) {
+            list = new System.Collections.Generic.List<GameCommon.Message.FriendRaidData>();
           }
           // Consecutive field-1 headers are consumed here. A later, non-adjacent field 1 appends
           // through a new pass of this case.
-          int newLength = reader.FieldNumber;
+          int repeatedFieldNumber = reader.FieldNumber;
           do {
-            System.Collections.Generic.List<GameCommon.Message.FriendRaidData> repeatedVal_ = oldTail;
+            System.Collections.Generic.List<GameCommon.Message.FriendRaidData> repeatedVal_ = list;
             GameCommon.Message.FriendRaidData repeatedVal = default(GameCommon.Message.FriendRaidData);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             repeatedVal = GameCommonSerializer.Read(repeatedVal, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
             repeatedVal_.Add(repeatedVal);
-          } while (reader.TryReadFieldHeader(newLength)
+          } while (reader.TryReadFieldHeader(repeatedFieldNumber)
           );
           // Only a list created in this call is assigned. An existing list keeps its identity and
           // simply grows.
-          newTail = ReferenceEquals(newTail, oldTail) ? null : oldTail;
-          if (newTail != null) {
-            value.Instances = newTail;
+          original = ReferenceEquals(original, list) ? null : list;
+          if (original != null) {
+            value.Instances = original;
           }
           continue;
         default:

@@ -148,18 +148,18 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
         // the other side, and renumbering breaks messages already encoded with the old numbers.
         if(obj.GetType() != typeof(global::GameCommon.Message.PqLogin)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqLogin), obj.GetType());
         {
-            global::GameCommon.Data.AuthType num = obj.AuthType;
+            global::GameCommon.Data.AuthType authType = obj.AuthType;
             // A value equal to default(AuthType) is never written, so the reader sees it only as
             // an absent field. A new object then keeps its default, and an object passed into Read
             // keeps whatever it held before.
-            if(num != default(global::GameCommon.Data.AuthType))
+            if(authType != default(global::GameCommon.Data.AuthType))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // Only the members listed here are accepted. Any other numeric value, such as one
                 // cast from an int, makes ThrowEnumException abort the write partway, after the
                 // field header is already out. A new AuthType member has to be added here, in the
                 // field 9 switch and in both read switches.
-                switch (num)
+                switch (authType)
                 {
                     case global::GameCommon.Data.AuthType.Guest:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Guest, writer);
@@ -183,7 +183,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Google, writer);
                         break;
                     default:
-                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, num);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, authType);
                         break;
                 }
 
@@ -208,11 +208,11 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         {
-            global::GameCommon.Data.OsType num = obj.DeviceOs;
-            if(num != default(global::GameCommon.Data.OsType))
+            global::GameCommon.Data.OsType deviceOs = obj.DeviceOs;
+            if(deviceOs != default(global::GameCommon.Data.OsType))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-                switch (num)
+                switch (deviceOs)
                 {
                     case global::GameCommon.Data.OsType.Windows:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.OsType.Windows, writer);
@@ -227,18 +227,18 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.OsType.IOS, writer);
                         break;
                     default:
-                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, num);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, deviceOs);
                         break;
                 }
 
             }
         }
         {
-            global::GameCommon.Data.MarketType num = obj.Market;
-            if(num != default(global::GameCommon.Data.MarketType))
+            global::GameCommon.Data.MarketType market = obj.Market;
+            if(market != default(global::GameCommon.Data.MarketType))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-                switch (num)
+                switch (market)
                 {
                     // Values equal to default(MarketType) are filtered out above, so this case is
                     // reached only when None is not the default value of MarketType.
@@ -267,7 +267,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.MarketType.AppleStore, writer);
                         break;
                     default:
-                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, num);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, market);
                         break;
                 }
 
@@ -282,11 +282,11 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         {
-            global::Core.Utility.LocaleCode num = obj.Locale;
-            if(num != default(global::Core.Utility.LocaleCode))
+            global::Core.Utility.LocaleCode locale = obj.Locale;
+            if(locale != default(global::Core.Utility.LocaleCode))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-                switch (num)
+                switch (locale)
                 {
                     // As with MarketType.None, this case runs only when LocaleCode.Undefined differs
                     // from default(LocaleCode); otherwise the check above has already skipped the
@@ -325,7 +325,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Core.Utility.LocaleCode.Thai, writer);
                         break;
                     default:
-                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, num);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, locale);
                         break;
                 }
 
@@ -340,13 +340,13 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         {
-            global::GameCommon.Data.AuthType num = obj.AdditionalAuthType;
-            if(num != default(global::GameCommon.Data.AuthType))
+            global::GameCommon.Data.AuthType additionalAuthType = obj.AdditionalAuthType;
+            if(additionalAuthType != default(global::GameCommon.Data.AuthType))
             {
                 // Field 9 uses the same AuthType member list as field 1, and the two switches have
                 // to stay in step.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-                switch (num)
+                switch (additionalAuthType)
                 {
                     case global::GameCommon.Data.AuthType.Guest:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Guest, writer);
@@ -370,7 +370,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::GameCommon.Data.AuthType.Google, writer);
                         break;
                     default:
-                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, num);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, additionalAuthType);
                         break;
                 }
 
@@ -667,22 +667,22 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(global::GameCommon.Message.PqProgressTutorial)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqProgressTutorial), obj.GetType());
         {
-            global::GameCommon.Model.UserTutorial num = obj.Tutorial;
+            global::GameCommon.Model.UserTutorial tutorial = obj.Tutorial;
             // Tutorial and TutorialProgress are cast straight to int with no member check. Any
             // numeric value, defined or not, is written; only a value equal to the enum's default
             // is left out.
-            if(num != default(global::GameCommon.Model.UserTutorial))
+            if(tutorial != default(global::GameCommon.Model.UserTutorial))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)num, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)tutorial, writer);
             }
         }
         {
-            global::GameCommon.Model.UserTutorialProgress num = obj.TutorialProgress;
-            if(num != default(global::GameCommon.Model.UserTutorialProgress))
+            global::GameCommon.Model.UserTutorialProgress tutorialProgress = obj.TutorialProgress;
+            if(tutorialProgress != default(global::GameCommon.Model.UserTutorialProgress))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)num, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)tutorialProgress, writer);
             }
         }
     }

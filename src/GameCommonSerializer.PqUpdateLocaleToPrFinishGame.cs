@@ -768,7 +768,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
 							obj = created;
 						}
 						Dictionary<GameCommon.Data.AuthType, int> uidMap = obj.UidMap;
-						Dictionary<GameCommon.Data.AuthType, int> list = uidMap;
+						Dictionary<GameCommon.Data.AuthType, int> original = uidMap;
 						if (uidMap == null) {
 							uidMap = new Dictionary<GameCommon.Data.AuthType, int>();
 						}
@@ -779,12 +779,12 @@ public sealed partial class GameCommonSerializer : TypeModel {
 							ProtoReader.EndSubItem(token, reader);
 							((ICollection<KeyValuePair<GameCommon.Data.AuthType, int>>)uidMap).Add(pair);
 						} while (reader.TryReadFieldHeader(fieldNumber));
-						if (list == uidMap)
-							list = null;
+						if (original == uidMap)
+							original = null;
 						else
-							list = uidMap;
-						if (list != null)
-							obj.UidMap = list;
+							original = uidMap;
+						if (original != null)
+							obj.UidMap = original;
 						break;
 					}
 				case 2: {
