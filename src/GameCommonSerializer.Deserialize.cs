@@ -20,7 +20,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 protected override object Deserialize(int token, object value, ProtoReader source) {
     // Each cast does two jobs. It checks value, and it picks the Read overload whose parameter has
     // that static type. A case's cast and the overload it reaches must therefore name the same
-    // type, or the call binds to a different reader. Cases that call a numbered helper pass value
+    // type, or the call binds to a different reader. Cases that call a ReadBoxed helper pass value
     // on uncast, so this switch applies no type check to them.
     switch(token) {
         // Keys 0 to 18 read TrackableDictionaryTracker change sets, one per key and value type
@@ -65,15 +65,15 @@ protected override object Deserialize(int token, object value, ProtoReader sourc
 			return Read((TrackableDictionaryTracker<Byte,Int16>)value, source);
         case 18:
 			return Read((TrackableDictionaryTracker<Byte,UserPvpMatch>)value, source);
-        // Keys 19 to 21 go to numbered helpers that take value as object. The case line names no
+        // Keys 19 to 21 go to ReadBoxed helpers that take value as object. The case line casts to no
         // type here, so the helper is the place to confirm what a key reads before reusing or
         // moving it.
         case 19:
-			return _19(value, source);
+			return ReadBoxedGoods(value, source);
         case 20:
-			return _20(value, source);
+			return ReadBoxedWaveCardSkillSlotOpen(value, source);
         case 21:
-			return _21(value, source);
+			return ReadBoxedDynDataDigest(value, source);
         // Keys 22 to 338 read single message and model types. A nested type has its own key,
         // separate from its outer type: HallOfFameData is 35 while HallOfFameData.Character is 36,
         // and PrTakePost is 315 while PrTakePost.TakePostError is 316. Each nested type needs its
@@ -716,11 +716,11 @@ protected override object Deserialize(int token, object value, ProtoReader sourc
         case 338:
 			return Read((FriendRequestData.FriendRequest)value, source);
         case 339:
-			return _339(value, source);
+			return ReadBoxedPostCommentType(value, source);
         case 340:
-			return _340(value, source);
+			return ReadBoxedPostSendReason(value, source);
         case 341:
-			return _341(value, source);
+			return ReadBoxedPvpPlayStatus(value, source);
         // Keys 342 to 358 read the tracked user context and user data along with their tracker
         // forms. They then read the single model types that the dictionaries at keys 0 to 18 hold
         // as values; for example, UserItem is 347 and the Int32-to-UserItem tracker is 0. A model
@@ -774,185 +774,185 @@ protected override object Deserialize(int token, object value, ProtoReader sourc
         // key 18 (Byte to UserPvpMatch) pairs with 361 + 36 = 397, and key 9 (Int32 to Int32)
         // pairs with 361 + 18 = 379. The odd keys read TrackableDictionaryTrackerSurrogate with
         // the same two type arguments as their partner. The even key after each one goes to a
-        // numbered helper. A dictionary pair added to only one of the two runs breaks that
+        // ReadBoxed helper. A dictionary pair added to only one of the two runs breaks that
         // arithmetic for every later entry.
         case 361:
 			return Read((TrackableDictionaryTrackerSurrogate<Int32,UserItem>)value, source);
         case 362:
-			return _362(value, source);
+			return ReadBoxedUserItemChange(value, source);
         case 363:
 			return Read((TrackableDictionaryTrackerSurrogate<Byte,UserTeam>)value, source);
         case 364:
-			return _364(value, source);
+			return ReadBoxedUserTeamChange(value, source);
         case 365:
 			return Read((TrackableDictionaryTrackerSurrogate<Byte,UserTeamEndless>)value, source);
         case 366:
-			return _366(value, source);
+			return ReadBoxedUserTeamEndlessChange(value, source);
         case 367:
 			return Read((TrackableDictionaryTrackerSurrogate<Byte,UserTeamWaveCard>)value, source);
         case 368:
-			return _368(value, source);
+			return ReadBoxedUserTeamWaveCardChange(value, source);
         case 369:
 			return Read((TrackableDictionaryTrackerSurrogate<Int32,UserTank>)value, source);
         case 370:
-			return _370(value, source);
+			return ReadBoxedUserTankChange(value, source);
         case 371:
 			return Read((TrackableDictionaryTrackerSurrogate<Int32,UserSoulStone>)value, source);
         case 372:
-			return _372(value, source);
+			return ReadBoxedUserSoulStoneChange(value, source);
         case 373:
 			return Read((TrackableDictionaryTrackerSurrogate<Byte,Int64>)value, source);
         case 374:
-			return _374(value, source);
+			return ReadBoxedByteLongChange(value, source);
         case 375:
 			return Read((TrackableDictionaryTrackerSurrogate<Int32,UserFriend>)value, source);
         case 376:
-			return _376(value, source);
+			return ReadBoxedUserFriendChange(value, source);
         case 377:
 			return Read((TrackableDictionaryTrackerSurrogate<Int32,UserMission>)value, source);
         case 378:
-			return _378(value, source);
+			return ReadBoxedUserMissionChange(value, source);
         case 379:
 			return Read((TrackableDictionaryTrackerSurrogate<Int32,Int32>)value, source);
         case 380:
-			return _380(value, source);
+			return ReadBoxedIntIntChange(value, source);
         case 381:
 			return Read((TrackableDictionaryTrackerSurrogate<Int32,UserPost>)value, source);
         case 382:
-			return _382(value, source);
+			return ReadBoxedUserPostChange(value, source);
         case 383:
 			return Read((TrackableDictionaryTrackerSurrogate<Byte,UserPurchase>)value, source);
         case 384:
-			return _384(value, source);
+			return ReadBoxedUserPurchaseChange(value, source);
         case 385:
 			return Read((TrackableDictionaryTrackerSurrogate<Byte,UserShopItem>)value, source);
         case 386:
-			return _386(value, source);
+			return ReadBoxedUserShopItemChange(value, source);
         case 387:
 			return Read((TrackableDictionaryTrackerSurrogate<Int32,UserWaveCard>)value, source);
         case 388:
-			return _388(value, source);
+			return ReadBoxedUserWaveCardChange(value, source);
         case 389:
 			return Read((TrackableDictionaryTrackerSurrogate<Int16,Int16>)value, source);
         case 390:
-			return _390(value, source);
+			return ReadBoxedShortShortChange(value, source);
         case 391:
 			return Read((TrackableDictionaryTrackerSurrogate<Int32,Int16>)value, source);
         case 392:
-			return _392(value, source);
+			return ReadBoxedIntShortChange(value, source);
         case 393:
 			return Read((TrackableDictionaryTrackerSurrogate<Int16,DateTime>)value, source);
         case 394:
-			return _394(value, source);
+			return ReadBoxedShortDateTimeChange(value, source);
         case 395:
 			return Read((TrackableDictionaryTrackerSurrogate<Byte,Int16>)value, source);
         case 396:
-			return _396(value, source);
+			return ReadBoxedByteShortChange(value, source);
         case 397:
 			return Read((TrackableDictionaryTrackerSurrogate<Byte,UserPvpMatch>)value, source);
-        // From 362 on, every even key up to 398 goes to a numbered helper, and so does every key
+        // From 362 on, every even key up to 398 goes to a ReadBoxed helper, and so does every key
         // from 399 to 447. The same holds for 459 and 460 further down. None of these cases casts
         // value, so a wrong object is only caught, if at all, inside the helper.
         case 398:
-			return _398(value, source);
+			return ReadBoxedUserPvpMatchChange(value, source);
         case 399:
-			return _399(value, source);
+			return ReadBoxedGoodsType(value, source);
         case 400:
-			return _400(value, source);
+			return ReadBoxedDynDataId(value, source);
         case 401:
-			return _401(value, source);
+			return ReadBoxedUserStageGrade(value, source);
         case 402:
-			return _402(value, source);
+			return ReadBoxedEndlessGuildLeagueType(value, source);
         case 403:
-			return _403(value, source);
+			return ReadBoxedIntHallOfFameDataPair(value, source);
         case 404:
-			return _404(value, source);
+			return ReadBoxedSyncData(value, source);
         case 405:
-			return _405(value, source);
+			return ReadBoxedKickedReason(value, source);
         case 406:
-			return _406(value, source);
+			return ReadBoxedBadActionType(value, source);
         case 407:
-			return _407(value, source);
+			return ReadBoxedFriendRequestType(value, source);
         case 408:
-			return _408(value, source);
+			return ReadBoxedAuthType(value, source);
         case 409:
-			return _409(value, source);
+			return ReadBoxedAuthTypeStringPair(value, source);
         case 410:
-			return _410(value, source);
+			return ReadBoxedOsType(value, source);
         case 411:
-			return _411(value, source);
+			return ReadBoxedMarketType(value, source);
         case 412:
-			return _412(value, source);
+			return ReadBoxedUserConfigFlag(value, source);
         case 413:
-			return _413(value, source);
+			return ReadBoxedGameResult(value, source);
         case 414:
-			return _414(value, source);
+			return ReadBoxedChatChannelType(value, source);
         case 415:
-			return _415(value, source);
+			return ReadBoxedShopProductType(value, source);
         case 416:
-			return _416(value, source);
+			return ReadBoxedLocaleCode(value, source);
         case 417:
-			return _417(value, source);
+			return ReadBoxedUserTutorial(value, source);
         case 418:
-			return _418(value, source);
+			return ReadBoxedUserTutorialProgress(value, source);
         case 419:
-			return _419(value, source);
+			return ReadBoxedCoplayType(value, source);
         case 420:
-			return _420(value, source);
+			return ReadBoxedAuthTypeIntPair(value, source);
         case 421:
-			return _421(value, source);
+			return ReadBoxedEndlessLeagueType(value, source);
         case 422:
-			return _422(value, source);
+			return ReadBoxedAuthTypeGoodsPair(value, source);
         case 423:
-			return _423(value, source);
+			return ReadBoxedIntIntPair(value, source);
         case 424:
-			return _424(value, source);
+			return ReadBoxedPvpStartResult(value, source);
         case 425:
-			return _425(value, source);
+			return ReadBoxedIntGoodsPair(value, source);
         case 426:
-			return _426(value, source);
+			return ReadBoxedResultCode(value, source);
         case 427:
-			return _427(value, source);
+			return ReadBoxedIntPvpRankingPlayPair(value, source);
         case 428:
-			return _428(value, source);
+			return ReadBoxedIntUserItemPair(value, source);
         case 429:
-			return _429(value, source);
+			return ReadBoxedByteUserTeamPair(value, source);
         case 430:
-			return _430(value, source);
+			return ReadBoxedByteUserTeamEndlessPair(value, source);
         case 431:
-			return _431(value, source);
+			return ReadBoxedIntUserTankPair(value, source);
         case 432:
-			return _432(value, source);
+			return ReadBoxedIntUserSoulStonePair(value, source);
         case 433:
-			return _433(value, source);
+			return ReadBoxedByteLongPair(value, source);
         case 434:
-			return _434(value, source);
+			return ReadBoxedIntUserFriendPair(value, source);
         case 435:
-			return _435(value, source);
+			return ReadBoxedIntUserMissionPair(value, source);
         case 436:
-			return _436(value, source);
+			return ReadBoxedIntUserPostPair(value, source);
         case 437:
-			return _437(value, source);
+			return ReadBoxedByteUserPurchasePair(value, source);
         case 438:
-			return _438(value, source);
+			return ReadBoxedIntUserWaveCardPair(value, source);
         case 439:
-			return _439(value, source);
+			return ReadBoxedByteUserTeamWaveCardPair(value, source);
         case 440:
-			return _440(value, source);
+			return ReadBoxedByteUserShopItemPair(value, source);
         case 441:
-			return _441(value, source);
+			return ReadBoxedIntShortPair(value, source);
         case 442:
-			return _442(value, source);
+			return ReadBoxedShortShortPair(value, source);
         case 443:
-			return _443(value, source);
+			return ReadBoxedShortDateTimePair(value, source);
         case 444:
-			return _444(value, source);
+			return ReadBoxedByteShortPair(value, source);
         case 445:
-			return _445(value, source);
+			return ReadBoxedByteUserPvpMatchPair(value, source);
         case 446:
-			return _446(value, source);
+			return ReadBoxedUserPermission(value, source);
         case 447:
-			return _447(value, source);
+			return ReadBoxedUserFlag(value, source);
         // Keys 448 to 458 read EnvelopedObject wrappers, one key per wrapped type.
         // EnvelopedObject<Int16> and EnvelopedObject<Int32> are distinct types, so an instance
         // made for one key throws at the cast under the other, even though a short fits in an int.
@@ -979,9 +979,9 @@ protected override object Deserialize(int token, object value, ProtoReader sourc
         case 458:
 			return Read((EnvelopedObject<UserTutorialProgress>)value, source);
         case 459:
-			return _459(value, source);
+			return ReadBoxedMissionState(value, source);
         case 460:
-			return _460(value, source);
+			return ReadBoxedTrackableDictionaryOperation(value, source);
         // Any key outside 0 to 460, negative ones included, returns null without calling a reader.
         // Source is then left at the position it had on entry, and callers need to handle null
         // rather than assume an object came back.
