@@ -16,24 +16,24 @@ public sealed partial class GameCommonSerializer : TypeModel
         {
             if (field != 1)
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     // The envelope is created and registered with NoteObject even when only
                     // unknown fields arrive. This keeps the object known to the reader for
                     // reference tracking before any skipping happens.
                     global::TrackableData.EnvelopedObject<short> skipped = new global::TrackableData.EnvelopedObject<short>();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)skipped, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(skipped, reader);
                     obj = skipped;
                 }
                 reader.SkipField();
                 continue;
             }
-            if ((object)obj == null)
+            if (obj == null)
             {
                 global::TrackableData.EnvelopedObject<short> created = new global::TrackableData.EnvelopedObject<short>();
                 // NoteObject must run before the value is read, so the reader has the instance
                 // registered while it is being filled.
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
             short fieldValue = reader.ReadInt16();
@@ -41,10 +41,10 @@ public sealed partial class GameCommonSerializer : TypeModel
         }
         // This branch is reached when the message has no fields at all. The caller still gets a
         // registered instance, with its Value left at the default.
-        if ((object)obj == null)
+        if (obj == null)
         {
             global::TrackableData.EnvelopedObject<short> empty = new global::TrackableData.EnvelopedObject<short>();
-            global::ProtoBuf.ProtoReader.NoteObject((object)empty, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(empty, reader);
             obj = empty;
         }
         return obj;
@@ -56,9 +56,9 @@ public sealed partial class GameCommonSerializer : TypeModel
     /// </summary>
     private static void Write(global::TrackableData.EnvelopedObject<global::System.DateTime> obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)obj).GetType() != typeof(global::TrackableData.EnvelopedObject<global::System.DateTime>))
+        if (obj.GetType() != typeof(global::TrackableData.EnvelopedObject<global::System.DateTime>))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TrackableData.EnvelopedObject<global::System.DateTime>), ((object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TrackableData.EnvelopedObject<global::System.DateTime>), obj.GetType());
         }
         global::System.DateTime fieldValue = obj.Value;
         // The DateTime goes out length-delimited because BclHelpers encodes it as a nested
@@ -77,28 +77,28 @@ public sealed partial class GameCommonSerializer : TypeModel
         {
             if (field != 1)
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     global::TrackableData.EnvelopedObject<global::System.DateTime> skipped = new global::TrackableData.EnvelopedObject<global::System.DateTime>();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)skipped, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(skipped, reader);
                     obj = skipped;
                 }
                 reader.SkipField();
                 continue;
             }
-            if ((object)obj == null)
+            if (obj == null)
             {
                 global::TrackableData.EnvelopedObject<global::System.DateTime> created = new global::TrackableData.EnvelopedObject<global::System.DateTime>();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
             global::System.DateTime fieldValue = global::ProtoBuf.BclHelpers.ReadDateTime(reader);
             obj.Value = fieldValue;
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             global::TrackableData.EnvelopedObject<global::System.DateTime> empty = new global::TrackableData.EnvelopedObject<global::System.DateTime>();
-            global::ProtoBuf.ProtoReader.NoteObject((object)empty, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(empty, reader);
             obj = empty;
         }
         return obj;
@@ -109,9 +109,9 @@ public sealed partial class GameCommonSerializer : TypeModel
     /// </summary>
     private static void Write(global::TrackableData.EnvelopedObject<byte> obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)obj).GetType() != typeof(global::TrackableData.EnvelopedObject<byte>))
+        if (obj.GetType() != typeof(global::TrackableData.EnvelopedObject<byte>))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TrackableData.EnvelopedObject<byte>), ((object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TrackableData.EnvelopedObject<byte>), obj.GetType());
         }
         byte fieldValue = obj.Value;
         if (fieldValue != 0)
@@ -131,28 +131,28 @@ public sealed partial class GameCommonSerializer : TypeModel
         {
             if (field != 1)
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     global::TrackableData.EnvelopedObject<byte> skipped = new global::TrackableData.EnvelopedObject<byte>();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)skipped, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(skipped, reader);
                     obj = skipped;
                 }
                 reader.SkipField();
                 continue;
             }
-            if ((object)obj == null)
+            if (obj == null)
             {
                 global::TrackableData.EnvelopedObject<byte> created = new global::TrackableData.EnvelopedObject<byte>();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
             byte fieldValue = reader.ReadByte();
             obj.Value = fieldValue;
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             global::TrackableData.EnvelopedObject<byte> empty = new global::TrackableData.EnvelopedObject<byte>();
-            global::ProtoBuf.ProtoReader.NoteObject((object)empty, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(empty, reader);
             obj = empty;
         }
         return obj;
@@ -163,9 +163,9 @@ public sealed partial class GameCommonSerializer : TypeModel
     /// </summary>
     private static void Write(global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorial> obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)obj).GetType() != typeof(global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorial>))
+        if (obj.GetType() != typeof(global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorial>))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorial>), ((object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorial>), obj.GetType());
         }
         global::GameCommon.Model.UserTutorial fieldValue = obj.Value;
         if (fieldValue != (global::GameCommon.Model.UserTutorial)0)
@@ -181,19 +181,19 @@ public sealed partial class GameCommonSerializer : TypeModel
         {
             if (field != 1)
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorial> skipped = new global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorial>();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)skipped, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(skipped, reader);
                     obj = skipped;
                 }
                 reader.SkipField();
                 continue;
             }
-            if ((object)obj == null)
+            if (obj == null)
             {
                 global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorial> created = new global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorial>();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
             // Any int32 is accepted here and cast straight to UserTutorial, with no check against
@@ -201,10 +201,10 @@ public sealed partial class GameCommonSerializer : TypeModel
             global::GameCommon.Model.UserTutorial fieldValue = (global::GameCommon.Model.UserTutorial)reader.ReadInt32();
             obj.Value = fieldValue;
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorial> empty = new global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorial>();
-            global::ProtoBuf.ProtoReader.NoteObject((object)empty, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(empty, reader);
             obj = empty;
         }
         return obj;
@@ -215,9 +215,9 @@ public sealed partial class GameCommonSerializer : TypeModel
     /// </summary>
     private static void Write(global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserFlag> obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)obj).GetType() != typeof(global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserFlag>))
+        if (obj.GetType() != typeof(global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserFlag>))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserFlag>), ((object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserFlag>), obj.GetType());
         }
         global::GameCommon.Model.UserFlag fieldValue = obj.Value;
         if (fieldValue != (global::GameCommon.Model.UserFlag)0)
@@ -233,19 +233,19 @@ public sealed partial class GameCommonSerializer : TypeModel
         {
             if (field != 1)
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserFlag> skipped = new global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserFlag>();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)skipped, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(skipped, reader);
                     obj = skipped;
                 }
                 reader.SkipField();
                 continue;
             }
-            if ((object)obj == null)
+            if (obj == null)
             {
                 global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserFlag> created = new global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserFlag>();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
             // The checked cast throws OverflowException when the wire value falls outside the
@@ -254,10 +254,10 @@ public sealed partial class GameCommonSerializer : TypeModel
             global::GameCommon.Model.UserFlag fieldValue = (global::GameCommon.Model.UserFlag)checked((short)reader.ReadInt32());
             obj.Value = fieldValue;
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserFlag> empty = new global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserFlag>();
-            global::ProtoBuf.ProtoReader.NoteObject((object)empty, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(empty, reader);
             obj = empty;
         }
         return obj;
@@ -268,9 +268,9 @@ public sealed partial class GameCommonSerializer : TypeModel
     /// </summary>
     private static void Write(global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserConfigFlag> obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)obj).GetType() != typeof(global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserConfigFlag>))
+        if (obj.GetType() != typeof(global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserConfigFlag>))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserConfigFlag>), ((object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserConfigFlag>), obj.GetType());
         }
         global::GameCommon.Model.UserConfigFlag fieldValue = obj.Value;
         if (fieldValue != (global::GameCommon.Model.UserConfigFlag)0)
@@ -286,19 +286,19 @@ public sealed partial class GameCommonSerializer : TypeModel
         {
             if (field != 1)
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserConfigFlag> skipped = new global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserConfigFlag>();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)skipped, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(skipped, reader);
                     obj = skipped;
                 }
                 reader.SkipField();
                 continue;
             }
-            if ((object)obj == null)
+            if (obj == null)
             {
                 global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserConfigFlag> created = new global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserConfigFlag>();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
             // The checked cast throws OverflowException when the wire value falls outside the
@@ -307,10 +307,10 @@ public sealed partial class GameCommonSerializer : TypeModel
             global::GameCommon.Model.UserConfigFlag fieldValue = (global::GameCommon.Model.UserConfigFlag)checked((short)reader.ReadInt32());
             obj.Value = fieldValue;
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserConfigFlag> empty = new global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserConfigFlag>();
-            global::ProtoBuf.ProtoReader.NoteObject((object)empty, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(empty, reader);
             obj = empty;
         }
         return obj;
@@ -321,9 +321,9 @@ public sealed partial class GameCommonSerializer : TypeModel
     /// </summary>
     private static void Write(global::TrackableData.EnvelopedObject<global::Core.Utility.LocaleCode> obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)obj).GetType() != typeof(global::TrackableData.EnvelopedObject<global::Core.Utility.LocaleCode>))
+        if (obj.GetType() != typeof(global::TrackableData.EnvelopedObject<global::Core.Utility.LocaleCode>))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TrackableData.EnvelopedObject<global::Core.Utility.LocaleCode>), ((object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TrackableData.EnvelopedObject<global::Core.Utility.LocaleCode>), obj.GetType());
         }
         global::Core.Utility.LocaleCode fieldValue = obj.Value;
         if (fieldValue != (global::Core.Utility.LocaleCode)0)
@@ -348,7 +348,7 @@ public sealed partial class GameCommonSerializer : TypeModel
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)fieldValue, writer);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)fieldValue);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, fieldValue);
                     break;
             }
         }
@@ -363,19 +363,19 @@ public sealed partial class GameCommonSerializer : TypeModel
         {
             if (field != 1)
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     global::TrackableData.EnvelopedObject<global::Core.Utility.LocaleCode> skipped = new global::TrackableData.EnvelopedObject<global::Core.Utility.LocaleCode>();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)skipped, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(skipped, reader);
                     obj = skipped;
                 }
                 reader.SkipField();
                 continue;
             }
-            if ((object)obj == null)
+            if (obj == null)
             {
                 global::TrackableData.EnvelopedObject<global::Core.Utility.LocaleCode> created = new global::TrackableData.EnvelopedObject<global::Core.Utility.LocaleCode>();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
             int raw = reader.ReadInt32();
@@ -402,10 +402,10 @@ public sealed partial class GameCommonSerializer : TypeModel
             }
             obj.Value = code;
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             global::TrackableData.EnvelopedObject<global::Core.Utility.LocaleCode> empty = new global::TrackableData.EnvelopedObject<global::Core.Utility.LocaleCode>();
-            global::ProtoBuf.ProtoReader.NoteObject((object)empty, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(empty, reader);
             obj = empty;
         }
         return obj;
@@ -416,9 +416,9 @@ public sealed partial class GameCommonSerializer : TypeModel
     /// </summary>
     private static void Write(global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorialProgress> obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)obj).GetType() != typeof(global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorialProgress>))
+        if (obj.GetType() != typeof(global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorialProgress>))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorialProgress>), ((object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorialProgress>), obj.GetType());
         }
         global::GameCommon.Model.UserTutorialProgress fieldValue = obj.Value;
         if (fieldValue != (global::GameCommon.Model.UserTutorialProgress)0)
@@ -434,19 +434,19 @@ public sealed partial class GameCommonSerializer : TypeModel
         {
             if (field != 1)
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorialProgress> skipped = new global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorialProgress>();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)skipped, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(skipped, reader);
                     obj = skipped;
                 }
                 reader.SkipField();
                 continue;
             }
-            if ((object)obj == null)
+            if (obj == null)
             {
                 global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorialProgress> created = new global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorialProgress>();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
             // Any int32 is accepted here and cast straight to UserTutorialProgress, with no check
@@ -454,10 +454,10 @@ public sealed partial class GameCommonSerializer : TypeModel
             global::GameCommon.Model.UserTutorialProgress fieldValue = (global::GameCommon.Model.UserTutorialProgress)reader.ReadInt32();
             obj.Value = fieldValue;
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorialProgress> empty = new global::TrackableData.EnvelopedObject<global::GameCommon.Model.UserTutorialProgress>();
-            global::ProtoBuf.ProtoReader.NoteObject((object)empty, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(empty, reader);
             obj = empty;
         }
         return obj;
@@ -482,7 +482,7 @@ public sealed partial class GameCommonSerializer : TypeModel
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)state, writer);
                 break;
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)state);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, state);
                 break;
         }
     }
@@ -530,7 +530,7 @@ public sealed partial class GameCommonSerializer : TypeModel
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)operation, writer);
                 break;
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)operation);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, operation);
                 break;
         }
     }

@@ -24,13 +24,13 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
 				if (field != 2) {
 					// Every branch creates and notes the instance before touching the reader. This
 					// way obj exists even when the message holds only unknown fields.
-					if ((object) obj == null)
-						global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::GameCommon.Message.PrTakePost.TakePostError()), reader);
+					if (obj == null)
+						global::ProtoBuf.ProtoReader.NoteObject(obj = new global::GameCommon.Message.PrTakePost.TakePostError(), reader);
 					reader.SkipField();
 				}
 				else {
-					if ((object) obj == null)
-						global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::GameCommon.Message.PrTakePost.TakePostError()), reader);
+					if (obj == null)
+						global::ProtoBuf.ProtoReader.NoteObject(obj = new global::GameCommon.Message.PrTakePost.TakePostError(), reader);
 					// Only the listed ResultCode values are accepted. Any other number goes to
 					// ThrowEnumException instead of being cast. A code added to ResultCode must
 					// also get a branch here, or messages carrying it will fail to read.
@@ -361,17 +361,17 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
 						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-50004));
 					else
 						reader.ThrowEnumException(typeof (global::GameCommon.Data.ResultCode), value);
-					obj.Result = (global::GameCommon.Data.ResultCode) resultCode;
+					obj.Result = resultCode;
 				}
 			else {
-				if ((object) obj == null)
-					global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::GameCommon.Message.PrTakePost.TakePostError()), reader);
+				if (obj == null)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::GameCommon.Message.PrTakePost.TakePostError(), reader);
 				obj.PostId = reader.ReadInt32();
 			}
 		}
 		// An empty message still yields a new instance here, so this method never returns null.
-		if ((object) obj == null)
-			global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::GameCommon.Message.PrTakePost.TakePostError()), reader);
+		if (obj == null)
+			global::ProtoBuf.ProtoReader.NoteObject(obj = new global::GameCommon.Message.PrTakePost.TakePostError(), reader);
 		return obj;
 	}
 
@@ -380,8 +380,8 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
 	/// its base. A null obj fails earlier, with a NullReferenceException from GetType.
 	/// </summary>
 	private static void Write(global::GameCommon.Message.PrTranscendItem obj, global::ProtoBuf.ProtoWriter writer) {
-		if (((object) obj).GetType() != typeof (global::GameCommon.Message.PrTranscendItem))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::GameCommon.Message.PrTranscendItem), ((object) obj).GetType());
+		if (obj.GetType() != typeof (global::GameCommon.Message.PrTranscendItem))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::GameCommon.Message.PrTranscendItem), obj.GetType());
 		int gainedExp = obj.GainedExp;
 		// Zero is never written, so it is the wire default. A reader that finds no field 1 leaves
 		// GainedExp as it was on the instance, which is 0 only for a fresh object. For example,
@@ -399,20 +399,20 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
 			// Fields other than 1 are skipped, so a payload with added fields still reads. Only
 			// GainedExp is kept.
 			if (field != 1) {
-				if ((object) obj == null)
-					global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::GameCommon.Message.PrTranscendItem()), reader);
+				if (obj == null)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::GameCommon.Message.PrTranscendItem(), reader);
 				reader.SkipField();
 			}
 			else {
-				if ((object) obj == null)
-					global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::GameCommon.Message.PrTranscendItem()), reader);
+				if (obj == null)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::GameCommon.Message.PrTranscendItem(), reader);
 				obj.GainedExp = reader.ReadInt32();
 			}
 		}
 		// Returns a new instance for an empty payload. GainedExp is then 0 unless the constructor
 		// sets something else.
-		if ((object) obj == null)
-			global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::GameCommon.Message.PrTranscendItem()), reader);
+		if (obj == null)
+			global::ProtoBuf.ProtoReader.NoteObject(obj = new global::GameCommon.Message.PrTranscendItem(), reader);
 		return obj;
 	}
 
@@ -420,8 +420,8 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
 	/// Writes nothing after the type check, so the message body is always empty.
 	/// </summary>
 	private static void Write(global::GameCommon.Message.PrUnlockWaveCardSkillSlot obj, global::ProtoBuf.ProtoWriter writer) {
-		if (((object) obj).GetType() != typeof (global::GameCommon.Message.PrUnlockWaveCardSkillSlot))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::GameCommon.Message.PrUnlockWaveCardSkillSlot), ((object) obj).GetType());
+		if (obj.GetType() != typeof (global::GameCommon.Message.PrUnlockWaveCardSkillSlot))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::GameCommon.Message.PrUnlockWaveCardSkillSlot), obj.GetType());
 	}
 
 	/// <summary>
@@ -431,12 +431,12 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
 	private static global::GameCommon.Message.PrUnlockWaveCardSkillSlot Read(global::GameCommon.Message.PrUnlockWaveCardSkillSlot obj, global::ProtoBuf.ProtoReader reader) {
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0) {
-			if ((object) obj == null)
-				global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::GameCommon.Message.PrUnlockWaveCardSkillSlot()), reader);
+			if (obj == null)
+				global::ProtoBuf.ProtoReader.NoteObject(obj = new global::GameCommon.Message.PrUnlockWaveCardSkillSlot(), reader);
 			reader.SkipField();
 		}
-		if ((object) obj == null)
-			global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::GameCommon.Message.PrUnlockWaveCardSkillSlot()), reader);
+		if (obj == null)
+			global::ProtoBuf.ProtoReader.NoteObject(obj = new global::GameCommon.Message.PrUnlockWaveCardSkillSlot(), reader);
 		return obj;
 	}
 
@@ -444,8 +444,8 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
 	/// Only the exact-type check runs here. No bytes are produced for this type.
 	/// </summary>
 	private static void Write(global::GameCommon.Message.PvpHallofFame obj, global::ProtoBuf.ProtoWriter writer) {
-		if (((object) obj).GetType() != typeof (global::GameCommon.Message.PvpHallofFame))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::GameCommon.Message.PvpHallofFame), ((object) obj).GetType());
+		if (obj.GetType() != typeof (global::GameCommon.Message.PvpHallofFame))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::GameCommon.Message.PvpHallofFame), obj.GetType());
 	}
 
 	/// <summary>
@@ -455,12 +455,12 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
 	private static global::GameCommon.Message.PvpHallofFame Read(global::GameCommon.Message.PvpHallofFame obj, global::ProtoBuf.ProtoReader reader) {
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0) {
-			if ((object) obj == null)
-				global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::GameCommon.Message.PvpHallofFame()), reader);
+			if (obj == null)
+				global::ProtoBuf.ProtoReader.NoteObject(obj = new global::GameCommon.Message.PvpHallofFame(), reader);
 			reader.SkipField();
 		}
-		if ((object) obj == null)
-			global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::GameCommon.Message.PvpHallofFame()), reader);
+		if (obj == null)
+			global::ProtoBuf.ProtoReader.NoteObject(obj = new global::GameCommon.Message.PvpHallofFame(), reader);
 		return obj;
 	}
 
@@ -470,8 +470,8 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
 	/// </summary>
 	private static void Write(global::GameCommon.Message.PvpHallOfFameList obj, global::ProtoBuf.ProtoWriter writer) {
 		global::System.Collections.Generic.Dictionary<int, global::GameCommon.Message.PvpRankingPlay> rankers;
-		if (((object) obj).GetType() != typeof (global::GameCommon.Message.PvpHallOfFameList))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::GameCommon.Message.PvpHallOfFameList), ((object) obj).GetType());
+		if (obj.GetType() != typeof (global::GameCommon.Message.PvpHallOfFameList))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::GameCommon.Message.PvpHallOfFameList), obj.GetType());
 		rankers = obj.Rankers;
 		if (rankers != null) {
 			// Each dictionary entry becomes one repeated field 1, written as a length-delimited
@@ -482,7 +482,7 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 				// StartSubItem and EndSubItem must wrap the entry write so the entry's length
 				// prefix is filled in. Dropping either one corrupts everything after this field.
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
 				global::GameCommonSerializer.Write(entry, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
@@ -497,13 +497,13 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0) {
 			if (field != 1) {
-				if ((object) obj == null)
-					global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::GameCommon.Message.PvpHallOfFameList()), reader);
+				if (obj == null)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::GameCommon.Message.PvpHallOfFameList(), reader);
 				reader.SkipField();
 			}
 			else {
-				if ((object) obj == null)
-					global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::GameCommon.Message.PvpHallOfFameList()), reader);
+				if (obj == null)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::GameCommon.Message.PvpHallOfFameList(), reader);
 				global::System.Collections.Generic.Dictionary<int, global::GameCommon.Message.PvpRankingPlay> rankers = obj.Rankers;
 				global::System.Collections.Generic.Dictionary<int, global::GameCommon.Message.PvpRankingPlay> target;
 				global::System.Collections.Generic.Dictionary<int, global::GameCommon.Message.PvpRankingPlay> original = target = rankers;
@@ -529,14 +529,14 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
 				} while (reader.TryReadFieldHeader(fieldNumber));
 				// The reference comparison skips the setter when the existing dictionary was
 				// filled in place.
-				if ((object) original != (object) target)
+				if (original != target)
 					obj.Rankers = target;
 			}
 		}
 		// With no entries in the payload, a new list is still returned. Its Rankers is whatever
 		// the constructor leaves, because this method never assigns it.
-		if ((object) obj == null)
-			global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::GameCommon.Message.PvpHallOfFameList()), reader);
+		if (obj == null)
+			global::ProtoBuf.ProtoReader.NoteObject(obj = new global::GameCommon.Message.PvpHallOfFameList(), reader);
 		return obj;
 	}
 }
