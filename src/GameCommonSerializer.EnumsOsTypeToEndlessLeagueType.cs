@@ -21,27 +21,27 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 				int num2;
 				if ((num2 = reader.ReadInt32()) == 1)
 				{
-					authType = (GameCommon.Data.AuthType)1;
+					authType = GameCommon.Data.AuthType.Impersonation;
 				}
 				else if (num2 == 2)
 				{
-					authType = (GameCommon.Data.AuthType)2;
+					authType = GameCommon.Data.AuthType.Bot;
 				}
 				else if (num2 == 3)
 				{
-					authType = (GameCommon.Data.AuthType)3;
+					authType = GameCommon.Data.AuthType.Simple;
 				}
 				else if (num2 == 4)
 				{
-					authType = (GameCommon.Data.AuthType)4;
+					authType = GameCommon.Data.AuthType.Guest;
 				}
 				else if (num2 == 5)
 				{
-					authType = (GameCommon.Data.AuthType)5;
+					authType = GameCommon.Data.AuthType.Google;
 				}
 				else if (num2 == 7)
 				{
-					authType = (GameCommon.Data.AuthType)7;
+					authType = GameCommon.Data.AuthType.Facebook;
 				}
 				else
 				{
@@ -52,7 +52,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 					{
 						reader.ThrowEnumException(typeof(GameCommon.Data.AuthType), num2);
 					}
-					authType = (GameCommon.Data.AuthType)8;
+					authType = GameCommon.Data.AuthType.GameCenter;
 				}
 				key = authType;
 				break;
@@ -83,22 +83,22 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 		// The header is written before the value is checked, so an unknown value throws with this
 		// header already in the output and no value after it.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		if (value == (GameCommon.Data.OsType)1)
+		if (value == GameCommon.Data.OsType.IOS)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.OsType)2)
+		if (value == GameCommon.Data.OsType.Android)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.OsType)3)
+		if (value == GameCommon.Data.OsType.Tizen)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.OsType)4)
+		if (value == GameCommon.Data.OsType.Windows)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			return;
@@ -114,15 +114,15 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 		int num = reader.ReadInt32();
 		if (num == 1)
 		{
-			result = (GameCommon.Data.OsType)1;
+			result = GameCommon.Data.OsType.IOS;
 		}
 		else if (num == 2)
 		{
-			result = (GameCommon.Data.OsType)2;
+			result = GameCommon.Data.OsType.Android;
 		}
 		else if (num == 3)
 		{
-			result = (GameCommon.Data.OsType)3;
+			result = GameCommon.Data.OsType.Tizen;
 		}
 		else
 		{
@@ -131,7 +131,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			{
 				reader.ThrowEnumException(typeof(GameCommon.Data.OsType), num);
 			}
-			result = (GameCommon.Data.OsType)4;
+			result = GameCommon.Data.OsType.Windows;
 		}
 		return result;
 	}
@@ -141,42 +141,42 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// The accepted numbers are 0, 11, 12 and 14 to 18. The numbers 1 to 10 and 13 throw. The
 		// Read below must accept the same set, or written data will not read back.
-		if (value == (GameCommon.Data.MarketType)0)
+		if (value == GameCommon.Data.MarketType.None)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.MarketType)11)
+		if (value == GameCommon.Data.MarketType.AppleStore)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.MarketType)12)
+		if (value == GameCommon.Data.MarketType.GoogleStore)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.MarketType)14)
+		if (value == GameCommon.Data.MarketType.OllelStore)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.MarketType)15)
+		if (value == GameCommon.Data.MarketType.OZStore)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.MarketType)16)
+		if (value == GameCommon.Data.MarketType.SamsungStore)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.MarketType)17)
+		if (value == GameCommon.Data.MarketType.AppFree)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.MarketType)18)
+		if (value == GameCommon.Data.MarketType.NStore)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 			return;
@@ -190,31 +190,31 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 		int num = reader.ReadInt32();
 		if (num == 0)
 		{
-			result = (GameCommon.Data.MarketType)0;
+			result = GameCommon.Data.MarketType.None;
 		}
 		else if (num == 11)
 		{
-			result = (GameCommon.Data.MarketType)11;
+			result = GameCommon.Data.MarketType.AppleStore;
 		}
 		else if (num == 12)
 		{
-			result = (GameCommon.Data.MarketType)12;
+			result = GameCommon.Data.MarketType.GoogleStore;
 		}
 		else if (num == 14)
 		{
-			result = (GameCommon.Data.MarketType)14;
+			result = GameCommon.Data.MarketType.OllelStore;
 		}
 		else if (num == 15)
 		{
-			result = (GameCommon.Data.MarketType)15;
+			result = GameCommon.Data.MarketType.OZStore;
 		}
 		else if (num == 16)
 		{
-			result = (GameCommon.Data.MarketType)16;
+			result = GameCommon.Data.MarketType.SamsungStore;
 		}
 		else if (num == 17)
 		{
-			result = (GameCommon.Data.MarketType)17;
+			result = GameCommon.Data.MarketType.AppFree;
 		}
 		else
 		{
@@ -223,7 +223,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			{
 				reader.ThrowEnumException(typeof(GameCommon.Data.MarketType), num);
 			}
-			result = (GameCommon.Data.MarketType)18;
+			result = GameCommon.Data.MarketType.NStore;
 		}
 		return result;
 	}
@@ -248,32 +248,32 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// The accepted range is 0 to 5. Anything outside it throws after the header is written.
-		if (value == (GameCommon.Message.GameResult)0)
+		if (value == GameCommon.Message.GameResult.None)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			return;
 		}
-		if (value == (GameCommon.Message.GameResult)1)
+		if (value == GameCommon.Message.GameResult.Victory)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			return;
 		}
-		if (value == (GameCommon.Message.GameResult)2)
+		if (value == GameCommon.Message.GameResult.Defeat)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			return;
 		}
-		if (value == (GameCommon.Message.GameResult)3)
+		if (value == GameCommon.Message.GameResult.Abort)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			return;
 		}
-		if (value == (GameCommon.Message.GameResult)4)
+		if (value == GameCommon.Message.GameResult.QuickPlay)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			return;
 		}
-		if (value == (GameCommon.Message.GameResult)5)
+		if (value == GameCommon.Message.GameResult.Disconnected)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			return;
@@ -287,23 +287,23 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 		int num = reader.ReadInt32();
 		if (num == 0)
 		{
-			result = (GameCommon.Message.GameResult)0;
+			result = GameCommon.Message.GameResult.None;
 		}
 		else if (num == 1)
 		{
-			result = (GameCommon.Message.GameResult)1;
+			result = GameCommon.Message.GameResult.Victory;
 		}
 		else if (num == 2)
 		{
-			result = (GameCommon.Message.GameResult)2;
+			result = GameCommon.Message.GameResult.Defeat;
 		}
 		else if (num == 3)
 		{
-			result = (GameCommon.Message.GameResult)3;
+			result = GameCommon.Message.GameResult.Abort;
 		}
 		else if (num == 4)
 		{
-			result = (GameCommon.Message.GameResult)4;
+			result = GameCommon.Message.GameResult.QuickPlay;
 		}
 		else
 		{
@@ -312,7 +312,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			{
 				reader.ThrowEnumException(typeof(GameCommon.Message.GameResult), num);
 			}
-			result = (GameCommon.Message.GameResult)5;
+			result = GameCommon.Message.GameResult.Disconnected;
 		}
 		return result;
 	}
@@ -321,22 +321,22 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// The accepted range is 0 to 3. Anything else throws after the header is written.
-		if (value == (GameCommon.Model.ChatChannelType)0)
+		if (value == GameCommon.Model.ChatChannelType.None)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			return;
 		}
-		if (value == (GameCommon.Model.ChatChannelType)1)
+		if (value == GameCommon.Model.ChatChannelType.Normal)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			return;
 		}
-		if (value == (GameCommon.Model.ChatChannelType)2)
+		if (value == GameCommon.Model.ChatChannelType.Private)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			return;
 		}
-		if (value == (GameCommon.Model.ChatChannelType)3)
+		if (value == GameCommon.Model.ChatChannelType.Guild)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			return;
@@ -350,15 +350,15 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 		int num = reader.ReadInt32();
 		if (num == 0)
 		{
-			result = (GameCommon.Model.ChatChannelType)0;
+			result = GameCommon.Model.ChatChannelType.None;
 		}
 		else if (num == 1)
 		{
-			result = (GameCommon.Model.ChatChannelType)1;
+			result = GameCommon.Model.ChatChannelType.Normal;
 		}
 		else if (num == 2)
 		{
-			result = (GameCommon.Model.ChatChannelType)2;
+			result = GameCommon.Model.ChatChannelType.Private;
 		}
 		else
 		{
@@ -367,7 +367,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			{
 				reader.ThrowEnumException(typeof(GameCommon.Model.ChatChannelType), num);
 			}
-			result = (GameCommon.Model.ChatChannelType)3;
+			result = GameCommon.Model.ChatChannelType.Guild;
 		}
 		return result;
 	}
@@ -378,132 +378,132 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 		// The accepted numbers are sparse: 100, 120, 200 to 202, 300 to 301, 400 to 408, 500 to
 		// 502, 602 to 603, 700 and 800 to 803. Zero is not among them, so a default
 		// ShopProductType throws, as do gap values such as 600 or 601.
-		if (value == (GameCommon.Data.ShopProductType)100)
+		if (value == GameCommon.Data.ShopProductType.Ruby)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(100, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)120)
+		if (value == GameCommon.Data.ShopProductType.JackpotKey)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(120, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)200)
+		if (value == GameCommon.Data.ShopProductType.RubySubscription)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(200, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)201)
+		if (value == GameCommon.Data.ShopProductType.NpcUpgrade)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(201, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)202)
+		if (value == GameCommon.Data.ShopProductType.QuickPlayBonus)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(202, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)300)
+		if (value == GameCommon.Data.ShopProductType.Package)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(300, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)301)
+		if (value == GameCommon.Data.ShopProductType.GrowPackage)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(301, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)400)
+		if (value == GameCommon.Data.ShopProductType.RefillStamina)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(400, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)401)
+		if (value == GameCommon.Data.ShopProductType.InventorySize)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(401, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)402)
+		if (value == GameCommon.Data.ShopProductType.Gold)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(402, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)403)
+		if (value == GameCommon.Data.ShopProductType.ResetFriendsCoolTime)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(403, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)404)
+		if (value == GameCommon.Data.ShopProductType.ResetRegionPlayCount)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(404, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)405)
+		if (value == GameCommon.Data.ShopProductType.RechargeQuickPlayCount)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(405, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)406)
+		if (value == GameCommon.Data.ShopProductType.NameTicket)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(406, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)407)
+		if (value == GameCommon.Data.ShopProductType.MedalCharacter)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(407, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)408)
+		if (value == GameCommon.Data.ShopProductType.ResetStagePlayCount)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(408, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)500)
+		if (value == GameCommon.Data.ShopProductType.RubyGacha)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(500, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)501)
+		if (value == GameCommon.Data.ShopProductType.FameGacha)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(501, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)502)
+		if (value == GameCommon.Data.ShopProductType.AdsGacha)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(502, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)602)
+		if (value == GameCommon.Data.ShopProductType.ContinueGame)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(602, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)603)
+		if (value == GameCommon.Data.ShopProductType.RewardAdditional)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(603, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)700)
+		if (value == GameCommon.Data.ShopProductType.JackpotBox)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(700, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)800)
+		if (value == GameCommon.Data.ShopProductType.ResetWaveCard)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(800, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)801)
+		if (value == GameCommon.Data.ShopProductType.BuyWaveCard)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(801, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)802)
+		if (value == GameCommon.Data.ShopProductType.ResetPvpFreeRefresh)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(802, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.ShopProductType)803)
+		if (value == GameCommon.Data.ShopProductType.ResetPvPRemainingPlayCount)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(803, writer);
 			return;
@@ -517,103 +517,103 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 		int num = reader.ReadInt32();
 		if (num == 100)
 		{
-			result = (GameCommon.Data.ShopProductType)100;
+			result = GameCommon.Data.ShopProductType.Ruby;
 		}
 		else if (num == 120)
 		{
-			result = (GameCommon.Data.ShopProductType)120;
+			result = GameCommon.Data.ShopProductType.JackpotKey;
 		}
 		else if (num == 200)
 		{
-			result = (GameCommon.Data.ShopProductType)200;
+			result = GameCommon.Data.ShopProductType.RubySubscription;
 		}
 		else if (num == 201)
 		{
-			result = (GameCommon.Data.ShopProductType)201;
+			result = GameCommon.Data.ShopProductType.NpcUpgrade;
 		}
 		else if (num == 202)
 		{
-			result = (GameCommon.Data.ShopProductType)202;
+			result = GameCommon.Data.ShopProductType.QuickPlayBonus;
 		}
 		else if (num == 300)
 		{
-			result = (GameCommon.Data.ShopProductType)300;
+			result = GameCommon.Data.ShopProductType.Package;
 		}
 		else if (num == 301)
 		{
-			result = (GameCommon.Data.ShopProductType)301;
+			result = GameCommon.Data.ShopProductType.GrowPackage;
 		}
 		else if (num == 400)
 		{
-			result = (GameCommon.Data.ShopProductType)400;
+			result = GameCommon.Data.ShopProductType.RefillStamina;
 		}
 		else if (num == 401)
 		{
-			result = (GameCommon.Data.ShopProductType)401;
+			result = GameCommon.Data.ShopProductType.InventorySize;
 		}
 		else if (num == 402)
 		{
-			result = (GameCommon.Data.ShopProductType)402;
+			result = GameCommon.Data.ShopProductType.Gold;
 		}
 		else if (num == 403)
 		{
-			result = (GameCommon.Data.ShopProductType)403;
+			result = GameCommon.Data.ShopProductType.ResetFriendsCoolTime;
 		}
 		else if (num == 404)
 		{
-			result = (GameCommon.Data.ShopProductType)404;
+			result = GameCommon.Data.ShopProductType.ResetRegionPlayCount;
 		}
 		else if (num == 405)
 		{
-			result = (GameCommon.Data.ShopProductType)405;
+			result = GameCommon.Data.ShopProductType.RechargeQuickPlayCount;
 		}
 		else if (num == 406)
 		{
-			result = (GameCommon.Data.ShopProductType)406;
+			result = GameCommon.Data.ShopProductType.NameTicket;
 		}
 		else if (num == 407)
 		{
-			result = (GameCommon.Data.ShopProductType)407;
+			result = GameCommon.Data.ShopProductType.MedalCharacter;
 		}
 		else if (num == 408)
 		{
-			result = (GameCommon.Data.ShopProductType)408;
+			result = GameCommon.Data.ShopProductType.ResetStagePlayCount;
 		}
 		else if (num == 500)
 		{
-			result = (GameCommon.Data.ShopProductType)500;
+			result = GameCommon.Data.ShopProductType.RubyGacha;
 		}
 		else if (num == 501)
 		{
-			result = (GameCommon.Data.ShopProductType)501;
+			result = GameCommon.Data.ShopProductType.FameGacha;
 		}
 		else if (num == 502)
 		{
-			result = (GameCommon.Data.ShopProductType)502;
+			result = GameCommon.Data.ShopProductType.AdsGacha;
 		}
 		else if (num == 602)
 		{
-			result = (GameCommon.Data.ShopProductType)602;
+			result = GameCommon.Data.ShopProductType.ContinueGame;
 		}
 		else if (num == 603)
 		{
-			result = (GameCommon.Data.ShopProductType)603;
+			result = GameCommon.Data.ShopProductType.RewardAdditional;
 		}
 		else if (num == 700)
 		{
-			result = (GameCommon.Data.ShopProductType)700;
+			result = GameCommon.Data.ShopProductType.JackpotBox;
 		}
 		else if (num == 800)
 		{
-			result = (GameCommon.Data.ShopProductType)800;
+			result = GameCommon.Data.ShopProductType.ResetWaveCard;
 		}
 		else if (num == 801)
 		{
-			result = (GameCommon.Data.ShopProductType)801;
+			result = GameCommon.Data.ShopProductType.BuyWaveCard;
 		}
 		else if (num == 802)
 		{
-			result = (GameCommon.Data.ShopProductType)802;
+			result = GameCommon.Data.ShopProductType.ResetPvpFreeRefresh;
 		}
 		else
 		{
@@ -623,7 +623,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			{
 				reader.ThrowEnumException(typeof(GameCommon.Data.ShopProductType), num);
 			}
-			result = (GameCommon.Data.ShopProductType)803;
+			result = GameCommon.Data.ShopProductType.ResetPvPRemainingPlayCount;
 		}
 		return result;
 	}
@@ -633,57 +633,57 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// Zero is accepted along with the listed codes, and every other number throws. Each check
 		// is an exact match, so the order of checks does not change the result.
-		if (value == (Core.Utility.LocaleCode)0)
+		if (value == Core.Utility.LocaleCode.Undefined)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			return;
 		}
-		if (value == (Core.Utility.LocaleCode)1033)
+		if (value == Core.Utility.LocaleCode.English)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1033, writer);
 			return;
 		}
-		if (value == (Core.Utility.LocaleCode)1042)
+		if (value == Core.Utility.LocaleCode.Korean)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1042, writer);
 			return;
 		}
-		if (value == (Core.Utility.LocaleCode)1041)
+		if (value == Core.Utility.LocaleCode.Japanese)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1041, writer);
 			return;
 		}
-		if (value == (Core.Utility.LocaleCode)2052)
+		if (value == Core.Utility.LocaleCode.ChineseSimplified)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2052, writer);
 			return;
 		}
-		if (value == (Core.Utility.LocaleCode)1028)
+		if (value == Core.Utility.LocaleCode.ChineseTraditional)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1028, writer);
 			return;
 		}
-		if (value == (Core.Utility.LocaleCode)1031)
+		if (value == Core.Utility.LocaleCode.German)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1031, writer);
 			return;
 		}
-		if (value == (Core.Utility.LocaleCode)1036)
+		if (value == Core.Utility.LocaleCode.French)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1036, writer);
 			return;
 		}
-		if (value == (Core.Utility.LocaleCode)1034)
+		if (value == Core.Utility.LocaleCode.Spanish)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1034, writer);
 			return;
 		}
-		if (value == (Core.Utility.LocaleCode)1049)
+		if (value == Core.Utility.LocaleCode.Russian)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1049, writer);
 			return;
 		}
-		if (value == (Core.Utility.LocaleCode)1054)
+		if (value == Core.Utility.LocaleCode.Thai)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1054, writer);
 			return;
@@ -697,43 +697,43 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 		int num = reader.ReadInt32();
 		if (num == 0)
 		{
-			result = (Core.Utility.LocaleCode)0;
+			result = Core.Utility.LocaleCode.Undefined;
 		}
 		else if (num == 1033)
 		{
-			result = (Core.Utility.LocaleCode)1033;
+			result = Core.Utility.LocaleCode.English;
 		}
 		else if (num == 1042)
 		{
-			result = (Core.Utility.LocaleCode)1042;
+			result = Core.Utility.LocaleCode.Korean;
 		}
 		else if (num == 1041)
 		{
-			result = (Core.Utility.LocaleCode)1041;
+			result = Core.Utility.LocaleCode.Japanese;
 		}
 		else if (num == 2052)
 		{
-			result = (Core.Utility.LocaleCode)2052;
+			result = Core.Utility.LocaleCode.ChineseSimplified;
 		}
 		else if (num == 1028)
 		{
-			result = (Core.Utility.LocaleCode)1028;
+			result = Core.Utility.LocaleCode.ChineseTraditional;
 		}
 		else if (num == 1031)
 		{
-			result = (Core.Utility.LocaleCode)1031;
+			result = Core.Utility.LocaleCode.German;
 		}
 		else if (num == 1036)
 		{
-			result = (Core.Utility.LocaleCode)1036;
+			result = Core.Utility.LocaleCode.French;
 		}
 		else if (num == 1034)
 		{
-			result = (Core.Utility.LocaleCode)1034;
+			result = Core.Utility.LocaleCode.Spanish;
 		}
 		else if (num == 1049)
 		{
-			result = (Core.Utility.LocaleCode)1049;
+			result = Core.Utility.LocaleCode.Russian;
 		}
 		else
 		{
@@ -743,7 +743,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			{
 				reader.ThrowEnumException(typeof(Core.Utility.LocaleCode), num);
 			}
-			result = (Core.Utility.LocaleCode)1054;
+			result = Core.Utility.LocaleCode.Thai;
 		}
 		return result;
 	}
@@ -777,22 +777,22 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// The accepted range is 0 to 3, the same shape as ChatChannelType but a separate list.
-		if (value == (GameCommon.Data.CoplayType)0)
+		if (value == GameCommon.Data.CoplayType.None)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.CoplayType)1)
+		if (value == GameCommon.Data.CoplayType.Group)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.CoplayType)2)
+		if (value == GameCommon.Data.CoplayType.GuildMember)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.CoplayType)3)
+		if (value == GameCommon.Data.CoplayType.Adventurer)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			return;
@@ -806,15 +806,15 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 		int num = reader.ReadInt32();
 		if (num == 0)
 		{
-			result = (GameCommon.Data.CoplayType)0;
+			result = GameCommon.Data.CoplayType.None;
 		}
 		else if (num == 1)
 		{
-			result = (GameCommon.Data.CoplayType)1;
+			result = GameCommon.Data.CoplayType.Group;
 		}
 		else if (num == 2)
 		{
-			result = (GameCommon.Data.CoplayType)2;
+			result = GameCommon.Data.CoplayType.GuildMember;
 		}
 		else
 		{
@@ -823,7 +823,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			{
 				reader.ThrowEnumException(typeof(GameCommon.Data.CoplayType), num);
 			}
-			result = (GameCommon.Data.CoplayType)3;
+			result = GameCommon.Data.CoplayType.Adventurer;
 		}
 		return result;
 	}
@@ -833,31 +833,31 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 		GameCommon.Data.AuthType key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// The key is checked against the same set the pair readers accept: 1 to 5, 7 and 8.
-		if (key == (GameCommon.Data.AuthType)1)
+		if (key == GameCommon.Data.AuthType.Impersonation)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (key == (GameCommon.Data.AuthType)2)
+		else if (key == GameCommon.Data.AuthType.Bot)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (key == (GameCommon.Data.AuthType)3)
+		else if (key == GameCommon.Data.AuthType.Simple)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 		}
-		else if (key == (GameCommon.Data.AuthType)4)
+		else if (key == GameCommon.Data.AuthType.Guest)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 		}
-		else if (key == (GameCommon.Data.AuthType)5)
+		else if (key == GameCommon.Data.AuthType.Google)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 		}
-		else if (key == (GameCommon.Data.AuthType)7)
+		else if (key == GameCommon.Data.AuthType.Facebook)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 		}
-		else if (key == (GameCommon.Data.AuthType)8)
+		else if (key == GameCommon.Data.AuthType.GameCenter)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 		}
@@ -891,27 +891,27 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 				int num2;
 				if ((num2 = reader.ReadInt32()) == 1)
 				{
-					authType = (GameCommon.Data.AuthType)1;
+					authType = GameCommon.Data.AuthType.Impersonation;
 				}
 				else if (num2 == 2)
 				{
-					authType = (GameCommon.Data.AuthType)2;
+					authType = GameCommon.Data.AuthType.Bot;
 				}
 				else if (num2 == 3)
 				{
-					authType = (GameCommon.Data.AuthType)3;
+					authType = GameCommon.Data.AuthType.Simple;
 				}
 				else if (num2 == 4)
 				{
-					authType = (GameCommon.Data.AuthType)4;
+					authType = GameCommon.Data.AuthType.Guest;
 				}
 				else if (num2 == 5)
 				{
-					authType = (GameCommon.Data.AuthType)5;
+					authType = GameCommon.Data.AuthType.Google;
 				}
 				else if (num2 == 7)
 				{
-					authType = (GameCommon.Data.AuthType)7;
+					authType = GameCommon.Data.AuthType.Facebook;
 				}
 				else
 				{
@@ -922,7 +922,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 					{
 						reader.ThrowEnumException(typeof(GameCommon.Data.AuthType), num2);
 					}
-					authType = (GameCommon.Data.AuthType)8;
+					authType = GameCommon.Data.AuthType.GameCenter;
 				}
 				key = authType;
 				break;
@@ -946,52 +946,52 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// The accepted range is 0 to 9. Anything else throws after the header is written.
-		if (value == (GameCommon.Data.EndlessLeagueType)0)
+		if (value == GameCommon.Data.EndlessLeagueType.None)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.EndlessLeagueType)1)
+		if (value == GameCommon.Data.EndlessLeagueType.Newbie)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.EndlessLeagueType)2)
+		if (value == GameCommon.Data.EndlessLeagueType.Bronze)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.EndlessLeagueType)3)
+		if (value == GameCommon.Data.EndlessLeagueType.Silver)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.EndlessLeagueType)4)
+		if (value == GameCommon.Data.EndlessLeagueType.Gold)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.EndlessLeagueType)5)
+		if (value == GameCommon.Data.EndlessLeagueType.Platinum)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.EndlessLeagueType)6)
+		if (value == GameCommon.Data.EndlessLeagueType.Diamond)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.EndlessLeagueType)7)
+		if (value == GameCommon.Data.EndlessLeagueType.Master)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.EndlessLeagueType)8)
+		if (value == GameCommon.Data.EndlessLeagueType.Champion)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 			return;
 		}
-		if (value == (GameCommon.Data.EndlessLeagueType)9)
+		if (value == GameCommon.Data.EndlessLeagueType.Max)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 			return;
@@ -1005,39 +1005,39 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 		int num = reader.ReadInt32();
 		if (num == 0)
 		{
-			result = (GameCommon.Data.EndlessLeagueType)0;
+			result = GameCommon.Data.EndlessLeagueType.None;
 		}
 		else if (num == 1)
 		{
-			result = (GameCommon.Data.EndlessLeagueType)1;
+			result = GameCommon.Data.EndlessLeagueType.Newbie;
 		}
 		else if (num == 2)
 		{
-			result = (GameCommon.Data.EndlessLeagueType)2;
+			result = GameCommon.Data.EndlessLeagueType.Bronze;
 		}
 		else if (num == 3)
 		{
-			result = (GameCommon.Data.EndlessLeagueType)3;
+			result = GameCommon.Data.EndlessLeagueType.Silver;
 		}
 		else if (num == 4)
 		{
-			result = (GameCommon.Data.EndlessLeagueType)4;
+			result = GameCommon.Data.EndlessLeagueType.Gold;
 		}
 		else if (num == 5)
 		{
-			result = (GameCommon.Data.EndlessLeagueType)5;
+			result = GameCommon.Data.EndlessLeagueType.Platinum;
 		}
 		else if (num == 6)
 		{
-			result = (GameCommon.Data.EndlessLeagueType)6;
+			result = GameCommon.Data.EndlessLeagueType.Diamond;
 		}
 		else if (num == 7)
 		{
-			result = (GameCommon.Data.EndlessLeagueType)7;
+			result = GameCommon.Data.EndlessLeagueType.Master;
 		}
 		else if (num == 8)
 		{
-			result = (GameCommon.Data.EndlessLeagueType)8;
+			result = GameCommon.Data.EndlessLeagueType.Champion;
 		}
 		else
 		{
@@ -1046,7 +1046,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			{
 				reader.ThrowEnumException(typeof(GameCommon.Data.EndlessLeagueType), num);
 			}
-			result = (GameCommon.Data.EndlessLeagueType)9;
+			result = GameCommon.Data.EndlessLeagueType.Max;
 		}
 		return result;
 	}

@@ -326,7 +326,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TrackableData.EnvelopedObject<global::Core.Utility.LocaleCode>), obj.GetType());
         }
         global::Core.Utility.LocaleCode fieldValue = obj.Value;
-        if (fieldValue != (global::Core.Utility.LocaleCode)0)
+        if (fieldValue != global::Core.Utility.LocaleCode.Undefined)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Only the listed values may be written, and anything else throws through

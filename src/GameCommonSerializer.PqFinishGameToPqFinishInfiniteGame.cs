@@ -14,15 +14,15 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		// Result 0 is the default and is never put on the wire. A reader filling a new message
 		// ends up with 0 anyway, but one merging into an existing message keeps that message's old
 		// Result.
-		if (result != (GameCommon.Message.GameResult)0) {
+		if (result != GameCommon.Message.GameResult.None) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			GameCommon.Message.GameResult value = result;
-			if (value != (GameCommon.Message.GameResult)0) {
-				if (value != (GameCommon.Message.GameResult)1) {
-					if (value != (GameCommon.Message.GameResult)2) {
-						if (value != (GameCommon.Message.GameResult)3) {
-							if (value != (GameCommon.Message.GameResult)4) {
-								if (value != (GameCommon.Message.GameResult)5) {
+			if (value != GameCommon.Message.GameResult.None) {
+				if (value != GameCommon.Message.GameResult.Victory) {
+					if (value != GameCommon.Message.GameResult.Defeat) {
+						if (value != GameCommon.Message.GameResult.Abort) {
+							if (value != GameCommon.Message.GameResult.QuickPlay) {
+								if (value != GameCommon.Message.GameResult.Disconnected) {
 									// Only 0 to 5 are known. Any other number cast into GameResult
 									// throws here rather than being sent as a raw integer.
 									ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -158,22 +158,22 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 										// 5 cannot be read at all.
 										reader.ThrowEnumException(typeof(GameCommon.Message.GameResult), rawResult);
 									} else {
-										result = (GameCommon.Message.GameResult)5;
+										result = GameCommon.Message.GameResult.Disconnected;
 									}
 								} else {
-									result = (GameCommon.Message.GameResult)4;
+									result = GameCommon.Message.GameResult.QuickPlay;
 								}
 							} else {
-								result = (GameCommon.Message.GameResult)3;
+								result = GameCommon.Message.GameResult.Abort;
 							}
 						} else {
-							result = (GameCommon.Message.GameResult)2;
+							result = GameCommon.Message.GameResult.Defeat;
 						}
 					} else {
-						result = (GameCommon.Message.GameResult)1;
+						result = GameCommon.Message.GameResult.Victory;
 					}
 				} else {
-					result = (GameCommon.Message.GameResult)0;
+					result = GameCommon.Message.GameResult.None;
 				}
 				GameCommon.Message.GameResult readResult = result;
 				message.Result = readResult;
@@ -373,15 +373,15 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqFinishHordeGame), message.GetType());
 		}
 		GameCommon.Message.GameResult result = message.Result;
-		if (result != (GameCommon.Message.GameResult)0) {
+		if (result != GameCommon.Message.GameResult.None) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			GameCommon.Message.GameResult value = result;
-			if (value != (GameCommon.Message.GameResult)0) {
-				if (value != (GameCommon.Message.GameResult)1) {
-					if (value != (GameCommon.Message.GameResult)2) {
-						if (value != (GameCommon.Message.GameResult)3) {
-							if (value != (GameCommon.Message.GameResult)4) {
-								if (value != (GameCommon.Message.GameResult)5) {
+			if (value != GameCommon.Message.GameResult.None) {
+				if (value != GameCommon.Message.GameResult.Victory) {
+					if (value != GameCommon.Message.GameResult.Defeat) {
+						if (value != GameCommon.Message.GameResult.Abort) {
+							if (value != GameCommon.Message.GameResult.QuickPlay) {
+								if (value != GameCommon.Message.GameResult.Disconnected) {
 									ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 								} else {
 									ProtoBuf.ProtoWriter.WriteInt32(5, writer);
@@ -495,22 +495,22 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 									if (rawResult != 5) {
 										reader.ThrowEnumException(typeof(GameCommon.Message.GameResult), rawResult);
 									} else {
-										result = (GameCommon.Message.GameResult)5;
+										result = GameCommon.Message.GameResult.Disconnected;
 									}
 								} else {
-									result = (GameCommon.Message.GameResult)4;
+									result = GameCommon.Message.GameResult.QuickPlay;
 								}
 							} else {
-								result = (GameCommon.Message.GameResult)3;
+								result = GameCommon.Message.GameResult.Abort;
 							}
 						} else {
-							result = (GameCommon.Message.GameResult)2;
+							result = GameCommon.Message.GameResult.Defeat;
 						}
 					} else {
-						result = (GameCommon.Message.GameResult)1;
+						result = GameCommon.Message.GameResult.Victory;
 					}
 				} else {
-					result = (GameCommon.Message.GameResult)0;
+					result = GameCommon.Message.GameResult.None;
 				}
 				GameCommon.Message.GameResult readResult = result;
 				message.Result = readResult;
@@ -697,15 +697,15 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		GameCommon.Message.GameResult result = message.Result;
 		// As in the other writers, a Result of 0 is omitted and values outside 0 to 5 throw.
-		if (result != (GameCommon.Message.GameResult)0) {
+		if (result != GameCommon.Message.GameResult.None) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			GameCommon.Message.GameResult value = result;
-			if (value != (GameCommon.Message.GameResult)0) {
-				if (value != (GameCommon.Message.GameResult)1) {
-					if (value != (GameCommon.Message.GameResult)2) {
-						if (value != (GameCommon.Message.GameResult)3) {
-							if (value != (GameCommon.Message.GameResult)4) {
-								if (value != (GameCommon.Message.GameResult)5) {
+			if (value != GameCommon.Message.GameResult.None) {
+				if (value != GameCommon.Message.GameResult.Victory) {
+					if (value != GameCommon.Message.GameResult.Defeat) {
+						if (value != GameCommon.Message.GameResult.Abort) {
+							if (value != GameCommon.Message.GameResult.QuickPlay) {
+								if (value != GameCommon.Message.GameResult.Disconnected) {
 									ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 								} else {
 									ProtoBuf.ProtoWriter.WriteInt32(5, writer);
@@ -769,22 +769,22 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 									if (rawResult != 5) {
 										reader.ThrowEnumException(typeof(GameCommon.Message.GameResult), rawResult);
 									} else {
-										result = (GameCommon.Message.GameResult)5;
+										result = GameCommon.Message.GameResult.Disconnected;
 									}
 								} else {
-									result = (GameCommon.Message.GameResult)4;
+									result = GameCommon.Message.GameResult.QuickPlay;
 								}
 							} else {
-								result = (GameCommon.Message.GameResult)3;
+								result = GameCommon.Message.GameResult.Abort;
 							}
 						} else {
-							result = (GameCommon.Message.GameResult)2;
+							result = GameCommon.Message.GameResult.Defeat;
 						}
 					} else {
-						result = (GameCommon.Message.GameResult)1;
+						result = GameCommon.Message.GameResult.Victory;
 					}
 				} else {
-					result = (GameCommon.Message.GameResult)0;
+					result = GameCommon.Message.GameResult.None;
 				}
 				GameCommon.Message.GameResult readResult = result;
 				message.Result = readResult;

@@ -36,329 +36,329 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
 					// also get a branch here, or messages carrying it will fail to read.
 					value = reader.ReadInt32();
 					if (value == 1)
-						resultCode = (global::GameCommon.Data.ResultCode) 1;
+						resultCode = global::GameCommon.Data.ResultCode.Ok;
 					else if (value == -1)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-1));
+						resultCode = global::GameCommon.Data.ResultCode.Fail;
 					else if (value == -100)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-100));
+						resultCode = global::GameCommon.Data.ResultCode.NetworkFail;
 					else if (value == -101)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-101));
+						resultCode = global::GameCommon.Data.ResultCode.RequestFail;
 					else if (value == -102)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-102));
+						resultCode = global::GameCommon.Data.ResultCode.CommandRequired;
 					else if (value == -103)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-103));
+						resultCode = global::GameCommon.Data.ResultCode.CommandNotFound;
 					else if (value == -104)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-104));
+						resultCode = global::GameCommon.Data.ResultCode.SessionNotFound;
 					else if (value == -10000)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-10000));
+						resultCode = global::GameCommon.Data.ResultCode.InternalFail;
 					else if (value == -10001)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-10001));
+						resultCode = global::GameCommon.Data.ResultCode.DbFail;
 					else if (value == -10002)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-10002));
+						resultCode = global::GameCommon.Data.ResultCode.CacheFail;
 					else if (value == -10003)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-10003));
+						resultCode = global::GameCommon.Data.ResultCode.ParameterFail;
 					else if (value == -50003)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-50003));
+						resultCode = global::GameCommon.Data.ResultCode.ExceptionOccured;
 					else if (value == -20000)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20000));
+						resultCode = global::GameCommon.Data.ResultCode.LogicFail;
 					else if (value == -20101)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20101));
+						resultCode = global::GameCommon.Data.ResultCode.NotEnoughStamina;
 					else if (value == -20102)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20102));
+						resultCode = global::GameCommon.Data.ResultCode.NotEnoughRaidStamina;
 					else if (value == -20103)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20103));
+						resultCode = global::GameCommon.Data.ResultCode.NotEnoughGold;
 					else if (value == -20104)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20104));
+						resultCode = global::GameCommon.Data.ResultCode.NotEnoughRuby;
 					else if (value == -20105)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20105));
+						resultCode = global::GameCommon.Data.ResultCode.NotEnoughFame;
 					else if (value == -20106)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20106));
+						resultCode = global::GameCommon.Data.ResultCode.NotEnoughRank;
 					else if (value == -20107)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20107));
+						resultCode = global::GameCommon.Data.ResultCode.NotEnoughStageGrade;
 					else if (value == -20108)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20108));
+						resultCode = global::GameCommon.Data.ResultCode.NotEnoughMedal;
 					else if (value == -20109)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20109));
+						resultCode = global::GameCommon.Data.ResultCode.NotEnoughJackpotKey;
 					else if (value == -20110)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20110));
+						resultCode = global::GameCommon.Data.ResultCode.NotEnoughVipLevel;
 					else if (value == -20111)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20111));
+						resultCode = global::GameCommon.Data.ResultCode.NotEnoughQuota;
 					else if (value == -20113)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20113));
+						resultCode = global::GameCommon.Data.ResultCode.NotEnoughSoulStone;
 					else if (value == -20114)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20114));
+						resultCode = global::GameCommon.Data.ResultCode.NotEnoughMonthlyQuota;
 					else if (value == -20115)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20115));
+						resultCode = global::GameCommon.Data.ResultCode.NotEnoughEndlessStar;
 					else if (value == -20116)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20116));
+						resultCode = global::GameCommon.Data.ResultCode.NotEnoughPvpSoul;
 					else if (value == -20201)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20201));
+						resultCode = global::GameCommon.Data.ResultCode.GainInvalidShopProduct;
 					else if (value == -20202)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20202));
+						resultCode = global::GameCommon.Data.ResultCode.GainFailedFullInventory;
 					else if (value == -20203)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20203));
+						resultCode = global::GameCommon.Data.ResultCode.GainFailedMaxGold;
 					else if (value == -20204)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20204));
+						resultCode = global::GameCommon.Data.ResultCode.GainFailedMaxFame;
 					else if (value == -20205)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20205));
+						resultCode = global::GameCommon.Data.ResultCode.GainFailedMaxStamina;
 					else if (value == -20206)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20206));
+						resultCode = global::GameCommon.Data.ResultCode.GainFailedMaxRuby;
 					else if (value == -20207)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20207));
+						resultCode = global::GameCommon.Data.ResultCode.GainFailedMaxMedal;
 					else if (value == -20208)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20208));
+						resultCode = global::GameCommon.Data.ResultCode.GainFailedInvalidGoods;
 					else if (value == -20209)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20209));
+						resultCode = global::GameCommon.Data.ResultCode.GainFailedNegativeValue;
 					else if (value == -20210)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20210));
+						resultCode = global::GameCommon.Data.ResultCode.GainFailedMaxRaidStamina;
 					else if (value == -20222)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20222));
+						resultCode = global::GameCommon.Data.ResultCode.GainFailedMaxJackpotKey;
 					else if (value == -20223)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20223));
+						resultCode = global::GameCommon.Data.ResultCode.GainFailedMaxSoulStone;
 					else if (value == -20224)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20224));
+						resultCode = global::GameCommon.Data.ResultCode.GainFailedMaxQuickPlayTicket;
 					else if (value == -20225)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20225));
+						resultCode = global::GameCommon.Data.ResultCode.GainFailedMaxEndlessStar;
 					else if (value == -20226)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20226));
+						resultCode = global::GameCommon.Data.ResultCode.GainFailedMaxPvpSoul;
 					else if (value == -20301)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20301));
+						resultCode = global::GameCommon.Data.ResultCode.UserNameInvalid;
 					else if (value == -20302)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20302));
+						resultCode = global::GameCommon.Data.ResultCode.UserNameDuplicate;
 					else if (value == -20303)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20303));
+						resultCode = global::GameCommon.Data.ResultCode.TeamNameInvalid;
 					else if (value == -20304)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20304));
+						resultCode = global::GameCommon.Data.ResultCode.MainTeamLeaderEmpty;
 					else if (value == -20305)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20305));
+						resultCode = global::GameCommon.Data.ResultCode.UserNotFound;
 					else if (value == -20306)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20306));
+						resultCode = global::GameCommon.Data.ResultCode.UserNameNotChanged;
 					else if (value == -20311)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20311));
+						resultCode = global::GameCommon.Data.ResultCode.StaminaRefillNotNow;
 					else if (value == -20312)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20312));
+						resultCode = global::GameCommon.Data.ResultCode.RaidStaminaRefillNotNow;
 					else if (value == -20313)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20313));
+						resultCode = global::GameCommon.Data.ResultCode.StaminaCoolTime;
 					else if (value == -20321)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20321));
+						resultCode = global::GameCommon.Data.ResultCode.InviteCoolTime;
 					else if (value == -20322)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20322));
+						resultCode = global::GameCommon.Data.ResultCode.InviteAlreadyUser;
 					else if (value == -20323)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20323));
+						resultCode = global::GameCommon.Data.ResultCode.FriendCoolTime;
 					else if (value == -20324)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20324));
+						resultCode = global::GameCommon.Data.ResultCode.CommentInvalid;
 					else if (value == -20331)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20331));
+						resultCode = global::GameCommon.Data.ResultCode.MissionNotCompleted;
 					else if (value == -20332)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20332));
+						resultCode = global::GameCommon.Data.ResultCode.MissionRewardAlreadyReceived;
 					else if (value == -20333)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20333));
+						resultCode = global::GameCommon.Data.ResultCode.AwakeningNotPicked;
 					else if (value == -20334)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20334));
+						resultCode = global::GameCommon.Data.ResultCode.RaiseStatMaxFail;
 					else if (value == -20341)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20341));
+						resultCode = global::GameCommon.Data.ResultCode.PlayLimitExceed;
 					else if (value == -20342)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20342));
+						resultCode = global::GameCommon.Data.ResultCode.StageClose;
 					else if (value == -20343)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20343));
+						resultCode = global::GameCommon.Data.ResultCode.DayChangeNotYet;
 					else if (value == -20344)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20344));
+						resultCode = global::GameCommon.Data.ResultCode.BreakStageRules;
 					else if (value == -20345)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20345));
+						resultCode = global::GameCommon.Data.ResultCode.WaveCardTeamEmpty;
 					else if (value == -20346)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20346));
+						resultCode = global::GameCommon.Data.ResultCode.WaveCardRaiseStatMaxFail;
 					else if (value == -20347)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20347));
+						resultCode = global::GameCommon.Data.ResultCode.WaveCardTeamLimitLevel;
 					else if (value == -20348)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20348));
+						resultCode = global::GameCommon.Data.ResultCode.WaveCardSkillOpenCostTypeFail;
 					else if (value == -20401)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20401));
+						resultCode = global::GameCommon.Data.ResultCode.PriceNotMatch;
 					else if (value == -20402)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20402));
+						resultCode = global::GameCommon.Data.ResultCode.BuyLimitExceed;
 					else if (value == -20403)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20403));
+						resultCode = global::GameCommon.Data.ResultCode.BuyNotEffective;
 					else if (value == -20404)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20404));
+						resultCode = global::GameCommon.Data.ResultCode.NotOnSale;
 					else if (value == -20405)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20405));
+						resultCode = global::GameCommon.Data.ResultCode.PaymentOptionInvalid;
 					else if (value == -20406)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20406));
+						resultCode = global::GameCommon.Data.ResultCode.PrePurchaseProductRequired;
 					else if (value == -20407)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20407));
+						resultCode = global::GameCommon.Data.ResultCode.RubySubscriptionExpired;
 					else if (value == -20408)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20408));
+						resultCode = global::GameCommon.Data.ResultCode.RubySubscriptionAlreadyReceived;
 					else if (value == -20409)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20409));
+						resultCode = global::GameCommon.Data.ResultCode.ResetFriendCoolTimeNotEffective;
 					else if (value == -20435)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20435));
+						resultCode = global::GameCommon.Data.ResultCode.StaminaFulled;
 					else if (value == -20436)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20436));
+						resultCode = global::GameCommon.Data.ResultCode.GrowPackageRewardAlreadyTaken;
 					else if (value == -20437)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20437));
+						resultCode = global::GameCommon.Data.ResultCode.CouponC101;
 					else if (value == -20438)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20438));
+						resultCode = global::GameCommon.Data.ResultCode.CouponC102;
 					else if (value == -20439)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20439));
+						resultCode = global::GameCommon.Data.ResultCode.CouponC103;
 					else if (value == -20440)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20440));
+						resultCode = global::GameCommon.Data.ResultCode.CouponC104;
 					else if (value == -20441)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20441));
+						resultCode = global::GameCommon.Data.ResultCode.CouponC105;
 					else if (value == -20442)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20442));
+						resultCode = global::GameCommon.Data.ResultCode.CouponC106;
 					else if (value == -20443)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20443));
+						resultCode = global::GameCommon.Data.ResultCode.CouponC201;
 					else if (value == -20444)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20444));
+						resultCode = global::GameCommon.Data.ResultCode.CouponC202;
 					else if (value == -20445)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20445));
+						resultCode = global::GameCommon.Data.ResultCode.CouponC203;
 					else if (value == -20446)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20446));
+						resultCode = global::GameCommon.Data.ResultCode.CouponC204;
 					else if (value == -20447)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20447));
+						resultCode = global::GameCommon.Data.ResultCode.CouponC205;
 					else if (value == -20448)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20448));
+						resultCode = global::GameCommon.Data.ResultCode.CouponC206;
 					else if (value == -20449)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20449));
+						resultCode = global::GameCommon.Data.ResultCode.CouponC211;
 					else if (value == -20450)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20450));
+						resultCode = global::GameCommon.Data.ResultCode.CouponC212;
 					else if (value == -20451)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20451));
+						resultCode = global::GameCommon.Data.ResultCode.CouponC213;
 					else if (value == -20452)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20452));
+						resultCode = global::GameCommon.Data.ResultCode.CouponC214;
 					else if (value == -20453)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20453));
+						resultCode = global::GameCommon.Data.ResultCode.CouponC221;
 					else if (value == -20454)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20454));
+						resultCode = global::GameCommon.Data.ResultCode.CouponC222;
 					else if (value == -20455)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20455));
+						resultCode = global::GameCommon.Data.ResultCode.CouponC223;
 					else if (value == -20456)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20456));
+						resultCode = global::GameCommon.Data.ResultCode.CouponC301;
 					else if (value == -20457)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20457));
+						resultCode = global::GameCommon.Data.ResultCode.BuyNotWaveCard;
 					else if (value == -20501)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20501));
+						resultCode = global::GameCommon.Data.ResultCode.FriendRaidNotFound;
 					else if (value == -20502)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20502));
+						resultCode = global::GameCommon.Data.ResultCode.FriendRaidAlreadyFinished;
 					else if (value == -20503)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20503));
+						resultCode = global::GameCommon.Data.ResultCode.FriendRaidNotCleared;
 					else if (value == -20504)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20504));
+						resultCode = global::GameCommon.Data.ResultCode.FriendRaidRewardTimeout;
 					else if (value == -20505)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20505));
+						resultCode = global::GameCommon.Data.ResultCode.FriendRaidNoRewardToTake;
 					else if (value == -20506)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20506));
+						resultCode = global::GameCommon.Data.ResultCode.FriendRaidRewardAlreadyTaken;
 					else if (value == -20507)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20507));
+						resultCode = global::GameCommon.Data.ResultCode.BossHpUnderLimit;
 					else if (value == -20607)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20607));
+						resultCode = global::GameCommon.Data.ResultCode.GroupInvalidTarget;
 					else if (value == -20608)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20608));
+						resultCode = global::GameCommon.Data.ResultCode.GroupNeedConfirm;
 					else if (value == -20609)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20609));
+						resultCode = global::GameCommon.Data.ResultCode.GroupAlreadyRequested;
 					else if (value == -20610)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20610));
+						resultCode = global::GameCommon.Data.ResultCode.GroupAlreadyGroup;
 					else if (value == -20611)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20611));
+						resultCode = global::GameCommon.Data.ResultCode.GroupFull;
 					else if (value == -20612)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20612));
+						resultCode = global::GameCommon.Data.ResultCode.GroupRequesterFull;
 					else if (value == -20614)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20614));
+						resultCode = global::GameCommon.Data.ResultCode.FriendDeletedRecently;
 					else if (value == -20615)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20615));
+						resultCode = global::GameCommon.Data.ResultCode.GroupDeletedLimitExceed;
 					else if (value == -20616)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20616));
+						resultCode = global::GameCommon.Data.ResultCode.FriendRequestTypeFail;
 					else if (value == -20617)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20617));
+						resultCode = global::GameCommon.Data.ResultCode.IncomingFriendRequestFull;
 					else if (value == -20618)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20618));
+						resultCode = global::GameCommon.Data.ResultCode.FriendNotFound;
 					else if (value == -20619)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20619));
+						resultCode = global::GameCommon.Data.ResultCode.FriendDataNotSynchronized;
 					else if (value == -20620)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20620));
+						resultCode = global::GameCommon.Data.ResultCode.GroupMyConfirmLimitExceed;
 					else if (value == -20621)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20621));
+						resultCode = global::GameCommon.Data.ResultCode.GroupFriendConfirmLimitExceed;
 					else if (value == -20701)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20701));
+						resultCode = global::GameCommon.Data.ResultCode.NotPermitted;
 					else if (value == -20801)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20801));
+						resultCode = global::GameCommon.Data.ResultCode.ChatChannelFull;
 					else if (value == -20802)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20802));
+						resultCode = global::GameCommon.Data.ResultCode.ChatChannelAlreadyJoined;
 					else if (value == -20811)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20811));
+						resultCode = global::GameCommon.Data.ResultCode.PrivateChatRequestLimitExceed;
 					else if (value == -20812)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20812));
+						resultCode = global::GameCommon.Data.ResultCode.PrivateChatRequestInvalid;
 					else if (value == -20813)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20813));
+						resultCode = global::GameCommon.Data.ResultCode.PrivateChatRequestAlreadySent;
 					else if (value == -20901)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20901));
+						resultCode = global::GameCommon.Data.ResultCode.GuildNotExist;
 					else if (value == -20902)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20902));
+						resultCode = global::GameCommon.Data.ResultCode.GuildMemberFull;
 					else if (value == -20903)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20903));
+						resultCode = global::GameCommon.Data.ResultCode.GuildAlreadyRequested;
 					else if (value == -20904)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20904));
+						resultCode = global::GameCommon.Data.ResultCode.GuildAlreadyJoined;
 					else if (value == -20905)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20905));
+						resultCode = global::GameCommon.Data.ResultCode.GuildLeftRecently;
 					else if (value == -20906)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20906));
+						resultCode = global::GameCommon.Data.ResultCode.GuildNameInvalid;
 					else if (value == -20907)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20907));
+						resultCode = global::GameCommon.Data.ResultCode.GuildNameDuplicate;
 					else if (value == -20908)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20908));
+						resultCode = global::GameCommon.Data.ResultCode.GuildNotMember;
 					else if (value == -20909)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20909));
+						resultCode = global::GameCommon.Data.ResultCode.GuildContributionInvalidGoods;
 					else if (value == -20910)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20910));
+						resultCode = global::GameCommon.Data.ResultCode.GuildDailyFreeContributionCountExcess;
 					else if (value == -20911)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-20911));
+						resultCode = global::GameCommon.Data.ResultCode.GuildNoticeInvalid;
 					else if (value == -30000)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-30000));
+						resultCode = global::GameCommon.Data.ResultCode.AuthenticationFail;
 					else if (value == -30001)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-30001));
+						resultCode = global::GameCommon.Data.ResultCode.SaNoUser;
 					else if (value == -30011)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-30011));
+						resultCode = global::GameCommon.Data.ResultCode.FacebookAuthenFail;
 					else if (value == -30101)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-30101));
+						resultCode = global::GameCommon.Data.ResultCode.BindNoSessionFail;
 					else if (value == -30102)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-30102));
+						resultCode = global::GameCommon.Data.ResultCode.BindStubbornFail;
 					else if (value == -30200)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-30200));
+						resultCode = global::GameCommon.Data.ResultCode.LoginFailed;
 					else if (value == -30201)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-30201));
+						resultCode = global::GameCommon.Data.ResultCode.UserBanned;
 					else if (value == -30202)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-30202));
+						resultCode = global::GameCommon.Data.ResultCode.UserUnregistered;
 					else if (value == -30203)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-30203));
+						resultCode = global::GameCommon.Data.ResultCode.XignCodeFailed;
 					else if (value == -30230)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-30230));
+						resultCode = global::GameCommon.Data.ResultCode.InvalidClientVersion;
 					else if (value == -30231)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-30231));
+						resultCode = global::GameCommon.Data.ResultCode.InvalidUserDataVersion;
 					else if (value == -30300)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-30300));
+						resultCode = global::GameCommon.Data.ResultCode.AuthAlreadyBind;
 					else if (value == -40000)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-40000));
+						resultCode = global::GameCommon.Data.ResultCode.PaymentFail;
 					else if (value == -40001)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-40001));
+						resultCode = global::GameCommon.Data.ResultCode.PaymentInvalidReceipt;
 					else if (value == -40002)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-40002));
+						resultCode = global::GameCommon.Data.ResultCode.PaymentNotExist;
 					else if (value == -40003)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-40003));
+						resultCode = global::GameCommon.Data.ResultCode.PaymentAlreadyGiven;
 					else if (value == -40004)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-40004));
+						resultCode = global::GameCommon.Data.ResultCode.PaymentGivenWithoutReceiptToken;
 					else if (value == -40005)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-40005));
+						resultCode = global::GameCommon.Data.ResultCode.PaymentUnparsableReceipt;
 					else if (value == -40006)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-40006));
+						resultCode = global::GameCommon.Data.ResultCode.PaymentRefunded;
 					else if (value == -40007)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-40007));
+						resultCode = global::GameCommon.Data.ResultCode.PaymentInvalidProduct;
 					else if (value == -41001)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-41001));
+						resultCode = global::GameCommon.Data.ResultCode.NudgeRewardAlreadyTaken;
 					else if (value == -50001)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-50001));
+						resultCode = global::GameCommon.Data.ResultCode.ChannelOffline;
 					else if (value == -50002)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-50002));
+						resultCode = global::GameCommon.Data.ResultCode.UserOffline;
 					else if (value == -50004)
-						resultCode = unchecked ((global::GameCommon.Data.ResultCode) (-50004));
+						resultCode = global::GameCommon.Data.ResultCode.ServiceOffline;
 					else
 						reader.ThrowEnumException(typeof (global::GameCommon.Data.ResultCode), value);
 					obj.Result = resultCode;
