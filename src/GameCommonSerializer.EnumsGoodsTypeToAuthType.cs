@@ -489,8 +489,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     {
         AuthType key = kvp.Key;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        AuthType num = key;
-        switch (num)
+        switch (key)
         {
             case AuthType.Impersonation: ProtoWriter.WriteInt32(1, dest); break; 
             case AuthType.Bot: ProtoWriter.WriteInt32(2, dest); break; 
@@ -499,7 +498,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             case AuthType.Google: ProtoWriter.WriteInt32(5, dest); break; 
             case AuthType.Facebook: ProtoWriter.WriteInt32(7, dest); break; 
             case AuthType.GameCenter: ProtoWriter.WriteInt32(8, dest); break; 
-            default: ProtoWriter.ThrowEnumException(dest, num); break;
+            default: ProtoWriter.ThrowEnumException(dest, key); break;
         }
         string value = kvp.Value;
         if (value != null)
