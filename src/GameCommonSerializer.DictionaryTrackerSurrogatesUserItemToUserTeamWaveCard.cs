@@ -11,7 +11,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
         if (obj.GetType() != typeof (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>)) TypeModel.ThrowUnexpectedSubtype(typeof (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>), obj.GetType());
         // A null change list writes no bytes at all, the same as an empty list, so the reader
         // cannot tell the two apart.
-        if ((object) obj.ChangeList != null)
+        if (obj.ChangeList != null)
         {
             
             List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change>.Enumerator enumerator;
@@ -28,14 +28,14 @@ public sealed partial class GameCommonSerializer : TypeModel {
                         SubItemToken ChangeList_token;
                         // A null instance means the entry gets a plain length prefix with no
                         // reference tracking. Two equal changes are written as two full copies.
-                        ChangeList_token = ProtoWriter.StartSubItem(instance: (object) null, writer: dest);
+                        ChangeList_token = ProtoWriter.StartSubItem(instance: null, writer: dest);
                         Write(item, dest);
                         ProtoWriter.EndSubItem(token: ChangeList_token, writer: dest);
                     }
                 }
             }
             finally {
-                ((IDisposable) enumerator).Dispose();
+                enumerator.Dispose();
             }
         }
     }
@@ -66,7 +66,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
                     } while (source.TryReadFieldHeader(fieldNumber)); emptyChange = savedChange; }
                 // The list is assigned back only when a new list was created above. An existing
                 // list was filled in place and needs no assignment.
-                if ((object) __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_Class_Method__ChangeList != (object) __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_Class_Method__ChangeList) { obj.ChangeList = __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_Class_Method__ChangeList; }
+                if (__tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_Class_Method__ChangeList != __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_Class_Method__ChangeList) { obj.ChangeList = __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_Class_Method__ChangeList; }
                 continue;
             }
             
@@ -127,13 +127,13 @@ public sealed partial class GameCommonSerializer : TypeModel {
             ProtoWriter.WriteInt32(value: __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__Key, writer: dest); }
         // A change with no value, such as a Remove, writes no field 3. The reader then leaves
         // NewValue at its default.
-        if ((object) obj.NewValue != null)
+        if (obj.NewValue != null)
         { GameCommon.Model.UserItem __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__NewValue = obj.NewValue;
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
             SubItemToken NewValue_token;
             // Unlike the change entries, the value object is passed as the instance, so the writer
             // can track it while its sub-item is open.
-            NewValue_token = ProtoWriter.StartSubItem(instance: (object) __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__NewValue, writer: dest);
+            NewValue_token = ProtoWriter.StartSubItem(instance: __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__NewValue, writer: dest);
             Write(__self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__NewValue, dest);
             ProtoWriter.EndSubItem(token: NewValue_token, writer: dest); }
     }
@@ -198,7 +198,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
                             __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__NewValue = newValue;
                         }
                         // A null result never clears a value that is already set.
-                        if ((object) __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__NewValue != null){ obj.NewValue = __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__NewValue; }
+                        if (__tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__NewValue != null){ obj.NewValue = __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__NewValue; }
                     }
                 }
                 else {
@@ -217,7 +217,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
         // of written partly.
         if (obj.GetType() != typeof (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>)) TypeModel.ThrowUnexpectedSubtype(typeof (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>), obj.GetType());
         // As above, a null list and an empty list both produce zero bytes.
-        if ((object) obj.ChangeList != null)
+        if (obj.ChangeList != null)
         {
             
             List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change>.Enumerator enumerator;
@@ -232,14 +232,14 @@ public sealed partial class GameCommonSerializer : TypeModel {
                         SubItemToken ChangeList_token;
                         // No instance is passed, so each entry is framed by length only and is
                         // never shared by reference.
-                        ChangeList_token = ProtoWriter.StartSubItem(instance: (object) null, writer: dest);
+                        ChangeList_token = ProtoWriter.StartSubItem(instance: null, writer: dest);
                         Write(item, dest);
                         ProtoWriter.EndSubItem(token: ChangeList_token, writer: dest);
                     }
                 }
             }
             finally {
-                ((IDisposable) enumerator).Dispose();
+                enumerator.Dispose();
             }
         }
     }
@@ -268,7 +268,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
                         changeList.Add(change);
                     } while (source.TryReadFieldHeader(fieldNumber)); emptyChange = savedChange; }
                 // Assigned back only when the list was created during this read.
-                if ((object) __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_Class_Method__ChangeList != (object) __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_Class_Method__ChangeList) { obj.ChangeList = __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_Class_Method__ChangeList; }
+                if (__tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_Class_Method__ChangeList != __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_Class_Method__ChangeList) { obj.ChangeList = __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_Class_Method__ChangeList; }
                 continue;
             }
             
@@ -324,11 +324,11 @@ public sealed partial class GameCommonSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteByte(value: __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__Key, writer: dest); }
         // No field 3 is written when there is no value, as for a Remove.
-        if ((object) obj.NewValue != null)
+        if (obj.NewValue != null)
         { GameCommon.Model.UserTeam __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__NewValue = obj.NewValue;
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
             SubItemToken NewValue_token;
-            NewValue_token = ProtoWriter.StartSubItem(instance: (object) __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__NewValue, writer: dest);
+            NewValue_token = ProtoWriter.StartSubItem(instance: __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__NewValue, writer: dest);
             Write(__self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__NewValue, dest);
             ProtoWriter.EndSubItem(token: NewValue_token, writer: dest); }
     }
@@ -389,7 +389,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
                             __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__NewValue = newValue;
                         }
                         // Null never overwrites an existing value.
-                        if ((object) __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__NewValue != null){ obj.NewValue = __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__NewValue; }
+                        if (__tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__NewValue != null){ obj.NewValue = __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__NewValue; }
                     }
                 }
                 else {
@@ -406,7 +406,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
         // Exact-type guard for the endless-mode list. Derived surrogates are refused.
         if (obj.GetType() != typeof (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>)) TypeModel.ThrowUnexpectedSubtype(typeof (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>), obj.GetType());
         // A null list writes nothing, just like an empty one.
-        if ((object) obj.ChangeList != null)
+        if (obj.ChangeList != null)
         {
             
             List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change>.Enumerator enumerator;
@@ -419,14 +419,14 @@ public sealed partial class GameCommonSerializer : TypeModel {
                         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                         SubItemToken ChangeList_token;
                         // Each entry is framed by length only, with no reference tracking.
-                        ChangeList_token = ProtoWriter.StartSubItem(instance: (object) null, writer: dest);
+                        ChangeList_token = ProtoWriter.StartSubItem(instance: null, writer: dest);
                         Write(item, dest);
                         ProtoWriter.EndSubItem(token: ChangeList_token, writer: dest);
                     }
                 }
             }
             finally {
-                ((IDisposable) enumerator).Dispose();
+                enumerator.Dispose();
             }
         }
     }
@@ -452,7 +452,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
                         changeList.Add(change);
                     } while (source.TryReadFieldHeader(fieldNumber)); emptyChange = savedChange; }
                 // Assigned back only for a newly created list.
-                if ((object) __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_Class_Method__ChangeList != (object) __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_Class_Method__ChangeList) { obj.ChangeList = __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_Class_Method__ChangeList; }
+                if (__tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_Class_Method__ChangeList != __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_Class_Method__ChangeList) { obj.ChangeList = __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_Class_Method__ChangeList; }
                 continue;
             }
             
@@ -502,11 +502,11 @@ public sealed partial class GameCommonSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteByte(value: __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__Key, writer: dest); }
         // The value is omitted when null, and the reader then leaves it at its default.
-        if ((object) obj.NewValue != null)
+        if (obj.NewValue != null)
         { GameCommon.Model.UserTeamEndless __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__NewValue = obj.NewValue;
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
             SubItemToken NewValue_token;
-            NewValue_token = ProtoWriter.StartSubItem(instance: (object) __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__NewValue, writer: dest);
+            NewValue_token = ProtoWriter.StartSubItem(instance: __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__NewValue, writer: dest);
             Write(__self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__NewValue, dest);
             ProtoWriter.EndSubItem(token: NewValue_token, writer: dest); }
     }
@@ -565,7 +565,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
                             __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__NewValue = newValue;
                         }
                         // A null read result leaves an existing value untouched.
-                        if ((object) __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__NewValue != null){ obj.NewValue = __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__NewValue; }
+                        if (__tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__NewValue != null){ obj.NewValue = __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__NewValue; }
                     }
                 }
                 else {
@@ -582,7 +582,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
         // Exact-type guard for the wave-card list, as for the other lists.
         if (obj.GetType() != typeof (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>)) TypeModel.ThrowUnexpectedSubtype(typeof (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>), obj.GetType());
         // Null and empty lists both produce no bytes.
-        if ((object) obj.ChangeList != null)
+        if (obj.ChangeList != null)
         {
             
             List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change>.Enumerator enumerator;
@@ -596,14 +596,14 @@ public sealed partial class GameCommonSerializer : TypeModel {
                         SubItemToken ChangeList_token;
                         // Length-only framing for each change. Equal entries are written in full
                         // each time.
-                        ChangeList_token = ProtoWriter.StartSubItem(instance: (object) null, writer: dest);
+                        ChangeList_token = ProtoWriter.StartSubItem(instance: null, writer: dest);
                         Write(item, dest);
                         ProtoWriter.EndSubItem(token: ChangeList_token, writer: dest);
                     }
                 }
             }
             finally {
-                ((IDisposable) enumerator).Dispose();
+                enumerator.Dispose();
             }
         }
     }
@@ -628,7 +628,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
                         changeList.Add(change);
                     } while (source.TryReadFieldHeader(fieldNumber)); emptyChange = savedChange; }
                 // Assigned back only when the list was created during this read.
-                if ((object) __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamWaveCard_Class_Method__ChangeList != (object) __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamWaveCard_Class_Method__ChangeList) { obj.ChangeList = __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamWaveCard_Class_Method__ChangeList; }
+                if (__tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamWaveCard_Class_Method__ChangeList != __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamWaveCard_Class_Method__ChangeList) { obj.ChangeList = __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamWaveCard_Class_Method__ChangeList; }
                 continue;
             }
             

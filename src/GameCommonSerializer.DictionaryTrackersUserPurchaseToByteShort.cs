@@ -56,7 +56,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
                     } while (reader.TryReadFieldHeader(fieldNumber));
                     // This is non-null only when a new list had to be created. A reused list
                     // already belongs to the surrogate and needs no assignment.
-                    originalList = (object)originalList == (object)list ? null : list;
+                    originalList = originalList == list ? null : list;
                     if (originalList != null) {
                         surrogate.ChangeList = originalList;
                     }
@@ -89,8 +89,8 @@ public sealed partial class GameCommonSerializer : TypeModel {
         TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserShopItem> surrogate = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserShopItem>)value;
         // The exact type is required, so a derived surrogate is refused instead of being written
         // with only the base fields. A null value fails here on GetType.
-        if (((object)(surrogate)).GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserShopItem>)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserShopItem>), ((object)(surrogate)).GetType());
+        if (surrogate.GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserShopItem>)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserShopItem>), surrogate.GetType());
         }
         List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserShopItem>.Change> changes;
         if ((changes = surrogate.ChangeList) != null)
@@ -136,7 +136,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
                     } while (reader.TryReadFieldHeader(fieldNumber));
                     // Only a newly created list is stored back. An existing list was filled in
                     // place.
-                    originalList = (object)originalList == (object)list ? null : list;
+                    originalList = originalList == list ? null : list;
                     if (originalList != null) {
                         surrogate.ChangeList = originalList;
                     }
@@ -164,8 +164,8 @@ public sealed partial class GameCommonSerializer : TypeModel {
     private static void Write(TrackableData.TrackableDictionaryTracker<int, GameCommon.Model.UserWaveCard> value, ProtoWriter writer) {
         TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserWaveCard> surrogate = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserWaveCard>)value;
         // Only the exact surrogate type is accepted, and a null value fails on GetType.
-        if (((object)(surrogate)).GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserWaveCard>)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserWaveCard>), ((object)(surrogate)).GetType());
+        if (surrogate.GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserWaveCard>)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserWaveCard>), surrogate.GetType());
         }
         List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserWaveCard>.Change> changes;
         if ((changes = surrogate.ChangeList) != null)
@@ -208,7 +208,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
                         items.Add(readChange);
                     } while (reader.TryReadFieldHeader(fieldNumber));
                     // Reassigns the list only when a new one was created.
-                    originalList = (object)originalList == (object)list ? null : list;
+                    originalList = originalList == list ? null : list;
                     if (originalList != null) {
                         surrogate.ChangeList = originalList;
                     }
@@ -234,8 +234,8 @@ public sealed partial class GameCommonSerializer : TypeModel {
     private static void Write(TrackableData.TrackableDictionaryTracker<short, short> value, ProtoWriter writer) {
         TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<short, short> surrogate = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<short, short>)value;
         // Only the exact surrogate type is accepted, and a null value fails on GetType.
-        if (((object)(surrogate)).GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<short, short>)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<short, short>), ((object)(surrogate)).GetType());
+        if (surrogate.GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<short, short>)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<short, short>), surrogate.GetType());
         }
         List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<short, short>.Change> changes;
         if ((changes = surrogate.ChangeList) != null)
@@ -275,7 +275,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
                         items.Add(readChange);
                     } while (reader.TryReadFieldHeader(fieldNumber));
                     // Only a newly created list needs assigning to the surrogate.
-                    originalList = (object)originalList == (object)list ? null : list;
+                    originalList = originalList == list ? null : list;
                     if (originalList != null) {
                         surrogate.ChangeList = originalList;
                     }
@@ -301,8 +301,8 @@ public sealed partial class GameCommonSerializer : TypeModel {
     private static void Write(TrackableData.TrackableDictionaryTracker<int, short> value, ProtoWriter writer) {
         TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, short> surrogate = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, short>)value;
         // Only the exact surrogate type is accepted, and a null value fails on GetType.
-        if (((object)(surrogate)).GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, short>)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, short>), ((object)(surrogate)).GetType());
+        if (surrogate.GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, short>)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, short>), surrogate.GetType());
         }
         List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, short>.Change> changes;
         if ((changes = surrogate.ChangeList) != null)
@@ -341,7 +341,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
                         items.Add(readChange);
                     } while (reader.TryReadFieldHeader(fieldNumber));
                     // Non-null only when the list was newly made.
-                    originalList = (object)originalList == (object)list ? null : list;
+                    originalList = originalList == list ? null : list;
                     if (originalList != null) {
                         surrogate.ChangeList = originalList;
                     }
@@ -367,8 +367,8 @@ public sealed partial class GameCommonSerializer : TypeModel {
     private static void Write(TrackableData.TrackableDictionaryTracker<short, DateTime> value, ProtoWriter writer) {
         TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<short, DateTime> surrogate = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<short, DateTime>)value;
         // Only the exact surrogate type is accepted, and a null value fails on GetType.
-        if (((object)(surrogate)).GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<short, DateTime>)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<short, DateTime>), ((object)(surrogate)).GetType());
+        if (surrogate.GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<short, DateTime>)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<short, DateTime>), surrogate.GetType());
         }
         List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<short, DateTime>.Change> changes;
         if ((changes = surrogate.ChangeList) != null)
@@ -406,7 +406,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
                         items.Add(readChange);
                     } while (reader.TryReadFieldHeader(fieldNumber));
                     // Only a newly created list is stored back.
-                    originalList = (object)originalList == (object)list ? null : list;
+                    originalList = originalList == list ? null : list;
                     if (originalList != null) {
                         surrogate.ChangeList = originalList;
                     }
@@ -432,8 +432,8 @@ public sealed partial class GameCommonSerializer : TypeModel {
     private static void Write(TrackableData.TrackableDictionaryTracker<byte, short> value, ProtoWriter writer) {
         TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, short> surrogate = (TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, short>)value;
         // Only the exact surrogate type is accepted, and a null value fails on GetType.
-        if (((object)(surrogate)).GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, short>)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, short>), ((object)(surrogate)).GetType());
+        if (surrogate.GetType() != typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, short>)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, short>), surrogate.GetType());
         }
         List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, short>.Change> changes;
         if ((changes = surrogate.ChangeList) != null)

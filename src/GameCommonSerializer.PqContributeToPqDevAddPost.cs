@@ -13,7 +13,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 					// The instance is created only when no caller-supplied one was passed in.
 					// NoteObject registers it with the reader before any field is applied, so
 					// reference tracking sees it.
-					if ((object)instance == null) {
+					if (instance == null) {
 						GameCommon.Message.PqContributeToGuild __newinstance = new GameCommon.Message.PqContributeToGuild();
 						ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 						instance = __newinstance;
@@ -33,7 +33,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 					break;
 				}
 				default: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						GameCommon.Message.PqContributeToGuild __newinstance = new GameCommon.Message.PqContributeToGuild();
 						ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 						instance = __newinstance;
@@ -47,7 +47,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		// An empty message never enters the loop body, so this is where a fresh instance is made
 		// for it.
-		if ((object)instance == null) {
+		if (instance == null) {
 			GameCommon.Message.PqContributeToGuild __newinstance = new GameCommon.Message.PqContributeToGuild();
 			ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 			instance = __newinstance;
@@ -60,8 +60,8 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(GameCommon.Message.PqCraftingSoulStone instance, ProtoBuf.ProtoWriter dest) {
 		// Only the exact type is accepted. A subclass throws instead of being written with its
 		// extra state silently dropped.
-		if (((object)instance).GetType() != typeof(GameCommon.Message.PqCraftingSoulStone)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqCraftingSoulStone), ((object)instance).GetType());
+		if (instance.GetType() != typeof(GameCommon.Message.PqCraftingSoulStone)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqCraftingSoulStone), instance.GetType());
 		}
 		int val = instance.SoulStoneId;
 		// Zero is left off the wire. Read then leaves SoulStoneId at its default, so 0 round-trips
@@ -76,7 +76,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				case 1: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						GameCommon.Message.PqCraftingSoulStone __newinstance = new GameCommon.Message.PqCraftingSoulStone();
 						ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 						instance = __newinstance;
@@ -86,7 +86,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 					break;
 				}
 				default: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						GameCommon.Message.PqCraftingSoulStone __newinstance = new GameCommon.Message.PqCraftingSoulStone();
 						ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 						instance = __newinstance;
@@ -96,7 +96,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 				}
 			}
 		}
-		if ((object)instance == null) {
+		if (instance == null) {
 			GameCommon.Message.PqCraftingSoulStone __newinstance = new GameCommon.Message.PqCraftingSoulStone();
 			ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 			instance = __newinstance;
@@ -104,8 +104,8 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		return instance;
 	}
 	private static void Write(GameCommon.Message.PqCreateGuild instance, ProtoBuf.ProtoWriter dest) {
-		if (((object)instance).GetType() != typeof(GameCommon.Message.PqCreateGuild)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqCreateGuild), ((object)instance).GetType());
+		if (instance.GetType() != typeof(GameCommon.Message.PqCreateGuild)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqCreateGuild), instance.GetType());
 		}
 		string val = instance.Name;
 		// A null Name writes nothing, while an empty string still writes a header and a zero
@@ -120,7 +120,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				case 1: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						GameCommon.Message.PqCreateGuild __newinstance = new GameCommon.Message.PqCreateGuild();
 						ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 						instance = __newinstance;
@@ -133,7 +133,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 					break;
 				}
 				default: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						GameCommon.Message.PqCreateGuild __newinstance = new GameCommon.Message.PqCreateGuild();
 						ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 						instance = __newinstance;
@@ -143,7 +143,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 				}
 			}
 		}
-		if ((object)instance == null) {
+		if (instance == null) {
 			GameCommon.Message.PqCreateGuild __newinstance = new GameCommon.Message.PqCreateGuild();
 			ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 			instance = __newinstance;
@@ -151,8 +151,8 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		return instance;
 	}
 	private static void Write(GameCommon.Message.PqCreatePrivateChatChannel instance, ProtoBuf.ProtoWriter dest) {
-		if (((object)instance).GetType() != typeof(GameCommon.Message.PqCreatePrivateChatChannel)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqCreatePrivateChatChannel), ((object)instance).GetType());
+		if (instance.GetType() != typeof(GameCommon.Message.PqCreatePrivateChatChannel)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqCreatePrivateChatChannel), instance.GetType());
 		}
 	}
 	/// <summary>
@@ -164,14 +164,14 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			// The instance is still created on the first field so the result matches an empty
 			// message.
-			if ((object)instance == null) {
+			if (instance == null) {
 				GameCommon.Message.PqCreatePrivateChatChannel __newinstance = new GameCommon.Message.PqCreatePrivateChatChannel();
 				ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 				instance = __newinstance;
 			}
 			source.SkipField();
 		}
-		if ((object)instance == null) {
+		if (instance == null) {
 			GameCommon.Message.PqCreatePrivateChatChannel __newinstance = new GameCommon.Message.PqCreatePrivateChatChannel();
 			ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 			instance = __newinstance;
@@ -179,21 +179,21 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		return instance;
 	}
 	private static void Write(GameCommon.Message.PqCreateTutorialFriendRaid instance, ProtoBuf.ProtoWriter dest) {
-		if (((object)instance).GetType() != typeof(GameCommon.Message.PqCreateTutorialFriendRaid)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqCreateTutorialFriendRaid), ((object)instance).GetType());
+		if (instance.GetType() != typeof(GameCommon.Message.PqCreateTutorialFriendRaid)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqCreateTutorialFriendRaid), instance.GetType());
 		}
 	}
 	private static GameCommon.Message.PqCreateTutorialFriendRaid Read(GameCommon.Message.PqCreateTutorialFriendRaid instance, ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
-			if ((object)instance == null) {
+			if (instance == null) {
 				GameCommon.Message.PqCreateTutorialFriendRaid __newinstance = new GameCommon.Message.PqCreateTutorialFriendRaid();
 				ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 				instance = __newinstance;
 			}
 			source.SkipField();
 		}
-		if ((object)instance == null) {
+		if (instance == null) {
 			GameCommon.Message.PqCreateTutorialFriendRaid __newinstance = new GameCommon.Message.PqCreateTutorialFriendRaid();
 			ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 			instance = __newinstance;
@@ -201,8 +201,8 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		return instance;
 	}
 	private static void Write(GameCommon.Message.PqCreateUser instance, ProtoBuf.ProtoWriter dest) {
-		if (((object)instance).GetType() != typeof(GameCommon.Message.PqCreateUser)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqCreateUser), ((object)instance).GetType());
+		if (instance.GetType() != typeof(GameCommon.Message.PqCreateUser)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqCreateUser), instance.GetType());
 		}
 		string val = instance.Name;
 		if (val != null) {
@@ -227,7 +227,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				case 1: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						GameCommon.Message.PqCreateUser __newinstance = new GameCommon.Message.PqCreateUser();
 						ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 						instance = __newinstance;
@@ -239,7 +239,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 					break;
 				}
 				case 2: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						GameCommon.Message.PqCreateUser __newinstance = new GameCommon.Message.PqCreateUser();
 						ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 						instance = __newinstance;
@@ -249,7 +249,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 					break;
 				}
 				case 3: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						GameCommon.Message.PqCreateUser __newinstance = new GameCommon.Message.PqCreateUser();
 						ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 						instance = __newinstance;
@@ -264,7 +264,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 					break;
 				}
 				default: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						GameCommon.Message.PqCreateUser __newinstance = new GameCommon.Message.PqCreateUser();
 						ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 						instance = __newinstance;
@@ -274,7 +274,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 				}
 			}
 		}
-		if ((object)instance == null) {
+		if (instance == null) {
 			GameCommon.Message.PqCreateUser __newinstance = new GameCommon.Message.PqCreateUser();
 			ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 			instance = __newinstance;
@@ -282,8 +282,8 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		return instance;
 	}
 	private static void Write(GameCommon.Message.PqDeleteFriend instance, ProtoBuf.ProtoWriter dest) {
-		if (((object)instance).GetType() != typeof(GameCommon.Message.PqDeleteFriend)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqDeleteFriend), ((object)instance).GetType());
+		if (instance.GetType() != typeof(GameCommon.Message.PqDeleteFriend)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqDeleteFriend), instance.GetType());
 		}
 		// A negative FriendUid is sign-extended by WriteInt32 and so takes ten varint bytes. For
 		// example, -1 costs ten bytes, whereas 1 costs one.
@@ -342,7 +342,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				case 1: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						GameCommon.Message.PqDeleteFriend __newinstance = new GameCommon.Message.PqDeleteFriend();
 						ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 						instance = __newinstance;
@@ -352,7 +352,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 					break;
 				}
 				case 2: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						GameCommon.Message.PqDeleteFriend __newinstance = new GameCommon.Message.PqDeleteFriend();
 						ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 						instance = __newinstance;
@@ -396,7 +396,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 					break;
 				}
 				default: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						GameCommon.Message.PqDeleteFriend __newinstance = new GameCommon.Message.PqDeleteFriend();
 						ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 						instance = __newinstance;
@@ -406,7 +406,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 				}
 			}
 		}
-		if ((object)instance == null) {
+		if (instance == null) {
 			GameCommon.Message.PqDeleteFriend __newinstance = new GameCommon.Message.PqDeleteFriend();
 			ProtoBuf.ProtoReader.NoteObject(__newinstance, source);
 			instance = __newinstance;
@@ -417,8 +417,8 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
 	/// Writes the dev post fields in order: Goods, then Comment, CommentType and CommentValue.
 	/// </summary>
 	private static void Write(GameCommon.Message.PqDevAddPost instance, ProtoBuf.ProtoWriter dest) {
-		if (((object)instance).GetType() != typeof(GameCommon.Message.PqDevAddPost)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqDevAddPost), ((object)instance).GetType());
+		if (instance.GetType() != typeof(GameCommon.Message.PqDevAddPost)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqDevAddPost), instance.GetType());
 		}
 		// Goods is written unconditionally, unlike the other fields. Even an empty nested message
 		// costs a header and a length byte.

@@ -31,7 +31,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         {
           PqDevGainRuby devGainRuby = new PqDevGainRuby();
           // The new object is registered with the reader before any field is read into it.
-          ProtoReader.NoteObject((object)devGainRuby, source);
+          ProtoReader.NoteObject(devGainRuby, source);
           instance = devGainRuby;
         }
         source.SkipField();
@@ -41,7 +41,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         if (instance == null)
         {
           PqDevGainRuby devGainRuby = new PqDevGainRuby();
-          ProtoReader.NoteObject((object)devGainRuby, source);
+          ProtoReader.NoteObject(devGainRuby, source);
           instance = devGainRuby;
         }
         // A repeated field 1 overwrites the earlier value; the last one on the wire wins.
@@ -54,7 +54,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     if (instance == null)
     {
       PqDevGainRuby devGainRuby = new PqDevGainRuby();
-      ProtoReader.NoteObject((object)devGainRuby, source);
+      ProtoReader.NoteObject(devGainRuby, source);
       instance = devGainRuby;
     }
     return instance;
@@ -93,7 +93,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         if (instance == null)
         {
           PqDevGainStamina devGainStamina = new PqDevGainStamina();
-          ProtoReader.NoteObject((object)devGainStamina, source);
+          ProtoReader.NoteObject(devGainStamina, source);
           instance = devGainStamina;
         }
         source.SkipField();
@@ -103,7 +103,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         if (instance == null)
         {
           PqDevGainStamina devGainStamina = new PqDevGainStamina();
-          ProtoReader.NoteObject((object)devGainStamina, source);
+          ProtoReader.NoteObject(devGainStamina, source);
           instance = devGainStamina;
         }
         int num = source.ReadInt32();
@@ -113,7 +113,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     if (instance == null)
     {
       PqDevGainStamina devGainStamina = new PqDevGainStamina();
-      ProtoReader.NoteObject((object)devGainStamina, source);
+      ProtoReader.NoteObject(devGainStamina, source);
       instance = devGainStamina;
     }
     return instance;
@@ -145,7 +145,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         if (instance == null)
         {
           PqDevMissionReplaceAll missionReplaceAll = new PqDevMissionReplaceAll();
-          ProtoReader.NoteObject((object)missionReplaceAll, source);
+          ProtoReader.NoteObject(missionReplaceAll, source);
           instance = missionReplaceAll;
         }
         source.SkipField();
@@ -155,7 +155,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         if (instance == null)
         {
           PqDevMissionReplaceAll missionReplaceAll = new PqDevMissionReplaceAll();
-          ProtoReader.NoteObject((object)missionReplaceAll, source);
+          ProtoReader.NoteObject(missionReplaceAll, source);
           instance = missionReplaceAll;
         }
         // The value is read back as Int16 to match the writer's WriteInt16.
@@ -166,7 +166,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     if (instance == null)
     {
       PqDevMissionReplaceAll missionReplaceAll = new PqDevMissionReplaceAll();
-      ProtoReader.NoteObject((object)missionReplaceAll, source);
+      ProtoReader.NoteObject(missionReplaceAll, source);
       instance = missionReplaceAll;
     }
     return instance;
@@ -198,7 +198,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         if (instance == null)
         {
           PqDevMissionReset pqDevMissionReset = new PqDevMissionReset();
-          ProtoReader.NoteObject((object)pqDevMissionReset, source);
+          ProtoReader.NoteObject(pqDevMissionReset, source);
           instance = pqDevMissionReset;
         }
         source.SkipField();
@@ -208,7 +208,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         if (instance == null)
         {
           PqDevMissionReset pqDevMissionReset = new PqDevMissionReset();
-          ProtoReader.NoteObject((object)pqDevMissionReset, source);
+          ProtoReader.NoteObject(pqDevMissionReset, source);
           instance = pqDevMissionReset;
         }
         int num = source.ReadInt32();
@@ -218,7 +218,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     if (instance == null)
     {
       PqDevMissionReset pqDevMissionReset = new PqDevMissionReset();
-      ProtoReader.NoteObject((object)pqDevMissionReset, source);
+      ProtoReader.NoteObject(pqDevMissionReset, source);
       instance = pqDevMissionReset;
     }
     return instance;
@@ -243,7 +243,7 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (instance == null)
       {
         PqDevResetChatStatus chatStatus = new PqDevResetChatStatus();
-        ProtoReader.NoteObject((object)chatStatus, source);
+        ProtoReader.NoteObject(chatStatus, source);
         instance = chatStatus;
       }
       source.SkipField();
@@ -251,7 +251,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     if (instance == null)
     {
       PqDevResetChatStatus chatStatus = new PqDevResetChatStatus();
-      ProtoReader.NoteObject((object)chatStatus, source);
+      ProtoReader.NoteObject(chatStatus, source);
       instance = chatStatus;
     }
     return instance;
@@ -278,7 +278,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
     // The token marks where the length prefix belongs. EndSubItem must pair with it so the length
     // covers exactly the Goods bytes.
-    SubItemToken token = ProtoWriter.StartSubItem((object) null, dest);
+    SubItemToken token = ProtoWriter.StartSubItem(null, dest);
     GameCommonSerializer.Write(goods, dest);
     ProtoWriter.EndSubItem(token, dest);
     string comment = instance.Comment;
@@ -481,7 +481,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         default:
           // A value with no wire number throws instead of emitting a number the reader could not
           // map.
-          ProtoWriter.ThrowEnumException(dest, (object) commentType);
+          ProtoWriter.ThrowEnumException(dest, commentType);
           break;
       }
     }
@@ -518,7 +518,7 @@ public sealed partial class GameCommonSerializer : TypeModel
                 if (instance == null)
                 {
                   PqDevSendPost pqDevSendPost = new PqDevSendPost();
-                  ProtoReader.NoteObject((object)pqDevSendPost, source);
+                  ProtoReader.NoteObject(pqDevSendPost, source);
                   instance = pqDevSendPost;
                 }
                 source.SkipField();
@@ -528,7 +528,7 @@ public sealed partial class GameCommonSerializer : TypeModel
                 if (instance == null)
                 {
                   PqDevSendPost pqDevSendPost = new PqDevSendPost();
-                  ProtoReader.NoteObject((object)pqDevSendPost, source);
+                  ProtoReader.NoteObject(pqDevSendPost, source);
                   instance = pqDevSendPost;
                 }
                 int num2 = source.ReadInt32();
@@ -540,7 +540,7 @@ public sealed partial class GameCommonSerializer : TypeModel
               if (instance == null)
               {
                 PqDevSendPost pqDevSendPost = new PqDevSendPost();
-                ProtoReader.NoteObject((object)pqDevSendPost, source);
+                ProtoReader.NoteObject(pqDevSendPost, source);
                 instance = pqDevSendPost;
               }
               num1 = source.ReadInt32();
@@ -742,7 +742,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (instance == null)
             {
               PqDevSendPost pqDevSendPost = new PqDevSendPost();
-              ProtoReader.NoteObject((object)pqDevSendPost, source);
+              ProtoReader.NoteObject(pqDevSendPost, source);
               instance = pqDevSendPost;
             }
             string str = source.ReadString();
@@ -756,7 +756,7 @@ public sealed partial class GameCommonSerializer : TypeModel
           if (instance == null)
           {
             PqDevSendPost pqDevSendPost = new PqDevSendPost();
-            ProtoReader.NoteObject((object)pqDevSendPost, source);
+            ProtoReader.NoteObject(pqDevSendPost, source);
             instance = pqDevSendPost;
           }
           // The current Goods is passed in so that incoming fields merge into it. A second field 2
@@ -776,7 +776,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         if (instance == null)
         {
           PqDevSendPost pqDevSendPost = new PqDevSendPost();
-          ProtoReader.NoteObject((object)pqDevSendPost, source);
+          ProtoReader.NoteObject(pqDevSendPost, source);
           instance = pqDevSendPost;
         }
         num1 = source.ReadInt32();
@@ -786,7 +786,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     if (instance == null)
     {
       PqDevSendPost pqDevSendPost = new PqDevSendPost();
-      ProtoReader.NoteObject((object)pqDevSendPost, source);
+      ProtoReader.NoteObject(pqDevSendPost, source);
       instance = pqDevSendPost;
     }
     return instance;
@@ -811,7 +811,7 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (instance == null)
       {
         PqDevSetTutorialComplete tutorialComplete = new PqDevSetTutorialComplete();
-        ProtoReader.NoteObject((object)tutorialComplete, source);
+        ProtoReader.NoteObject(tutorialComplete, source);
         instance = tutorialComplete;
       }
       source.SkipField();
@@ -819,7 +819,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     if (instance == null)
     {
       PqDevSetTutorialComplete tutorialComplete = new PqDevSetTutorialComplete();
-      ProtoReader.NoteObject((object)tutorialComplete, source);
+      ProtoReader.NoteObject(tutorialComplete, source);
       instance = tutorialComplete;
     }
     return instance;
@@ -849,7 +849,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         if (instance == null)
         {
           PqDevUploadUserChange uploadUserChange = new PqDevUploadUserChange();
-          ProtoReader.NoteObject((object)uploadUserChange, source);
+          ProtoReader.NoteObject(uploadUserChange, source);
           instance = uploadUserChange;
         }
         source.SkipField();
@@ -859,7 +859,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         if (instance == null)
         {
           PqDevUploadUserChange uploadUserChange = new PqDevUploadUserChange();
-          ProtoReader.NoteObject((object)uploadUserChange, source);
+          ProtoReader.NoteObject(uploadUserChange, source);
           instance = uploadUserChange;
         }
         // AppendBytes adds the incoming bytes to whatever UserContextChange already holds. A
@@ -873,7 +873,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     if (instance == null)
     {
       PqDevUploadUserChange uploadUserChange = new PqDevUploadUserChange();
-      ProtoReader.NoteObject((object)uploadUserChange, source);
+      ProtoReader.NoteObject(uploadUserChange, source);
       instance = uploadUserChange;
     }
     return instance;

@@ -176,7 +176,7 @@ using ProtoBuf.Meta;
           if (source.WireType != pb::WireType.String) {
             // Consecutive entries with this same field number are consumed in one pass. If the
             // number reappears after another field, this case runs again and appends again.
-            var __intervalfirstNumber = ((int)source.FieldNumber);
+            var __intervalfirstNumber = source.FieldNumber;
             do {
               int __valueitem;
               __valueitem = source.ReadInt32();
@@ -194,8 +194,8 @@ using ProtoBuf.Meta;
           }
           // Only a freshly created list has to be assigned back; an existing list was filled in
           // place.
-          var __value__targetList = (object)__originalList == (object)__targetList ? null : __targetList;
-          if ((object)__value__targetList != null) {
+          var __value__targetList = __originalList == __targetList ? null : __targetList;
+          if (__value__targetList != null) {
             obj.MaterialItemIds = __value__targetList;
           }
           break;
@@ -245,15 +245,15 @@ using ProtoBuf.Meta;
           // packed form, so only the repeated-entry loop is needed.
           var __originalList = obj.AuthIds;
           var __targetList = __originalList ?? new List<string>();
-          var __intervalfirstNumber = ((int)source.FieldNumber);
+          var __intervalfirstNumber = source.FieldNumber;
           do {
             string __valueitem;
             __valueitem = source.ReadString();
             __targetList.Add(__valueitem);
           } while (source.TryReadFieldHeader(__intervalfirstNumber));
           // The list is assigned only when it was newly created here.
-          var __value__targetList = (object)__originalList == (object)__targetList ? null : __targetList;
-          if ((object)__value__targetList != null) {
+          var __value__targetList = __originalList == __targetList ? null : __targetList;
+          if (__value__targetList != null) {
             obj.AuthIds = __value__targetList;
           }
           break;
@@ -289,22 +289,22 @@ using ProtoBuf.Meta;
 				// Disconnected encodes as the bytes 0x08 0x05.
 				switch (__value) {
 					case global::GameCommon.Message.GameResult.None:
-						pb::ProtoWriter.WriteInt32((int)0, dest);
+						pb::ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::GameCommon.Message.GameResult.Victory:
-						pb::ProtoWriter.WriteInt32((int)1, dest);
+						pb::ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::GameCommon.Message.GameResult.Defeat:
-						pb::ProtoWriter.WriteInt32((int)2, dest);
+						pb::ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::GameCommon.Message.GameResult.Abort:
-						pb::ProtoWriter.WriteInt32((int)3, dest);
+						pb::ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::GameCommon.Message.GameResult.QuickPlay:
-						pb::ProtoWriter.WriteInt32((int)4, dest);
+						pb::ProtoWriter.WriteInt32(4, dest);
 						break;
 					case global::GameCommon.Message.GameResult.Disconnected:
-						pb::ProtoWriter.WriteInt32((int)5, dest);
+						pb::ProtoWriter.WriteInt32(5, dest);
 		break;
 					default:
 						// Any value outside the six named members throws instead of being sent.
@@ -426,22 +426,22 @@ using ProtoBuf.Meta;
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
 				switch (__value) {
 					case global::GameCommon.Message.GameResult.None:
-						pb::ProtoWriter.WriteInt32((int)0, dest);
+						pb::ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::GameCommon.Message.GameResult.Victory:
-						pb::ProtoWriter.WriteInt32((int)1, dest);
+						pb::ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::GameCommon.Message.GameResult.Defeat:
-						pb::ProtoWriter.WriteInt32((int)2, dest);
+						pb::ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::GameCommon.Message.GameResult.Abort:
-						pb::ProtoWriter.WriteInt32((int)3, dest);
+						pb::ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::GameCommon.Message.GameResult.QuickPlay:
-						pb::ProtoWriter.WriteInt32((int)4, dest);
+						pb::ProtoWriter.WriteInt32(4, dest);
 						break;
 					case global::GameCommon.Message.GameResult.Disconnected:
-						pb::ProtoWriter.WriteInt32((int)5, dest);
+						pb::ProtoWriter.WriteInt32(5, dest);
 		break;
 					default:
 						pb::ProtoWriter.ThrowEnumException(dest, __value);

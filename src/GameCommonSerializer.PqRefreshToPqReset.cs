@@ -35,7 +35,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     {
         // Only the exact type is accepted. A subclass would carry members that this writer cannot
         // emit, so it throws instead of silently truncating the data.
-        if (((object)instance).GetType() != typeof(global::GameCommon.Message.PqRegisterAuth)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqRegisterAuth), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::GameCommon.Message.PqRegisterAuth)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqRegisterAuth), instance.GetType());
         global::GameCommon.Data.AuthType val = instance.AuthType;
         // The default AuthType is omitted from the stream. Reading such a message leaves AuthType
         // at the instance's current value, which for a fresh instance is the default again.
@@ -48,25 +48,25 @@ public sealed partial class GameCommonSerializer : TypeModel
             switch(val)
             {
                 case global::GameCommon.Data.AuthType.Impersonation:
-                    ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 case global::GameCommon.Data.AuthType.Bot:
-                    ProtoWriter.WriteInt32((int)2, dest);
+                    ProtoWriter.WriteInt32(2, dest);
                     break;
                 case global::GameCommon.Data.AuthType.Simple:
-                    ProtoWriter.WriteInt32((int)3, dest);
+                    ProtoWriter.WriteInt32(3, dest);
                     break;
                 case global::GameCommon.Data.AuthType.Guest:
-                    ProtoWriter.WriteInt32((int)4, dest);
+                    ProtoWriter.WriteInt32(4, dest);
                     break;
                 case global::GameCommon.Data.AuthType.Google:
-                    ProtoWriter.WriteInt32((int)5, dest);
+                    ProtoWriter.WriteInt32(5, dest);
                     break;
                 case global::GameCommon.Data.AuthType.Facebook:
-                    ProtoWriter.WriteInt32((int)7, dest);
+                    ProtoWriter.WriteInt32(7, dest);
                     break;
                 case global::GameCommon.Data.AuthType.GameCenter:
-                    ProtoWriter.WriteInt32((int)8, dest);
+                    ProtoWriter.WriteInt32(8, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, val);
@@ -96,7 +96,7 @@ public sealed partial class GameCommonSerializer : TypeModel
                 // written. Every StartSubItem must be matched by EndSubItem on the same writer, or
                 // the output is left inconsistent.
                 SubItemToken token = ProtoWriter.StartSubItem(null, dest);
-                Write((System.Collections.Generic.KeyValuePair<global::GameCommon.Data.AuthType, string>)item, dest);
+                Write(item, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -117,7 +117,7 @@ public sealed partial class GameCommonSerializer : TypeModel
                     // The val initializer only satisfies definite assignment. Every path either
                     // sets a mapped member or throws.
                     global::GameCommon.Data.AuthType val = default(global::GameCommon.Data.AuthType);
-                    int authTypeValue = (int)source.ReadInt32();
+                    int authTypeValue = source.ReadInt32();
                     // A wire value with no case, including 6, throws rather than falling back to a
                     // default. A peer that sends a newer auth type therefore fails the whole
                     // message instead of losing only that field.
@@ -194,16 +194,16 @@ public sealed partial class GameCommonSerializer : TypeModel
                         // The pair's own Read fills a default KeyValuePair from inside the
                         // submessage. Since KeyValuePair is immutable, the returned value is what
                         // gets used, not the seed.
-                        KeyValuePair<global::GameCommon.Data.AuthType, string> item = Read((System.Collections.Generic.KeyValuePair<global::GameCommon.Data.AuthType, string>)keyValuePair, source);
+                        KeyValuePair<global::GameCommon.Data.AuthType, string> item = Read(keyValuePair, source);
                         ProtoReader.EndSubItem(token, source);
-                        ((ICollection<System.Collections.Generic.KeyValuePair<global::GameCommon.Data.AuthType, string>>)authMap).Add((KeyValuePair<global::GameCommon.Data.AuthType, string>)item);
+                        ((ICollection<System.Collections.Generic.KeyValuePair<global::GameCommon.Data.AuthType, string>>)authMap).Add(item);
                     }
                     while(source.TryReadFieldHeader(fieldNumbera));
                     // The reference comparison assigns the property only when a new dictionary was
                     // created here. An existing AuthMap was filled in place and needs no
                     // write-back. Entries are appended to it, never replacing what it already
                     // held.
-                    Dictionary<global::GameCommon.Data.AuthType, string> value = (object)authMap2 == (object)authMap ? null : authMap;
+                    Dictionary<global::GameCommon.Data.AuthType, string> value = authMap2 == authMap ? null : authMap;
                     if (value != null) {
                         instance.AuthMap = value;
                     }
@@ -229,7 +229,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     private static void Write(global::GameCommon.Message.PqReloadFriendData instance, ProtoBuf.ProtoWriter dest)
     {
         // No fields are written, so any instance of the exact type serializes to zero bytes.
-        if (((object)instance).GetType() != typeof(global::GameCommon.Message.PqReloadFriendData)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqReloadFriendData), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::GameCommon.Message.PqReloadFriendData)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqReloadFriendData), instance.GetType());
     }
     private static global::GameCommon.Message.PqReloadFriendData Read(global::GameCommon.Message.PqReloadFriendData instance, ProtoBuf.ProtoReader source)
     {
@@ -252,7 +252,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     }
     private static void Write(global::GameCommon.Message.PqReloadPostData instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::GameCommon.Message.PqReloadPostData)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqReloadPostData), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::GameCommon.Message.PqReloadPostData)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqReloadPostData), instance.GetType());
     }
     private static global::GameCommon.Message.PqReloadPostData Read(global::GameCommon.Message.PqReloadPostData instance, ProtoBuf.ProtoReader source)
     {
@@ -275,7 +275,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     {
         // Writers reject subtypes here so that a derived device report cannot be serialized as the
         // base shape without error.
-        if (((object)instance).GetType() != typeof(global::GameCommon.Message.PqReportDevice)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqReportDevice), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::GameCommon.Message.PqReportDevice)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqReportDevice), instance.GetType());
         int dataHash = instance.DataHash;
         // Zero is omitted under proto3-style default rules. On read, an absent field 1 leaves
         // DataHash unchanged rather than resetting it to 0.
@@ -293,16 +293,16 @@ public sealed partial class GameCommonSerializer : TypeModel
             switch(val)
             {
                 case global::GameCommon.Data.OsType.IOS:
-                    ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 case global::GameCommon.Data.OsType.Android:
-                    ProtoWriter.WriteInt32((int)2, dest);
+                    ProtoWriter.WriteInt32(2, dest);
                     break;
                 case global::GameCommon.Data.OsType.Tizen:
-                    ProtoWriter.WriteInt32((int)3, dest);
+                    ProtoWriter.WriteInt32(3, dest);
                     break;
                 case global::GameCommon.Data.OsType.Windows:
-                    ProtoWriter.WriteInt32((int)4, dest);
+                    ProtoWriter.WriteInt32(4, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, val);
@@ -394,7 +394,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 						instance = new global::GameCommon.Message.PqReportDevice();
 						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-                    int dataHash = (int)source.ReadInt32();
+                    int dataHash = source.ReadInt32();
                     instance.DataHash = dataHash;
                     break;
                 }
@@ -405,7 +405,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
                     global::GameCommon.Data.OsType val = default(global::GameCommon.Data.OsType);
-                    int osValue = (int)source.ReadInt32();
+                    int osValue = source.ReadInt32();
                     // Unknown OS numbers throw, so adding an OsType member requires cases both
                     // here and in Write.
                     switch(osValue)
@@ -546,7 +546,7 @@ public sealed partial class GameCommonSerializer : TypeModel
                     // The varint is read back as a 16-bit value, matching the WriteInt16 used on
                     // the write side. An offset sent as a wider integer outside the short range
                     // would fail or misread here.
-                    short utcOffsetMinute = (short)source.ReadInt16();
+                    short utcOffsetMinute = source.ReadInt16();
                     instance.UtcOffsetMinute = utcOffsetMinute;
                     break;
                 }
@@ -583,7 +583,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     }
     private static void Write(global::GameCommon.Message.PqReportXignCodeCookie instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::GameCommon.Message.PqReportXignCodeCookie)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqReportXignCodeCookie), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::GameCommon.Message.PqReportXignCodeCookie)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqReportXignCodeCookie), instance.GetType());
         // The cookie is written as an opaque string in field 1. A null value is omitted, and a
         // reader then keeps its existing Cookie.
         string cookie = instance.Cookie;
@@ -633,7 +633,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     {
         // This message carries a single integer field, and the check keeps it from serializing a
         // subtype's extra state.
-        if (((object)instance).GetType() != typeof(global::GameCommon.Message.PqResetExpiredPostCount)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqResetExpiredPostCount), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::GameCommon.Message.PqResetExpiredPostCount)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqResetExpiredPostCount), instance.GetType());
         int senderUid = instance.SenderUid;
         // A SenderUid of 0 is not sent, so on the wire 0 and absence are identical. Code that
         // reads this message cannot use 0 as a meaningful sender.
@@ -658,7 +658,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 					}
                     // This assigns whatever integer arrives, with no range check. A reused
                     // instance is overwritten only when field 1 is present.
-                    int senderUid = (int)source.ReadInt32();
+                    int senderUid = source.ReadInt32();
                     instance.SenderUid = senderUid;
                     break;
                 }
@@ -683,7 +683,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     {
         // Only the exact type is accepted, for the same reason as the other writers: a subtype's
         // extra members could not be emitted.
-        if (((object)instance).GetType() != typeof(global::GameCommon.Message.PqResetPvpFreeRefresh)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqResetPvpFreeRefresh), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::GameCommon.Message.PqResetPvpFreeRefresh)) ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqResetPvpFreeRefresh), instance.GetType());
         global::GameCommon.Data.ShopProductType val = instance.ShopProductType;
         // The default ShopProductType is never written. A reader therefore sees it as absent and
         // keeps whatever value its instance already holds.
@@ -696,82 +696,82 @@ public sealed partial class GameCommonSerializer : TypeModel
             switch(val)
             {
                 case global::GameCommon.Data.ShopProductType.Ruby:
-                    ProtoWriter.WriteInt32((int)100, dest);
+                    ProtoWriter.WriteInt32(100, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.JackpotKey:
-                    ProtoWriter.WriteInt32((int)120, dest);
+                    ProtoWriter.WriteInt32(120, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.RubySubscription:
-                    ProtoWriter.WriteInt32((int)200, dest);
+                    ProtoWriter.WriteInt32(200, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.NpcUpgrade:
-                    ProtoWriter.WriteInt32((int)201, dest);
+                    ProtoWriter.WriteInt32(201, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.QuickPlayBonus:
-                    ProtoWriter.WriteInt32((int)202, dest);
+                    ProtoWriter.WriteInt32(202, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.Package:
-                    ProtoWriter.WriteInt32((int)300, dest);
+                    ProtoWriter.WriteInt32(300, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.GrowPackage:
-                    ProtoWriter.WriteInt32((int)301, dest);
+                    ProtoWriter.WriteInt32(301, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.RefillStamina:
-                    ProtoWriter.WriteInt32((int)400, dest);
+                    ProtoWriter.WriteInt32(400, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.InventorySize:
-                    ProtoWriter.WriteInt32((int)401, dest);
+                    ProtoWriter.WriteInt32(401, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.Gold:
-                    ProtoWriter.WriteInt32((int)402, dest);
+                    ProtoWriter.WriteInt32(402, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.ResetFriendsCoolTime:
-                    ProtoWriter.WriteInt32((int)403, dest);
+                    ProtoWriter.WriteInt32(403, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.ResetRegionPlayCount:
-                    ProtoWriter.WriteInt32((int)404, dest);
+                    ProtoWriter.WriteInt32(404, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.RechargeQuickPlayCount:
-                    ProtoWriter.WriteInt32((int)405, dest);
+                    ProtoWriter.WriteInt32(405, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.NameTicket:
-                    ProtoWriter.WriteInt32((int)406, dest);
+                    ProtoWriter.WriteInt32(406, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.MedalCharacter:
-                    ProtoWriter.WriteInt32((int)407, dest);
+                    ProtoWriter.WriteInt32(407, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.ResetStagePlayCount:
-                    ProtoWriter.WriteInt32((int)408, dest);
+                    ProtoWriter.WriteInt32(408, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.RubyGacha:
-                    ProtoWriter.WriteInt32((int)500, dest);
+                    ProtoWriter.WriteInt32(500, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.FameGacha:
-                    ProtoWriter.WriteInt32((int)501, dest);
+                    ProtoWriter.WriteInt32(501, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.AdsGacha:
-                    ProtoWriter.WriteInt32((int)502, dest);
+                    ProtoWriter.WriteInt32(502, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.ContinueGame:
-                    ProtoWriter.WriteInt32((int)602, dest);
+                    ProtoWriter.WriteInt32(602, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.RewardAdditional:
-                    ProtoWriter.WriteInt32((int)603, dest);
+                    ProtoWriter.WriteInt32(603, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.JackpotBox:
-                    ProtoWriter.WriteInt32((int)700, dest);
+                    ProtoWriter.WriteInt32(700, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.ResetWaveCard:
-                    ProtoWriter.WriteInt32((int)800, dest);
+                    ProtoWriter.WriteInt32(800, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.BuyWaveCard:
-                    ProtoWriter.WriteInt32((int)801, dest);
+                    ProtoWriter.WriteInt32(801, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.ResetPvpFreeRefresh:
-                    ProtoWriter.WriteInt32((int)802, dest);
+                    ProtoWriter.WriteInt32(802, dest);
                     break;
                 case global::GameCommon.Data.ShopProductType.ResetPvPRemainingPlayCount:
-                    ProtoWriter.WriteInt32((int)803, dest);
+                    ProtoWriter.WriteInt32(803, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, val);

@@ -19,7 +19,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                     // because any field may come first.
                     if (object_ == null) {
                         global::GameCommon.Message.PqResetPvpFreeRefresh var_ResetPvpFreeRefresh = new global::GameCommon.Message.PqResetPvpFreeRefresh();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_ResetPvpFreeRefresh, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_ResetPvpFreeRefresh, reader);
                         object_ = var_ResetPvpFreeRefresh;
                     }
                     int productTypeValue;
@@ -124,7 +124,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 default: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqResetPvpFreeRefresh var_ResetPvpFreeRefresh_ = new global::GameCommon.Message.PqResetPvpFreeRefresh();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_ResetPvpFreeRefresh_, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_ResetPvpFreeRefresh_, reader);
                         object_ = var_ResetPvpFreeRefresh_;
                     }
                    reader.SkipField();
@@ -136,7 +136,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         // registered here, so this method never returns null.
         if (object_ == null) {
             global::GameCommon.Message.PqResetPvpFreeRefresh var_ResetPvpFreeRefresh__ = new global::GameCommon.Message.PqResetPvpFreeRefresh();
-            global::ProtoBuf.ProtoReader.NoteObject((object)var_ResetPvpFreeRefresh__, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(var_ResetPvpFreeRefresh__, reader);
             object_ = var_ResetPvpFreeRefresh__;
         }
         return object_;;
@@ -147,8 +147,8 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     static void Write(global::GameCommon.Message.PqRewardInfiniteBestDistance object_, global::ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted. A subclass instance raises an unexpected-subtype error
         // instead of being written with its base fields.
-        if ((object)((object)object_).GetType() != (object)typeof(global::GameCommon.Message.PqRewardInfiniteBestDistance)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqRewardInfiniteBestDistance), ((object)object_).GetType());
+        if (object_.GetType() != typeof(global::GameCommon.Message.PqRewardInfiniteBestDistance)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqRewardInfiniteBestDistance), object_.GetType());
         }
         int num = object_.RewardIndex;
         // A RewardIndex of 0 writes nothing, and the reader then leaves the property at its
@@ -177,7 +177,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 case 1: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqRewardInfiniteBestDistance var_RewardInfiniteBestDistance = new global::GameCommon.Message.PqRewardInfiniteBestDistance();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_RewardInfiniteBestDistance, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_RewardInfiniteBestDistance, reader);
                         object_ = var_RewardInfiniteBestDistance;
                     }
                     int rewardIndex;
@@ -190,7 +190,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 default: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqRewardInfiniteBestDistance var_RewardInfiniteBestDistance_ = new global::GameCommon.Message.PqRewardInfiniteBestDistance();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_RewardInfiniteBestDistance_, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_RewardInfiniteBestDistance_, reader);
                         object_ = var_RewardInfiniteBestDistance_;
                     }
                    reader.SkipField();
@@ -200,7 +200,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         }
         if (object_ == null) {
             global::GameCommon.Message.PqRewardInfiniteBestDistance var_RewardInfiniteBestDistance__ = new global::GameCommon.Message.PqRewardInfiniteBestDistance();
-            global::ProtoBuf.ProtoReader.NoteObject((object)var_RewardInfiniteBestDistance__, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(var_RewardInfiniteBestDistance__, reader);
             object_ = var_RewardInfiniteBestDistance__;
         }
         return object_;;
@@ -210,8 +210,8 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// null, so it is written as a zero-length field.
     /// </summary>
     static void Write(global::GameCommon.Message.PqSearchGuild object_, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)object_).GetType() != (object)typeof(global::GameCommon.Message.PqSearchGuild)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSearchGuild), ((object)object_).GetType());
+        if (object_.GetType() != typeof(global::GameCommon.Message.PqSearchGuild)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSearchGuild), object_.GetType());
         }
         string text = object_.Name;
         if (text == null) {
@@ -232,7 +232,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 case 1: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSearchGuild var_SearchGuild = new global::GameCommon.Message.PqSearchGuild();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SearchGuild, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SearchGuild, reader);
                         object_ = var_SearchGuild;
                     }
                     string name;
@@ -247,7 +247,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 default: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSearchGuild var_SearchGuild_ = new global::GameCommon.Message.PqSearchGuild();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SearchGuild_, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SearchGuild_, reader);
                         object_ = var_SearchGuild_;
                     }
                    reader.SkipField();
@@ -257,7 +257,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         }
         if (object_ == null) {
             global::GameCommon.Message.PqSearchGuild var_SearchGuild__ = new global::GameCommon.Message.PqSearchGuild();
-            global::ProtoBuf.ProtoReader.NoteObject((object)var_SearchGuild__, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(var_SearchGuild__, reader);
             object_ = var_SearchGuild__;
         }
         return object_;;
@@ -267,8 +267,8 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// is zero bytes.
     /// </summary>
     static void Write(global::GameCommon.Message.PqSearchRecommendedAdventurer object_, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)object_).GetType() != (object)typeof(global::GameCommon.Message.PqSearchRecommendedAdventurer)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSearchRecommendedAdventurer), ((object)object_).GetType());
+        if (object_.GetType() != typeof(global::GameCommon.Message.PqSearchRecommendedAdventurer)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSearchRecommendedAdventurer), object_.GetType());
         }
     }
 
@@ -283,7 +283,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 default: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSearchRecommendedAdventurer var_SearchRecommendedAdventurer = new global::GameCommon.Message.PqSearchRecommendedAdventurer();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SearchRecommendedAdventurer, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SearchRecommendedAdventurer, reader);
                         object_ = var_SearchRecommendedAdventurer;
                     }
                    reader.SkipField();
@@ -293,7 +293,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         }
         if (object_ == null) {
             global::GameCommon.Message.PqSearchRecommendedAdventurer var_SearchRecommendedAdventurer_ = new global::GameCommon.Message.PqSearchRecommendedAdventurer();
-            global::ProtoBuf.ProtoReader.NoteObject((object)var_SearchRecommendedAdventurer_, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(var_SearchRecommendedAdventurer_, reader);
             object_ = var_SearchRecommendedAdventurer_;
         }
         return object_;;
@@ -302,8 +302,8 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// This message has no fields. Only the exact-type check runs, and the output is empty.
     /// </summary>
     static void Write(global::GameCommon.Message.PqSearchRecommendedUser object_, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)object_).GetType() != (object)typeof(global::GameCommon.Message.PqSearchRecommendedUser)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSearchRecommendedUser), ((object)object_).GetType());
+        if (object_.GetType() != typeof(global::GameCommon.Message.PqSearchRecommendedUser)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSearchRecommendedUser), object_.GetType());
         }
     }
 
@@ -317,7 +317,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 default: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSearchRecommendedUser var_SearchRecommendedUser = new global::GameCommon.Message.PqSearchRecommendedUser();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SearchRecommendedUser, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SearchRecommendedUser, reader);
                         object_ = var_SearchRecommendedUser;
                     }
                    reader.SkipField();
@@ -327,7 +327,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         }
         if (object_ == null) {
             global::GameCommon.Message.PqSearchRecommendedUser var_SearchRecommendedUser_ = new global::GameCommon.Message.PqSearchRecommendedUser();
-            global::ProtoBuf.ProtoReader.NoteObject((object)var_SearchRecommendedUser_, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(var_SearchRecommendedUser_, reader);
             object_ = var_SearchRecommendedUser_;
         }
         return object_;;
@@ -337,8 +337,8 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// guild search.
     /// </summary>
     static void Write(global::GameCommon.Message.PqSearchUser object_, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)object_).GetType() != (object)typeof(global::GameCommon.Message.PqSearchUser)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSearchUser), ((object)object_).GetType());
+        if (object_.GetType() != typeof(global::GameCommon.Message.PqSearchUser)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSearchUser), object_.GetType());
         }
         string text = object_.Name;
         if (text == null) {
@@ -359,7 +359,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 case 1: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSearchUser var_SearchUser = new global::GameCommon.Message.PqSearchUser();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SearchUser, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SearchUser, reader);
                         object_ = var_SearchUser;
                     }
                     string name;
@@ -372,7 +372,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 default: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSearchUser var_SearchUser_ = new global::GameCommon.Message.PqSearchUser();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SearchUser_, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SearchUser_, reader);
                         object_ = var_SearchUser_;
                     }
                    reader.SkipField();
@@ -382,7 +382,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         }
         if (object_ == null) {
             global::GameCommon.Message.PqSearchUser var_SearchUser__ = new global::GameCommon.Message.PqSearchUser();
-            global::ProtoBuf.ProtoReader.NoteObject((object)var_SearchUser__, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(var_SearchUser__, reader);
             object_ = var_SearchUser__;
         }
         return object_;;
@@ -393,8 +393,8 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// writes nothing, so the reader cannot tell the two apart.
     /// </summary>
     static void Write(global::GameCommon.Message.PqSellItem object_, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)object_).GetType() != (object)typeof(global::GameCommon.Message.PqSellItem)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSellItem), ((object)object_).GetType());
+        if (object_.GetType() != typeof(global::GameCommon.Message.PqSellItem)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSellItem), object_.GetType());
         }
         System.Collections.Generic.List<int> targetItemIds = object_.TargetItemIds;
         if (targetItemIds == null) {
@@ -425,7 +425,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 case 1: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSellItem var_SellItem = new global::GameCommon.Message.PqSellItem();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SellItem, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SellItem, reader);
                         object_ = var_SellItem;
                     }
                     System.Collections.Generic.List<int> list;
@@ -470,7 +470,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                    object newVal;
                     // The property is assigned only when a new list was created here. When the
                     // existing list was reused it already holds the appended ids.
-                    newVal = (object)oldVal == (object)list ? null : (object)list;;
+                    newVal = oldVal == list ? null : list;;
                     if (newVal != null) {
                         object_.TargetItemIds = list;
                     }
@@ -479,7 +479,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 default: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSellItem var_SellItem_ = new global::GameCommon.Message.PqSellItem();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SellItem_, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SellItem_, reader);
                         object_ = var_SellItem_;
                     }
                    reader.SkipField();
@@ -489,7 +489,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         }
         if (object_ == null) {
             global::GameCommon.Message.PqSellItem var_SellItem__ = new global::GameCommon.Message.PqSellItem();
-            global::ProtoBuf.ProtoReader.NoteObject((object)var_SellItem__, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(var_SellItem__, reader);
             object_ = var_SellItem__;
         }
         return object_;;
@@ -499,8 +499,8 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// either may be absent on the wire.
     /// </summary>
     static void Write(global::GameCommon.Message.PqSendChatMessage object_, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)object_).GetType() != (object)typeof(global::GameCommon.Message.PqSendChatMessage)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSendChatMessage), ((object)object_).GetType());
+        if (object_.GetType() != typeof(global::GameCommon.Message.PqSendChatMessage)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSendChatMessage), object_.GetType());
         }
         string channel = object_.Channel;
         if (channel == null) {
@@ -529,7 +529,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 case 1: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSendChatMessage var_SendChatMessage = new global::GameCommon.Message.PqSendChatMessage();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SendChatMessage, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SendChatMessage, reader);
                         object_ = var_SendChatMessage;
                     }
                     string channel;
@@ -542,7 +542,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 case 2: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSendChatMessage var_SendChatMessage_ = new global::GameCommon.Message.PqSendChatMessage();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SendChatMessage_, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SendChatMessage_, reader);
                         object_ = var_SendChatMessage_;
                     }
                     string message;
@@ -555,7 +555,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 default: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSendChatMessage var_SendChatMessage__ = new global::GameCommon.Message.PqSendChatMessage();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SendChatMessage__, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SendChatMessage__, reader);
                         object_ = var_SendChatMessage__;
                     }
                    reader.SkipField();
@@ -565,7 +565,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         }
         if (object_ == null) {
             global::GameCommon.Message.PqSendChatMessage var_SendChatMessage___ = new global::GameCommon.Message.PqSendChatMessage();
-            global::ProtoBuf.ProtoReader.NoteObject((object)var_SendChatMessage___, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(var_SendChatMessage___, reader);
             object_ = var_SendChatMessage___;
         }
         return object_;;
@@ -575,8 +575,8 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// writes a zero-length field.
     /// </summary>
     static void Write(global::GameCommon.Message.PqSetComment object_, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)object_).GetType() != (object)typeof(global::GameCommon.Message.PqSetComment)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSetComment), ((object)object_).GetType());
+        if (object_.GetType() != typeof(global::GameCommon.Message.PqSetComment)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSetComment), object_.GetType());
         }
         string comment = object_.Comment;
         if (comment == null) {
@@ -597,7 +597,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 case 1: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSetComment var_SetComment = new global::GameCommon.Message.PqSetComment();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SetComment, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SetComment, reader);
                         object_ = var_SetComment;
                     }
                     string comment;
@@ -610,7 +610,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 default: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSetComment var_SetComment_ = new global::GameCommon.Message.PqSetComment();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SetComment_, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SetComment_, reader);
                         object_ = var_SetComment_;
                     }
                    reader.SkipField();
@@ -620,7 +620,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         }
         if (object_ == null) {
             global::GameCommon.Message.PqSetComment var_SetComment__ = new global::GameCommon.Message.PqSetComment();
-            global::ProtoBuf.ProtoReader.NoteObject((object)var_SetComment__, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(var_SetComment__, reader);
             object_ = var_SetComment__;
         }
         return object_;;
@@ -630,8 +630,8 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// through the property's constructed value.
     /// </summary>
     static void Write(global::GameCommon.Message.PqSetDesiredFriendReward object_, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)object_).GetType() != (object)typeof(global::GameCommon.Message.PqSetDesiredFriendReward)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSetDesiredFriendReward), ((object)object_).GetType());
+        if (object_.GetType() != typeof(global::GameCommon.Message.PqSetDesiredFriendReward)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSetDesiredFriendReward), object_.GetType());
         }
         int num = object_.Data;
         if (num != default(int)) {
@@ -655,7 +655,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 case 1: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSetDesiredFriendReward var_SetDesiredFriendReward = new global::GameCommon.Message.PqSetDesiredFriendReward();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SetDesiredFriendReward, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SetDesiredFriendReward, reader);
                         object_ = var_SetDesiredFriendReward;
                     }
                     int data;
@@ -666,7 +666,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 default: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSetDesiredFriendReward var_SetDesiredFriendReward_ = new global::GameCommon.Message.PqSetDesiredFriendReward();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SetDesiredFriendReward_, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SetDesiredFriendReward_, reader);
                         object_ = var_SetDesiredFriendReward_;
                     }
                    reader.SkipField();
@@ -676,7 +676,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         }
         if (object_ == null) {
             global::GameCommon.Message.PqSetDesiredFriendReward var_SetDesiredFriendReward__ = new global::GameCommon.Message.PqSetDesiredFriendReward();
-            global::ProtoBuf.ProtoReader.NoteObject((object)var_SetDesiredFriendReward__, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(var_SetDesiredFriendReward__, reader);
             object_ = var_SetDesiredFriendReward__;
         }
         return object_;;
@@ -686,8 +686,8 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// property's constructed value.
     /// </summary>
     static void Write(global::GameCommon.Message.PqSetGuildAutoApproval object_, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)object_).GetType() != (object)typeof(global::GameCommon.Message.PqSetGuildAutoApproval)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSetGuildAutoApproval), ((object)object_).GetType());
+        if (object_.GetType() != typeof(global::GameCommon.Message.PqSetGuildAutoApproval)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSetGuildAutoApproval), object_.GetType());
         }
         bool autoApproval = object_.AutoApproval;
         if (autoApproval != default(bool)) {
@@ -710,7 +710,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 case 1: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSetGuildAutoApproval var_SetGuildAutoApproval = new global::GameCommon.Message.PqSetGuildAutoApproval();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SetGuildAutoApproval, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SetGuildAutoApproval, reader);
                         object_ = var_SetGuildAutoApproval;
                     }
                     bool autoApproval;
@@ -722,7 +722,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 default: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSetGuildAutoApproval var_SetGuildAutoApproval_ = new global::GameCommon.Message.PqSetGuildAutoApproval();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SetGuildAutoApproval_, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SetGuildAutoApproval_, reader);
                         object_ = var_SetGuildAutoApproval_;
                     }
                    reader.SkipField();
@@ -732,7 +732,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         }
         if (object_ == null) {
             global::GameCommon.Message.PqSetGuildAutoApproval var_SetGuildAutoApproval__ = new global::GameCommon.Message.PqSetGuildAutoApproval();
-            global::ProtoBuf.ProtoReader.NoteObject((object)var_SetGuildAutoApproval__, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(var_SetGuildAutoApproval__, reader);
             object_ = var_SetGuildAutoApproval__;
         }
         return object_;;
@@ -741,8 +741,8 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// Writes LeaderUid as a varint in field 1. A 0 is omitted, and negatives take 10 bytes.
     /// </summary>
     static void Write(global::GameCommon.Message.PqSetGuildLeader object_, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)object_).GetType() != (object)typeof(global::GameCommon.Message.PqSetGuildLeader)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSetGuildLeader), ((object)object_).GetType());
+        if (object_.GetType() != typeof(global::GameCommon.Message.PqSetGuildLeader)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSetGuildLeader), object_.GetType());
         }
         int num = object_.LeaderUid;
         if (num != default(int)) {
@@ -765,7 +765,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 case 1: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSetGuildLeader var_SetGuildLeader = new global::GameCommon.Message.PqSetGuildLeader();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SetGuildLeader, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SetGuildLeader, reader);
                         object_ = var_SetGuildLeader;
                     }
                     int leaderUid;
@@ -776,7 +776,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 default: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSetGuildLeader var_SetGuildLeader_ = new global::GameCommon.Message.PqSetGuildLeader();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SetGuildLeader_, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SetGuildLeader_, reader);
                         object_ = var_SetGuildLeader_;
                     }
                    reader.SkipField();
@@ -786,7 +786,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         }
         if (object_ == null) {
             global::GameCommon.Message.PqSetGuildLeader var_SetGuildLeader__ = new global::GameCommon.Message.PqSetGuildLeader();
-            global::ProtoBuf.ProtoReader.NoteObject((object)var_SetGuildLeader__, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(var_SetGuildLeader__, reader);
             object_ = var_SetGuildLeader__;
         }
         return object_;;
@@ -796,8 +796,8 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// zero-length field.
     /// </summary>
     static void Write(global::GameCommon.Message.PqSetGuildNotice object_, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)object_).GetType() != (object)typeof(global::GameCommon.Message.PqSetGuildNotice)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSetGuildNotice), ((object)object_).GetType());
+        if (object_.GetType() != typeof(global::GameCommon.Message.PqSetGuildNotice)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSetGuildNotice), object_.GetType());
         }
         string notice = object_.Notice;
         if (notice == null) {
@@ -818,7 +818,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 case 1: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSetGuildNotice var_SetGuildNotice = new global::GameCommon.Message.PqSetGuildNotice();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SetGuildNotice, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SetGuildNotice, reader);
                         object_ = var_SetGuildNotice;
                     }
                     string notice;
@@ -831,7 +831,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 default: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSetGuildNotice var_SetGuildNotice_ = new global::GameCommon.Message.PqSetGuildNotice();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SetGuildNotice_, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SetGuildNotice_, reader);
                         object_ = var_SetGuildNotice_;
                     }
                    reader.SkipField();
@@ -841,7 +841,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         }
         if (object_ == null) {
             global::GameCommon.Message.PqSetGuildNotice var_SetGuildNotice__ = new global::GameCommon.Message.PqSetGuildNotice();
-            global::ProtoBuf.ProtoReader.NoteObject((object)var_SetGuildNotice__, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(var_SetGuildNotice__, reader);
             object_ = var_SetGuildNotice__;
         }
         return object_;;
@@ -851,8 +851,8 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// message with both at zero encodes to zero bytes.
     /// </summary>
     static void Write(global::GameCommon.Message.PqSetItemFlag object_, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)object_).GetType() != (object)typeof(global::GameCommon.Message.PqSetItemFlag)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSetItemFlag), ((object)object_).GetType());
+        if (object_.GetType() != typeof(global::GameCommon.Message.PqSetItemFlag)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSetItemFlag), object_.GetType());
         }
         int num = object_.TargetItemId;
         if (num != default(int)) {
@@ -886,7 +886,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 case 1: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSetItemFlag var_SetItemFlag = new global::GameCommon.Message.PqSetItemFlag();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SetItemFlag, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SetItemFlag, reader);
                         object_ = var_SetItemFlag;
                     }
                     int targetItemId;
@@ -897,7 +897,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 case 2: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSetItemFlag var_SetItemFlag_ = new global::GameCommon.Message.PqSetItemFlag();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SetItemFlag_, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SetItemFlag_, reader);
                         object_ = var_SetItemFlag_;
                     }
                     byte flag;
@@ -909,7 +909,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 default: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSetItemFlag var_SetItemFlag__ = new global::GameCommon.Message.PqSetItemFlag();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SetItemFlag__, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SetItemFlag__, reader);
                         object_ = var_SetItemFlag__;
                     }
                    reader.SkipField();
@@ -919,7 +919,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         }
         if (object_ == null) {
             global::GameCommon.Message.PqSetItemFlag var_SetItemFlag___ = new global::GameCommon.Message.PqSetItemFlag();
-            global::ProtoBuf.ProtoReader.NoteObject((object)var_SetItemFlag___, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(var_SetItemFlag___, reader);
             object_ = var_SetItemFlag___;
         }
         return object_;;
@@ -929,8 +929,8 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// property's constructed value.
     /// </summary>
     static void Write(global::GameCommon.Message.PqSetMainTeam object_, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)object_).GetType() != (object)typeof(global::GameCommon.Message.PqSetMainTeam)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSetMainTeam), ((object)object_).GetType());
+        if (object_.GetType() != typeof(global::GameCommon.Message.PqSetMainTeam)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSetMainTeam), object_.GetType());
         }
         byte teamId = object_.TeamId;
         if (teamId != default(byte)) {
@@ -954,7 +954,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 case 1: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSetMainTeam var_SetMainTeam = new global::GameCommon.Message.PqSetMainTeam();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SetMainTeam, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SetMainTeam, reader);
                         object_ = var_SetMainTeam;
                     }
                     byte teamId;
@@ -965,7 +965,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 default: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSetMainTeam var_SetMainTeam_ = new global::GameCommon.Message.PqSetMainTeam();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SetMainTeam_, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SetMainTeam_, reader);
                         object_ = var_SetMainTeam_;
                     }
                    reader.SkipField();
@@ -975,7 +975,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         }
         if (object_ == null) {
             global::GameCommon.Message.PqSetMainTeam var_SetMainTeam__ = new global::GameCommon.Message.PqSetMainTeam();
-            global::ProtoBuf.ProtoReader.NoteObject((object)var_SetMainTeam__, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(var_SetMainTeam__, reader);
             object_ = var_SetMainTeam__;
         }
         return object_;;
@@ -984,8 +984,8 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
     /// Writes TankId as a varint in field 1. A 0 id is omitted, and negatives take 10 bytes.
     /// </summary>
     static void Write(global::GameCommon.Message.PqSetTank object_, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)object_).GetType() != (object)typeof(global::GameCommon.Message.PqSetTank)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSetTank), ((object)object_).GetType());
+        if (object_.GetType() != typeof(global::GameCommon.Message.PqSetTank)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GameCommon.Message.PqSetTank), object_.GetType());
         }
         int num = object_.TankId;
         if (num != default(int)) {
@@ -1009,7 +1009,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 case 1: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSetTank var_SetTank = new global::GameCommon.Message.PqSetTank();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SetTank, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SetTank, reader);
                         object_ = var_SetTank;
                     }
                     int tankId;
@@ -1020,7 +1020,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
                 default: {
                     if (object_ == null) {
                         global::GameCommon.Message.PqSetTank var_SetTank_ = new global::GameCommon.Message.PqSetTank();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)var_SetTank_, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(var_SetTank_, reader);
                         object_ = var_SetTank_;
                     }
                    reader.SkipField();
@@ -1030,7 +1030,7 @@ sealed public partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
         }
         if (object_ == null) {
             global::GameCommon.Message.PqSetTank var_SetTank__ = new global::GameCommon.Message.PqSetTank();
-            global::ProtoBuf.ProtoReader.NoteObject((object)var_SetTank__, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(var_SetTank__, reader);
             object_ = var_SetTank__;
         }
         return object_;;

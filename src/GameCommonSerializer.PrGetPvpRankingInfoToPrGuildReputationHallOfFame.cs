@@ -27,7 +27,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetPvpRankingInfo getPvpRankingInfo = new PrGetPvpRankingInfo();
-              ProtoReader.NoteObject((object) getPvpRankingInfo, source);
+              ProtoReader.NoteObject(getPvpRankingInfo, source);
               value = getPvpRankingInfo;
             }
             List<PvpRankingDetail> rankers1 = value.Rankers;
@@ -52,7 +52,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             while (source.TryReadFieldHeader(fieldNumber1));
             // The list is assigned back only when a new list was created; when the existing list
             // was extended in place, the property already holds it and is left untouched.
-            List<PvpRankingDetail> obj1 = !object.ReferenceEquals((object) rankers2, (object)rankers1) ? rankers2 : (List<PvpRankingDetail>) null;
+            List<PvpRankingDetail> obj1 = !object.ReferenceEquals(rankers2, rankers1) ? rankers2 : null;
             if (obj1 != null)
             {
               value.Rankers = obj1;
@@ -63,7 +63,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetPvpRankingInfo getPvpRankingInfo = new PrGetPvpRankingInfo();
-              ProtoReader.NoteObject((object) getPvpRankingInfo, source);
+              ProtoReader.NoteObject(getPvpRankingInfo, source);
               value = getPvpRankingInfo;
             }
             // Friends follow the same append-and-merge rule as Rankers, but under field 2.
@@ -79,7 +79,7 @@ public sealed partial class GameCommonSerializer : TypeModel
               addTo.Add(pvpRankingDetail);
             }
             while (source.TryReadFieldHeader(fieldNumber2));
-            List<PvpRankingDetail> obj2 = !object.ReferenceEquals((object) friends2, (object)friends1) ? friends2 : (List<PvpRankingDetail>) null;
+            List<PvpRankingDetail> obj2 = !object.ReferenceEquals(friends2, friends1) ? friends2 : null;
             if (obj2 != null)
             {
               value.Friends = obj2;
@@ -92,7 +92,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetPvpRankingInfo getPvpRankingInfo = new PrGetPvpRankingInfo();
-              ProtoReader.NoteObject((object) getPvpRankingInfo, source);
+              ProtoReader.NoteObject(getPvpRankingInfo, source);
               value = getPvpRankingInfo;
             }
             source.SkipField();
@@ -104,7 +104,7 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (value == null)
       {
         PrGetPvpRankingInfo getPvpRankingInfo = new PrGetPvpRankingInfo();
-        ProtoReader.NoteObject((object) getPvpRankingInfo, source);
+        ProtoReader.NoteObject(getPvpRankingInfo, source);
         value = getPvpRankingInfo;
       }
       return value;
@@ -126,7 +126,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         // Each element goes out as its own field 1 with a length prefix, matching the
         // repeated-message loop in the reader.
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) PvpRecord, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(PvpRecord, dest);
         GameCommonSerializer.Write(PvpRecord, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -145,7 +145,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetPvpRecord getPvpRecord = new PrGetPvpRecord();
-              ProtoReader.NoteObject((object) getPvpRecord, source);
+              ProtoReader.NoteObject(getPvpRecord, source);
               value = getPvpRecord;
             }
             List<PvpRecord> records1 = value.Records;
@@ -161,7 +161,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             }
             while (source.TryReadFieldHeader(fieldNumber1));
             // Same merge rule as the other readers: assign only when a fresh list was made.
-            List<PvpRecord> obj = !object.ReferenceEquals((object) records2, (object) records1) ? records2 : (List<PvpRecord>) null;
+            List<PvpRecord> obj = !object.ReferenceEquals(records2, records1) ? records2 : null;
             if (obj != null)
             {
               value.Records = obj;
@@ -172,7 +172,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetPvpRecord getPvpRecord = new PrGetPvpRecord();
-              ProtoReader.NoteObject((object) getPvpRecord, source);
+              ProtoReader.NoteObject(getPvpRecord, source);
               value = getPvpRecord;
             }
             source.SkipField();
@@ -182,7 +182,7 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (value == null)
       {
         PrGetPvpRecord getPvpRecord = new PrGetPvpRecord();
-        ProtoReader.NoteObject((object) getPvpRecord, source);
+        ProtoReader.NoteObject(getPvpRecord, source);
         value = getPvpRecord;
       }
       return value;
@@ -201,7 +201,7 @@ public sealed partial class GameCommonSerializer : TypeModel
       foreach (GuildDigestData GuildDigestData in GuildDigestDataList)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) GuildDigestData, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(GuildDigestData, dest);
         GameCommonSerializer.Write(GuildDigestData, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -220,7 +220,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetRecommendedGuild getRecommendedGuild = new PrGetRecommendedGuild();
-              ProtoReader.NoteObject((object) getRecommendedGuild, source);
+              ProtoReader.NoteObject(getRecommendedGuild, source);
               value = getRecommendedGuild;
             }
             List<GuildDigestData> guildDigestDatas1 = value.GuildDigestDatas;
@@ -237,7 +237,7 @@ public sealed partial class GameCommonSerializer : TypeModel
               addTo.Add(GuildDigestData);
             }
             while (source.TryReadFieldHeader(fieldNumber1));
-            List<GuildDigestData> obj = !object.ReferenceEquals((object) guildDigestDatas2, (object) guildDigestDatas1) ? guildDigestDatas2 : (List<GuildDigestData>) null;
+            List<GuildDigestData> obj = !object.ReferenceEquals(guildDigestDatas2, guildDigestDatas1) ? guildDigestDatas2 : null;
             if (obj != null)
             {
               value.GuildDigestDatas = obj;
@@ -248,7 +248,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetRecommendedGuild getRecommendedGuild = new PrGetRecommendedGuild();
-              ProtoReader.NoteObject((object) getRecommendedGuild, source);
+              ProtoReader.NoteObject(getRecommendedGuild, source);
               value = getRecommendedGuild;
             }
             source.SkipField();
@@ -258,7 +258,7 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (value == null)
       {
         PrGetRecommendedGuild getRecommendedGuild = new PrGetRecommendedGuild();
-        ProtoReader.NoteObject((object) getRecommendedGuild, source);
+        ProtoReader.NoteObject(getRecommendedGuild, source);
         value = getRecommendedGuild;
       }
       return value;
@@ -279,7 +279,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         // Characters are written as nested messages under field 1 and read back by the Character
         // reader below.
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) Character, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(Character, dest);
         GameCommonSerializer.Write(Character, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -298,7 +298,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetRecommendedUserList getRecommendedUserList = new PrGetRecommendedUserList();
-              ProtoReader.NoteObject((object) getRecommendedUserList, source);
+              ProtoReader.NoteObject(getRecommendedUserList, source);
               value = getRecommendedUserList;
             }
             List<PrGetRecommendedUserList.Character> characters1 = value.Characters;
@@ -313,7 +313,7 @@ public sealed partial class GameCommonSerializer : TypeModel
               addTo.Add(Character);
             }
             while (source.TryReadFieldHeader(fieldNumber1));
-            List<PrGetRecommendedUserList.Character> obj = !object.ReferenceEquals((object) characters2, (object) characters1) ? characters2 : (List<PrGetRecommendedUserList.Character>) null;
+            List<PrGetRecommendedUserList.Character> obj = !object.ReferenceEquals(characters2, characters1) ? characters2 : null;
             if (obj != null)
             {
               value.Characters = obj;
@@ -324,7 +324,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetRecommendedUserList getRecommendedUserList = new PrGetRecommendedUserList();
-              ProtoReader.NoteObject((object) getRecommendedUserList, source);
+              ProtoReader.NoteObject(getRecommendedUserList, source);
               value = getRecommendedUserList;
             }
             source.SkipField();
@@ -334,7 +334,7 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (value == null)
       {
         PrGetRecommendedUserList getRecommendedUserList = new PrGetRecommendedUserList();
-        ProtoReader.NoteObject((object) getRecommendedUserList, source);
+        ProtoReader.NoteObject(getRecommendedUserList, source);
         value = getRecommendedUserList;
       }
       return value;
@@ -358,7 +358,7 @@ public sealed partial class GameCommonSerializer : TypeModel
       short level = value.Level;
       // Level is skipped when zero for the same reason; WriteInt16 and ReadInt16 keep the value
       // within the short range.
-      if (level != (short) 0)
+      if (level != 0)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt16(level, dest);
@@ -378,7 +378,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetRecommendedUserList.Character Character = new PrGetRecommendedUserList.Character();
-              ProtoReader.NoteObject((object) Character, source);
+              ProtoReader.NoteObject(Character, source);
               value = Character;
             }
             // A repeated field 1 overwrites the earlier value, so the last occurrence wins.
@@ -389,7 +389,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetRecommendedUserList.Character Character = new PrGetRecommendedUserList.Character();
-              ProtoReader.NoteObject((object) Character, source);
+              ProtoReader.NoteObject(Character, source);
               value = Character;
             }
             // The value read must fit in a short; wider varints on the wire fail here rather than
@@ -401,7 +401,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetRecommendedUserList.Character Character = new PrGetRecommendedUserList.Character();
-              ProtoReader.NoteObject((object) Character, source);
+              ProtoReader.NoteObject(Character, source);
               value = Character;
             }
             source.SkipField();
@@ -411,7 +411,7 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (value == null)
       {
         PrGetRecommendedUserList.Character Character = new PrGetRecommendedUserList.Character();
-        ProtoReader.NoteObject((object) Character, source);
+        ProtoReader.NoteObject(Character, source);
         value = Character;
       }
       return value;
@@ -429,7 +429,7 @@ public sealed partial class GameCommonSerializer : TypeModel
       foreach (UserDigestData UserDigestData in UserDigestDataList)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) UserDigestData, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(UserDigestData, dest);
         GameCommonSerializer.Write(UserDigestData, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -448,7 +448,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetUserDigests getUserDigests = new PrGetUserDigests();
-              ProtoReader.NoteObject((object) getUserDigests, source);
+              ProtoReader.NoteObject(getUserDigests, source);
               value = getUserDigests;
             }
             List<UserDigestData> userDigestList1 = value.UserDigestList;
@@ -464,7 +464,7 @@ public sealed partial class GameCommonSerializer : TypeModel
               addTo.Add(UserDigestData);
             }
             while (source.TryReadFieldHeader(fieldNumber1));
-            List<UserDigestData> obj = !object.ReferenceEquals((object) userDigestList2, (object) userDigestList1) ? userDigestList2 : (List<UserDigestData>) null;
+            List<UserDigestData> obj = !object.ReferenceEquals(userDigestList2, userDigestList1) ? userDigestList2 : null;
             if (obj != null)
             {
               value.UserDigestList = obj;
@@ -475,7 +475,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetUserDigests getUserDigests = new PrGetUserDigests();
-              ProtoReader.NoteObject((object) getUserDigests, source);
+              ProtoReader.NoteObject(getUserDigests, source);
               value = getUserDigests;
             }
             source.SkipField();
@@ -485,7 +485,7 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (value == null)
       {
         PrGetUserDigests getUserDigests = new PrGetUserDigests();
-        ProtoReader.NoteObject((object) getUserDigests, source);
+        ProtoReader.NoteObject(getUserDigests, source);
         value = getUserDigests;
       }
       return value;
@@ -545,7 +545,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetUserLastOnlineTimes lastOnlineTimes = new PrGetUserLastOnlineTimes();
-              ProtoReader.NoteObject((object) lastOnlineTimes, source);
+              ProtoReader.NoteObject(lastOnlineTimes, source);
               value = lastOnlineTimes;
             }
             int[] uids = value.Uids;
@@ -588,7 +588,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetUserLastOnlineTimes lastOnlineTimes = new PrGetUserLastOnlineTimes();
-              ProtoReader.NoteObject((object) lastOnlineTimes, source);
+              ProtoReader.NoteObject(lastOnlineTimes, source);
               value = lastOnlineTimes;
             }
             DateTime[] lastOnlineTimes1 = value.LastOnlineTimes;
@@ -617,7 +617,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetUserLastOnlineTimes lastOnlineTimes = new PrGetUserLastOnlineTimes();
-              ProtoReader.NoteObject((object) lastOnlineTimes, source);
+              ProtoReader.NoteObject(lastOnlineTimes, source);
               value = lastOnlineTimes;
             }
             short[] coplayCoolTimes = value.CoplayCoolTimes;
@@ -655,7 +655,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetUserLastOnlineTimes lastOnlineTimes = new PrGetUserLastOnlineTimes();
-              ProtoReader.NoteObject((object) lastOnlineTimes, source);
+              ProtoReader.NoteObject(lastOnlineTimes, source);
               value = lastOnlineTimes;
             }
             source.SkipField();
@@ -665,7 +665,7 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (value == null)
       {
         PrGetUserLastOnlineTimes lastOnlineTimes = new PrGetUserLastOnlineTimes();
-        ProtoReader.NoteObject((object) lastOnlineTimes, source);
+        ProtoReader.NoteObject(lastOnlineTimes, source);
         value = lastOnlineTimes;
       }
       return value;
@@ -682,7 +682,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         return;
       // A single nested message under field 1; a null UserData writes no field.
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) userData, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(userData, dest);
       GameCommonSerializer.Write(userData, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
@@ -700,7 +700,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetUserVisitData getUserVisitData = new PrGetUserVisitData();
-              ProtoReader.NoteObject((object) getUserVisitData, source);
+              ProtoReader.NoteObject(getUserVisitData, source);
               value = getUserVisitData;
             }
             // Unlike the list readers, the existing UserData is passed in, so a second field 1
@@ -722,7 +722,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetUserVisitData getUserVisitData = new PrGetUserVisitData();
-              ProtoReader.NoteObject((object) getUserVisitData, source);
+              ProtoReader.NoteObject(getUserVisitData, source);
               value = getUserVisitData;
             }
             source.SkipField();
@@ -732,7 +732,7 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (value == null)
       {
         PrGetUserVisitData getUserVisitData = new PrGetUserVisitData();
-        ProtoReader.NoteObject((object) getUserVisitData, source);
+        ProtoReader.NoteObject(getUserVisitData, source);
         value = getUserVisitData;
       }
       return value;
@@ -750,7 +750,7 @@ public sealed partial class GameCommonSerializer : TypeModel
       foreach (WaveCardInfo WaveCardInfo in WaveCardInfoList)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) WaveCardInfo, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(WaveCardInfo, dest);
         GameCommonSerializer.Write(WaveCardInfo, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -769,7 +769,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetWaveCardInfo getWaveCardInfo = new PrGetWaveCardInfo();
-              ProtoReader.NoteObject((object) getWaveCardInfo, source);
+              ProtoReader.NoteObject(getWaveCardInfo, source);
               value = getWaveCardInfo;
             }
             List<WaveCardInfo> waveCardInfos1 = value.WaveCardInfos;
@@ -785,7 +785,7 @@ public sealed partial class GameCommonSerializer : TypeModel
               addTo.Add(WaveCardInfo);
             }
             while (source.TryReadFieldHeader(fieldNumber1));
-            List<WaveCardInfo> obj = !object.ReferenceEquals((object) waveCardInfos2, (object) waveCardInfos1) ? waveCardInfos2 : (List<WaveCardInfo>) null;
+            List<WaveCardInfo> obj = !object.ReferenceEquals(waveCardInfos2, waveCardInfos1) ? waveCardInfos2 : null;
             if (obj != null)
             {
               value.WaveCardInfos = obj;
@@ -796,7 +796,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGetWaveCardInfo getWaveCardInfo = new PrGetWaveCardInfo();
-              ProtoReader.NoteObject((object) getWaveCardInfo, source);
+              ProtoReader.NoteObject(getWaveCardInfo, source);
               value = getWaveCardInfo;
             }
             source.SkipField();
@@ -806,7 +806,7 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (value == null)
       {
         PrGetWaveCardInfo getWaveCardInfo = new PrGetWaveCardInfo();
-        ProtoReader.NoteObject((object) getWaveCardInfo, source);
+        ProtoReader.NoteObject(getWaveCardInfo, source);
         value = getWaveCardInfo;
       }
       return value;
@@ -826,7 +826,7 @@ public sealed partial class GameCommonSerializer : TypeModel
       foreach (GuildReputationData GuildReputationData in GuildReputationDataList)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) GuildReputationData, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(GuildReputationData, dest);
         GameCommonSerializer.Write(GuildReputationData, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -845,7 +845,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGuildReputationHallOfFame hallOfFame = new PrGuildReputationHallOfFame();
-              ProtoReader.NoteObject((object) hallOfFame, source);
+              ProtoReader.NoteObject(hallOfFame, source);
               value = hallOfFame;
             }
             List<GuildReputationData> guildRankings1 = value.GuildRankings;
@@ -861,7 +861,7 @@ public sealed partial class GameCommonSerializer : TypeModel
               addTo.Add(GuildReputationData);
             }
             while (source.TryReadFieldHeader(fieldNumber1));
-            List<GuildReputationData> obj = !object.ReferenceEquals((object) guildRankings2, (object) guildRankings1) ? guildRankings2 : (List<GuildReputationData>) null;
+            List<GuildReputationData> obj = !object.ReferenceEquals(guildRankings2, guildRankings1) ? guildRankings2 : null;
             if (obj != null)
             {
               value.GuildRankings = obj;
@@ -872,7 +872,7 @@ public sealed partial class GameCommonSerializer : TypeModel
             if (value == null)
             {
               PrGuildReputationHallOfFame hallOfFame = new PrGuildReputationHallOfFame();
-              ProtoReader.NoteObject((object) hallOfFame, source);
+              ProtoReader.NoteObject(hallOfFame, source);
               value = hallOfFame;
             }
             source.SkipField();
@@ -882,7 +882,7 @@ public sealed partial class GameCommonSerializer : TypeModel
       if (value == null)
       {
         PrGuildReputationHallOfFame hallOfFame = new PrGuildReputationHallOfFame();
-        ProtoReader.NoteObject((object) hallOfFame, source);
+        ProtoReader.NoteObject(hallOfFame, source);
         value = hallOfFame;
       }
       return value;

@@ -48,7 +48,7 @@ using TrackableData.Protobuf;
                             // as-references or dynamic types if the nested data refers to it.
                             // Removing this call would break such references, so any new case or
                             // any new creation path should keep it.
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         // The existing UserTracker is passed into the nested Read so that its
@@ -78,7 +78,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<int, UserItem> trackableDictionaryTracker1 = obj.ItemsTracker;
@@ -97,7 +97,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<byte, UserTeam> trackableDictionaryTracker4 = obj.TeamsTracker;
@@ -113,7 +113,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<byte, UserTeamEndless> trackableDictionaryTracker7 = obj.TeamEndlessTracker;
@@ -131,7 +131,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<int, UserTank> trackableDictionaryTracker10 = obj.TanksTracker;
@@ -147,7 +147,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<int, UserSoulStone> trackableDictionaryTracker13 = obj.SoulStonesTracker;
@@ -167,7 +167,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<byte, long> trackableDictionaryTracker16 = obj.CardsTracker;
@@ -183,7 +183,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<byte, long> trackableDictionaryTracker19 = obj.BaseCardsTracker;
@@ -200,7 +200,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<int, UserFriend> trackableDictionaryTracker22 = obj.FriendsTracker;
@@ -216,7 +216,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<int, UserMission> trackableDictionaryTracker25 = obj.MissionsTracker;
@@ -234,7 +234,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<byte, long> trackableDictionaryTracker28 = obj.StageGradesTracker;
@@ -251,7 +251,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<int, int> trackableDictionaryTracker31 = obj.RegionMaxScoresTracker;
@@ -269,7 +269,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<int, UserPost> trackableDictionaryTracker34 = obj.PostsTracker;
@@ -285,7 +285,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<byte, UserPurchase> trackableDictionaryTracker37 = obj.PurchasesTracker;
@@ -303,7 +303,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<int, UserWaveCard> trackableDictionaryTracker40 = obj.WaveCardsTracker;
@@ -319,7 +319,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<byte, UserTeamWaveCard> trackableDictionaryTracker43 = obj.TeamWaveCardTracker;
@@ -337,7 +337,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<byte, UserShopItem> trackableDictionaryTracker46 = obj.ShopItemsTracker;
@@ -356,7 +356,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<int, short> trackableDictionaryTracker49 = obj.RegionPlayCountsTracker;
@@ -375,7 +375,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<short, short> trackableDictionaryTracker52 = obj.ShopProductBuyCountsTracker;
@@ -391,7 +391,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<short, DateTime> trackableDictionaryTracker55 = obj.ShopProductBuyTimesTracker;
@@ -411,7 +411,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<byte, short> trackableDictionaryTracker58 = obj.GuildCoplayCountTracker;
@@ -427,7 +427,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<byte, short> trackableDictionaryTracker61 = obj.GuildFreeContributionCountTracker;
@@ -443,7 +443,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<int, short> trackableDictionaryTracker64 = obj.RegionDiscountCountsTracker;
@@ -459,7 +459,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<int, short> trackableDictionaryTracker67 = obj.StagePlayCountsTracker;
@@ -477,7 +477,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         TrackableDictionaryTracker<byte, UserPvpMatch> trackableDictionaryTracker70 = obj.UserPvpMatchsTracker;
@@ -496,7 +496,7 @@ using TrackableData.Protobuf;
                         if (obj == null)
                         {
                             TrackableUserContextTracker trackableUserContextTracker;
-                            ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                            ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                             obj = trackableUserContextTracker;
                         }
                         // SkipField moves past the unknown field according to its wire type, so
@@ -511,7 +511,7 @@ using TrackableData.Protobuf;
             if (obj == null)
             {
                 TrackableUserContextTracker trackableUserContextTracker;
-                ProtoReader.NoteObject((object)(trackableUserContextTracker = new TrackableUserContextTracker()), source);
+                ProtoReader.NoteObject(trackableUserContextTracker = new TrackableUserContextTracker(), source);
                 obj = trackableUserContextTracker;
             }
             return obj;
