@@ -72,8 +72,8 @@ public sealed partial class GameCommonSerializer : TypeModel {
                     continue;
             }
         }
-        // This covers a message with no fields at all. The caller then gets an empty surrogate
-        // whose ChangeList stays null.
+        // This covers a message with no fields at all. The new surrogate's ChangeList is an empty
+        // list, so the caller gets a tracker with no changes.
         if (surrogate == null) {
             ProtoReader.NoteObject(surrogate = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserPurchase>(), reader);
         }
