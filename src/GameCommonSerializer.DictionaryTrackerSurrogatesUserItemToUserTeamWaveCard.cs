@@ -46,19 +46,19 @@ public sealed partial class GameCommonSerializer : TypeModel {
                 // The surrogate is created and registered with NoteObject before its fields are
                 // read, so references met later in the same stream resolve to this instance.
                 if (obj == null) { TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem> newSurrogate = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>(); ProtoReader.NoteObject(newSurrogate, source); obj = newSurrogate; }
-                List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change> __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_Class_Method__ChangeList = obj.ChangeList;
-                List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change> __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_Class_Method__ChangeList = __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_Class_Method__ChangeList;
+                List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change> list = obj.ChangeList;
+                List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change> original = list;
                 // The list is created only when the surrogate has none. Entries are appended to
                 // any list already present and do not replace it, so reading into an existing
                 // object merges with its old changes.
-                if (__self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_Class_Method__ChangeList == null) __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_Class_Method__ChangeList = new List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change>();
+                if (list == null) list = new List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change>();
                 int fieldNumber;
                 // The field number is kept so that the loop below keeps consuming entries while
                 // the next header on the wire has this same number.
                 fieldNumber = source.FieldNumber;
 { TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change emptyChange; TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change savedChange = emptyChange = default(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change);
                     do {
-                        List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change> changeList = __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_Class_Method__ChangeList;
+                        List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change> changeList = list;
                         SubItemToken changeToken = ProtoReader.StartSubItem(reader: source);
                         TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change change = Read(emptyChange, source);
                         ProtoReader.EndSubItem(changeToken, source);
@@ -66,7 +66,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
                     } while (source.TryReadFieldHeader(fieldNumber)); emptyChange = savedChange; }
                 // The list is assigned back only when a new list was created above. An existing
                 // list was filled in place and needs no assignment.
-                if (__tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_Class_Method__ChangeList != __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_Class_Method__ChangeList) { obj.ChangeList = __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_Class_Method__ChangeList; }
+                if (original != list) { obj.ChangeList = list; }
                 continue;
             }
             
@@ -89,14 +89,14 @@ public sealed partial class GameCommonSerializer : TypeModel {
     /// </summary>
     private static void Write(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change obj, ProtoWriter dest) {
         {
-            TrackableData.TrackableDictionaryOperation __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__Operation = obj.Operation;
+            TrackableData.TrackableDictionaryOperation operation = obj.Operation;
             // The operation is always written, even for None (0), because the writer never skips
             // zero here.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             {
                 // The numbers 0 to 3 are fixed on the wire and must stay in step with the switch
                 // in the matching Read. Reordering the enum members must not change them.
-                switch ((__self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__Operation)) {
+                switch ((operation)) {
                     case TrackableData.TrackableDictionaryOperation.None:
                     ProtoWriter.WriteInt32(value: 0, writer: dest);
                     break;
@@ -116,25 +116,25 @@ public sealed partial class GameCommonSerializer : TypeModel {
                     default:
                         // An operation outside the four known values throws here instead of
                         // writing a number that the reader would reject.
-                        ProtoWriter.ThrowEnumException(dest, __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__Operation);
+                        ProtoWriter.ThrowEnumException(dest, operation);
                         break;
                 }
             } }
-        { int __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__Key = obj.Key;
+        { int key = obj.Key;
             // The key is always written, including key 0. Negative int keys use the standard int32
             // varint form, which takes ten bytes.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(value: __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__Key, writer: dest); }
+            ProtoWriter.WriteInt32(value: key, writer: dest); }
         // A change with no value, such as a Remove, writes no field 3. The reader then leaves
         // NewValue at its default.
         if (obj.NewValue != null)
-        { GameCommon.Model.UserItem __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__NewValue = obj.NewValue;
+        { GameCommon.Model.UserItem newValue = obj.NewValue;
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
             SubItemToken NewValue_token;
             // Unlike the change entries, the value object is passed as the instance, so the writer
             // can track it while its sub-item is open.
-            NewValue_token = ProtoWriter.StartSubItem(instance: __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__NewValue, writer: dest);
-            Write(__self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__NewValue, dest);
+            NewValue_token = ProtoWriter.StartSubItem(instance: newValue, writer: dest);
+            Write(newValue, dest);
             ProtoWriter.EndSubItem(token: NewValue_token, writer: dest); }
     }
     /// <summary>
@@ -143,7 +143,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
     /// </summary>
     private static TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change Read(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change obj, ProtoReader source) {
         // The local starts at None, so if several field 1 entries appear, the last one wins.
-        TrackableData.TrackableDictionaryOperation __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__Operation = default (TrackableData.TrackableDictionaryOperation);
+        TrackableData.TrackableDictionaryOperation operation = default (TrackableData.TrackableDictionaryOperation);
 {
             int field;
             while ((field = source.ReadFieldHeader()) > 0) {
@@ -155,19 +155,19 @@ public sealed partial class GameCommonSerializer : TypeModel {
                         operationValue = source.ReadInt32();
                     switch ((operationValue)) {
                         case 0:
-                        __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__Operation = TrackableData.TrackableDictionaryOperation.None;
+                        operation = TrackableData.TrackableDictionaryOperation.None;
                         break;
                     
                         case 1:
-                        __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__Operation = TrackableData.TrackableDictionaryOperation.Add;
+                        operation = TrackableData.TrackableDictionaryOperation.Add;
                         break;
                     
                         case 2:
-                        __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__Operation = TrackableData.TrackableDictionaryOperation.Remove;
+                        operation = TrackableData.TrackableDictionaryOperation.Remove;
                         break;
                     
                         case 3:
-                        __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__Operation = TrackableData.TrackableDictionaryOperation.Modify;
+                        operation = TrackableData.TrackableDictionaryOperation.Modify;
                         break;
                     
                     default:
@@ -176,29 +176,29 @@ public sealed partial class GameCommonSerializer : TypeModel {
                         source.ThrowEnumException(typeof (TrackableData.TrackableDictionaryOperation), operationValue);
                         break;
                 } }
-                    obj.Operation = __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__Operation;
+                    obj.Operation = operation;
                 }
                 else if (field == 2) {
                     {
                         // A repeated key field overwrites the earlier one, so the last key on the
                         // wire wins.
-                        int __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__Key = source.ReadInt32();
-                        obj.Key = __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__Key;
+                        int key = source.ReadInt32();
+                        obj.Key = key;
                     }
                 }
                 else if (field == 3) {
                     {
                         // The existing value is passed in, so a second field 3 merges into the
                         // value read first instead of replacing it.
-                        GameCommon.Model.UserItem __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__NewValue = obj.NewValue;
+                        GameCommon.Model.UserItem value = obj.NewValue;
                         {
                             SubItemToken newValueToken = ProtoReader.StartSubItem(reader: source);
-                            GameCommon.Model.UserItem newValue = Read(__tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__NewValue, source);
+                            GameCommon.Model.UserItem newValue = Read(value, source);
                             ProtoReader.EndSubItem(newValueToken, source);
-                            __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__NewValue = newValue;
+                            value = newValue;
                         }
                         // A null result never clears a value that is already set.
-                        if (__tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__NewValue != null){ obj.NewValue = __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__NewValue; }
+                        if (value != null){ obj.NewValue = value; }
                     }
                 }
                 else {
@@ -207,8 +207,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
                     source.SkipField();
                 }
             }
-            TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<int, GameCommon.Model.UserItem>.Change __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__Operation_Key_NewValue = obj;
-            return __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTInt32_GameCommon_Model_UserItem_CChange_Method__Operation_Key_NewValue;
+            return obj;
         }
     }
     
@@ -250,25 +249,25 @@ public sealed partial class GameCommonSerializer : TypeModel {
                 // The surrogate is registered before any change is read so that later references
                 // in the stream resolve to it.
                 if (obj == null) { TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam> newSurrogate = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>(); ProtoReader.NoteObject(newSurrogate, source); obj = newSurrogate; }
-                List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change> __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_Class_Method__ChangeList = obj.ChangeList;
-                List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change> __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_Class_Method__ChangeList = __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_Class_Method__ChangeList;
+                List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change> list = obj.ChangeList;
+                List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change> original = list;
                 // Entries are appended to an existing list if there is one, so reading into a
                 // filled object adds to its changes.
-                if (__self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_Class_Method__ChangeList == null) __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_Class_Method__ChangeList = new List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change>();
+                if (list == null) list = new List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change>();
                 int fieldNumber;
                 // Consecutive entries with this field number are read in one pass. Later runs of
                 // field 1 append through the outer loop.
                 fieldNumber = source.FieldNumber;
 { TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change emptyChange; TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change savedChange = emptyChange = default(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change);
                     do {
-                        List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change> changeList = __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_Class_Method__ChangeList;
+                        List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change> changeList = list;
                         SubItemToken changeToken = ProtoReader.StartSubItem(reader: source);
                         TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change change = Read(emptyChange, source);
                         ProtoReader.EndSubItem(changeToken, source);
                         changeList.Add(change);
                     } while (source.TryReadFieldHeader(fieldNumber)); emptyChange = savedChange; }
                 // Assigned back only when the list was created during this read.
-                if (__tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_Class_Method__ChangeList != __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_Class_Method__ChangeList) { obj.ChangeList = __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_Class_Method__ChangeList; }
+                if (original != list) { obj.ChangeList = list; }
                 continue;
             }
             
@@ -289,13 +288,13 @@ public sealed partial class GameCommonSerializer : TypeModel {
     /// </summary>
     private static void Write(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change obj, ProtoWriter dest) {
         {
-            TrackableData.TrackableDictionaryOperation __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__Operation = obj.Operation;
+            TrackableData.TrackableDictionaryOperation operation = obj.Operation;
             // The operation is written even when it is None.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             {
                 // The fixed numbers 0 to 3 must match the Read for this type, whatever order the
                 // enum members are in.
-                switch ((__self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__Operation)) {
+                switch ((operation)) {
                     case TrackableData.TrackableDictionaryOperation.None:
                     ProtoWriter.WriteInt32(value: 0, writer: dest);
                     break;
@@ -314,29 +313,29 @@ public sealed partial class GameCommonSerializer : TypeModel {
                 
                     default:
                         // Unknown operations throw rather than reach the wire.
-                        ProtoWriter.ThrowEnumException(dest, __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__Operation);
+                        ProtoWriter.ThrowEnumException(dest, operation);
                         break;
                 }
             } }
-        { byte __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__Key = obj.Key;
+        { byte key = obj.Key;
             // A byte key is still sent as a varint, so keys 0 to 127 take one byte and 128 to 255
             // take two. Key 200, for example, is C8 01.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteByte(value: __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__Key, writer: dest); }
+            ProtoWriter.WriteByte(value: key, writer: dest); }
         // No field 3 is written when there is no value, as for a Remove.
         if (obj.NewValue != null)
-        { GameCommon.Model.UserTeam __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__NewValue = obj.NewValue;
+        { GameCommon.Model.UserTeam newValue = obj.NewValue;
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
             SubItemToken NewValue_token;
-            NewValue_token = ProtoWriter.StartSubItem(instance: __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__NewValue, writer: dest);
-            Write(__self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__NewValue, dest);
+            NewValue_token = ProtoWriter.StartSubItem(instance: newValue, writer: dest);
+            Write(newValue, dest);
             ProtoWriter.EndSubItem(token: NewValue_token, writer: dest); }
     }
     /// <summary>
     /// Fields absent on the wire keep the values of the Change passed in.
     /// </summary>
     private static TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change Read(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change obj, ProtoReader source) {
-        TrackableData.TrackableDictionaryOperation __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__Operation = default (TrackableData.TrackableDictionaryOperation);
+        TrackableData.TrackableDictionaryOperation operation = default (TrackableData.TrackableDictionaryOperation);
 {
             int field;
             while ((field = source.ReadFieldHeader()) > 0) {
@@ -347,19 +346,19 @@ public sealed partial class GameCommonSerializer : TypeModel {
                         operationValue = source.ReadInt32();
                     switch ((operationValue)) {
                         case 0:
-                        __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__Operation = TrackableData.TrackableDictionaryOperation.None;
+                        operation = TrackableData.TrackableDictionaryOperation.None;
                         break;
                     
                         case 1:
-                        __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__Operation = TrackableData.TrackableDictionaryOperation.Add;
+                        operation = TrackableData.TrackableDictionaryOperation.Add;
                         break;
                     
                         case 2:
-                        __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__Operation = TrackableData.TrackableDictionaryOperation.Remove;
+                        operation = TrackableData.TrackableDictionaryOperation.Remove;
                         break;
                     
                         case 3:
-                        __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__Operation = TrackableData.TrackableDictionaryOperation.Modify;
+                        operation = TrackableData.TrackableDictionaryOperation.Modify;
                         break;
                     
                     default:
@@ -367,29 +366,29 @@ public sealed partial class GameCommonSerializer : TypeModel {
                         source.ThrowEnumException(typeof (TrackableData.TrackableDictionaryOperation), operationValue);
                         break;
                 } }
-                    obj.Operation = __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__Operation;
+                    obj.Operation = operation;
                 }
                 else if (field == 2) {
                     {
                         // The key is read back with ReadByte to match the WriteByte in Write.
                         // Changing the key type means changing both sides.
-                        byte __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__Key = source.ReadByte();
-                        obj.Key = __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__Key;
+                        byte key = source.ReadByte();
+                        obj.Key = key;
                     }
                 }
                 else if (field == 3) {
                     {
                         // A later field 3 merges into the value already read instead of replacing
                         // it.
-                        GameCommon.Model.UserTeam __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__NewValue = obj.NewValue;
+                        GameCommon.Model.UserTeam value = obj.NewValue;
                         {
                             SubItemToken newValueToken = ProtoReader.StartSubItem(reader: source);
-                            GameCommon.Model.UserTeam newValue = Read(__tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__NewValue, source);
+                            GameCommon.Model.UserTeam newValue = Read(value, source);
                             ProtoReader.EndSubItem(newValueToken, source);
-                            __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__NewValue = newValue;
+                            value = newValue;
                         }
                         // Null never overwrites an existing value.
-                        if (__tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__NewValue != null){ obj.NewValue = __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__NewValue; }
+                        if (value != null){ obj.NewValue = value; }
                     }
                 }
                 else {
@@ -397,8 +396,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
                     source.SkipField();
                 }
             }
-            TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeam>.Change __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__Operation_Key_NewValue = obj;
-            return __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeam_CChange_Method__Operation_Key_NewValue;
+            return obj;
         }
     }
     
@@ -437,22 +435,22 @@ public sealed partial class GameCommonSerializer : TypeModel {
                 // Registered before reading so that back-references in the stream find this
                 // instance.
                 if (obj == null) { TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless> newSurrogate = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>(); ProtoReader.NoteObject(newSurrogate, source); obj = newSurrogate; }
-                List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change> __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_Class_Method__ChangeList = obj.ChangeList;
-                List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change> __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_Class_Method__ChangeList = __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_Class_Method__ChangeList;
+                List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change> list = obj.ChangeList;
+                List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change> original = list;
                 // An existing list is kept and appended to, not replaced.
-                if (__self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_Class_Method__ChangeList == null) __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_Class_Method__ChangeList = new List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change>();
+                if (list == null) list = new List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change>();
                 int fieldNumber;
                 fieldNumber = source.FieldNumber;
 { TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change emptyChange; TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change savedChange = emptyChange = default(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change);
                     do {
-                        List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change> changeList = __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_Class_Method__ChangeList;
+                        List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change> changeList = list;
                         SubItemToken changeToken = ProtoReader.StartSubItem(reader: source);
                         TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change change = Read(emptyChange, source);
                         ProtoReader.EndSubItem(changeToken, source);
                         changeList.Add(change);
                     } while (source.TryReadFieldHeader(fieldNumber)); emptyChange = savedChange; }
                 // Assigned back only for a newly created list.
-                if (__tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_Class_Method__ChangeList != __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_Class_Method__ChangeList) { obj.ChangeList = __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_Class_Method__ChangeList; }
+                if (original != list) { obj.ChangeList = list; }
                 continue;
             }
             
@@ -468,12 +466,12 @@ public sealed partial class GameCommonSerializer : TypeModel {
     }
     private static void Write(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change obj, ProtoWriter dest) {
         {
-            TrackableData.TrackableDictionaryOperation __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__Operation = obj.Operation;
+            TrackableData.TrackableDictionaryOperation operation = obj.Operation;
             // Operation is always written, None included.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             {
                 // Numbers 0 to 3 are part of the wire format and must match the Read below.
-                switch ((__self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__Operation)) {
+                switch ((operation)) {
                     case TrackableData.TrackableDictionaryOperation.None:
                     ProtoWriter.WriteInt32(value: 0, writer: dest);
                     break;
@@ -493,28 +491,28 @@ public sealed partial class GameCommonSerializer : TypeModel {
                     default:
                         // Operations outside the known set throw before anything is written for
                         // them.
-                        ProtoWriter.ThrowEnumException(dest, __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__Operation);
+                        ProtoWriter.ThrowEnumException(dest, operation);
                         break;
                 }
             } }
-        { byte __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__Key = obj.Key;
+        { byte key = obj.Key;
             // A byte key is written as a varint: one byte up to 127, two bytes from 128 to 255.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteByte(value: __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__Key, writer: dest); }
+            ProtoWriter.WriteByte(value: key, writer: dest); }
         // The value is omitted when null, and the reader then leaves it at its default.
         if (obj.NewValue != null)
-        { GameCommon.Model.UserTeamEndless __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__NewValue = obj.NewValue;
+        { GameCommon.Model.UserTeamEndless newValue = obj.NewValue;
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
             SubItemToken NewValue_token;
-            NewValue_token = ProtoWriter.StartSubItem(instance: __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__NewValue, writer: dest);
-            Write(__self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__NewValue, dest);
+            NewValue_token = ProtoWriter.StartSubItem(instance: newValue, writer: dest);
+            Write(newValue, dest);
             ProtoWriter.EndSubItem(token: NewValue_token, writer: dest); }
     }
     /// <summary>
     /// Reads into the given Change and returns it. The last occurrence of field 1 or field 2 wins.
     /// </summary>
     private static TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change Read(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change obj, ProtoReader source) {
-        TrackableData.TrackableDictionaryOperation __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__Operation = default (TrackableData.TrackableDictionaryOperation);
+        TrackableData.TrackableDictionaryOperation operation = default (TrackableData.TrackableDictionaryOperation);
 {
             int field;
             while ((field = source.ReadFieldHeader()) > 0) {
@@ -525,19 +523,19 @@ public sealed partial class GameCommonSerializer : TypeModel {
                         operationValue = source.ReadInt32();
                     switch ((operationValue)) {
                         case 0:
-                        __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__Operation = TrackableData.TrackableDictionaryOperation.None;
+                        operation = TrackableData.TrackableDictionaryOperation.None;
                         break;
                     
                         case 1:
-                        __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__Operation = TrackableData.TrackableDictionaryOperation.Add;
+                        operation = TrackableData.TrackableDictionaryOperation.Add;
                         break;
                     
                         case 2:
-                        __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__Operation = TrackableData.TrackableDictionaryOperation.Remove;
+                        operation = TrackableData.TrackableDictionaryOperation.Remove;
                         break;
                     
                         case 3:
-                        __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__Operation = TrackableData.TrackableDictionaryOperation.Modify;
+                        operation = TrackableData.TrackableDictionaryOperation.Modify;
                         break;
                     
                     default:
@@ -545,27 +543,27 @@ public sealed partial class GameCommonSerializer : TypeModel {
                         source.ThrowEnumException(typeof (TrackableData.TrackableDictionaryOperation), operationValue);
                         break;
                 } }
-                    obj.Operation = __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__Operation;
+                    obj.Operation = operation;
                 }
                 else if (field == 2) {
                     {
                         // Must stay paired with WriteByte in Write.
-                        byte __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__Key = source.ReadByte();
-                        obj.Key = __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__Key;
+                        byte key = source.ReadByte();
+                        obj.Key = key;
                     }
                 }
                 else if (field == 3) {
                     {
                         // A repeated field 3 merges into the value read before it.
-                        GameCommon.Model.UserTeamEndless __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__NewValue = obj.NewValue;
+                        GameCommon.Model.UserTeamEndless value = obj.NewValue;
                         {
                             SubItemToken newValueToken = ProtoReader.StartSubItem(reader: source);
-                            GameCommon.Model.UserTeamEndless newValue = Read(__tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__NewValue, source);
+                            GameCommon.Model.UserTeamEndless newValue = Read(value, source);
                             ProtoReader.EndSubItem(newValueToken, source);
-                            __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__NewValue = newValue;
+                            value = newValue;
                         }
                         // A null read result leaves an existing value untouched.
-                        if (__tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__NewValue != null){ obj.NewValue = __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__NewValue; }
+                        if (value != null){ obj.NewValue = value; }
                     }
                 }
                 else {
@@ -573,8 +571,7 @@ public sealed partial class GameCommonSerializer : TypeModel {
                     source.SkipField();
                 }
             }
-            TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamEndless>.Change __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__Operation_Key_NewValue = obj;
-            return __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamEndless_CChange_Method__Operation_Key_NewValue;
+            return obj;
         }
     }
     
@@ -613,22 +610,22 @@ public sealed partial class GameCommonSerializer : TypeModel {
             if (field == 1) {
                 // Registered with NoteObject before any field is read.
                 if (obj == null) { TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard> newSurrogate = new TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>(); ProtoReader.NoteObject(newSurrogate, source); obj = newSurrogate; }
-                List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change> __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamWaveCard_Class_Method__ChangeList = obj.ChangeList;
-                List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change> __tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamWaveCard_Class_Method__ChangeList = __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamWaveCard_Class_Method__ChangeList;
+                List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change> list = obj.ChangeList;
+                List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change> original = list;
                 // Appends to an existing list rather than replacing it.
-                if (__self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamWaveCard_Class_Method__ChangeList == null) __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamWaveCard_Class_Method__ChangeList = new List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change>();
+                if (list == null) list = new List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change>();
                 int fieldNumber;
                 fieldNumber = source.FieldNumber;
 { TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change emptyChange; TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change savedChange = emptyChange = default(TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change);
                     do {
-                        List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change> changeList = __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamWaveCard_Class_Method__ChangeList;
+                        List<TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change> changeList = list;
                         SubItemToken changeToken = ProtoReader.StartSubItem(reader: source);
                         TrackableData.Protobuf.TrackableDictionaryTrackerSurrogate<byte, GameCommon.Model.UserTeamWaveCard>.Change change = Read(emptyChange, source);
                         ProtoReader.EndSubItem(changeToken, source);
                         changeList.Add(change);
                     } while (source.TryReadFieldHeader(fieldNumber)); emptyChange = savedChange; }
                 // Assigned back only when the list was created during this read.
-                if (__tmp_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamWaveCard_Class_Method__ChangeList != __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamWaveCard_Class_Method__ChangeList) { obj.ChangeList = __self_TrackableData_Protobuf_TrackableDictionaryTrackerSurrogate_OfTByte_GameCommon_Model_UserTeamWaveCard_Class_Method__ChangeList; }
+                if (original != list) { obj.ChangeList = list; }
                 continue;
             }
             
