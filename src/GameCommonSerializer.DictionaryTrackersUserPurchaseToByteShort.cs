@@ -4,7 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 /// <summary>
-/// Serializer definition for all types in the GameCommon.Model namespace.
+/// Write/Read for the dictionary trackers of the player's purchases, shop items, wave cards and counts.
 /// </summary>
 public sealed partial class GameCommonSerializer : TypeModel {
     /// <summary>

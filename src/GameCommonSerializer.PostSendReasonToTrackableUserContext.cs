@@ -85,7 +85,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 
     /// <summary>
     /// Writes a PvpPlayStatus as field 1 in varint form using the codes 0, 1 and 2. These must
-    /// match the Read overload above, or a written value will fail to read back.
+    /// match the Read overload below, or a written value will fail to read back.
     /// </summary>
     private static void Write(global::GameCommon.Model.PvpPlayStatus value, ProtoWriter dest)
     {
@@ -104,7 +104,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     }
 
     /// <summary>
-    /// Reads an enum field written by the PvpPlayStatus Write below, mapping wire codes 0, 1 and 2
+    /// Reads an enum field written by the PvpPlayStatus Write above, mapping wire codes 0, 1 and 2
     /// back to None, Entered and Played. Any other code, including a negative one or a code from a
     /// newer value, makes the reader throw rather than return a default.
     /// </summary>
