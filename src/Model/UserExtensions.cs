@@ -751,22 +751,25 @@ namespace GameCommon.Model
 
 		public static int GetRemainingRubyGachaCount(this TrackableUserContext uc)
 		{
-			// These counts divide by the current price; a product that is free at the moment is
-			// not limited by its currency.
-			var price = uc.GetProductPrice(ShopProduct.Table[EidTable.ShopProduct.RubyGacha]);
-			return price > 0 ? uc.User.GetRuby() / price : int.MaxValue;
+			return uc.GetRemainingGachaCount(uc.User.GetRuby(), EidTable.ShopProduct.RubyGacha);
 		}
 
 		public static int GetRemainingFameGachaCount(this TrackableUserContext uc)
 		{
-			var price = uc.GetProductPrice(ShopProduct.Table[EidTable.ShopProduct.FameGachaMultiple]);
-			return price > 0 ? uc.User.Fame / price : int.MaxValue;
+			return uc.GetRemainingGachaCount(uc.User.Fame, EidTable.ShopProduct.FameGachaMultiple);
 		}
 
 		public static int GetRemainingMedalGachaCount(this TrackableUserContext uc)
 		{
-			var price = uc.GetProductPrice(ShopProduct.Table[EidTable.ShopProduct.MedalGachaMultiple]);
-			return price > 0 ? uc.User.Medal / price : int.MaxValue;
+			return uc.GetRemainingGachaCount(uc.User.Medal, EidTable.ShopProduct.MedalGachaMultiple);
+		}
+
+		static int GetRemainingGachaCount(this TrackableUserContext uc, int currency, int productId)
+		{
+			// The count divides by the current price; a product that is free at the moment is not
+			// limited by its currency.
+			var price = uc.GetProductPrice(ShopProduct.Table[productId]);
+			return price > 0 ? currency / price : int.MaxValue;
 		}
 
         public static ResultCode CheckProductQuota(this TrackableUserContext uc, ShopProduct product)
